@@ -1,0 +1,16 @@
+using System;
+
+namespace RalmeFen.Entities
+{
+    #region TbJurnalEventHandler
+
+	///<summary>
+	/// Delegate used to handle events when the framework attempts to insert a 
+	/// new instance of the <see cref="TbJurnal"/> class.
+	/// </summary>
+	/// <param name="sender">The sender of this event.</param>
+	/// <param name="e">The event data.</param>
+	public delegate void TbJurnalEventHandler(object sender, TbJurnalEventArgs e);
+
+	#endregion
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace RalmeFen.Entities
+{
+    #region TbKasDitanganEventHandler
+
+	///<summary>
+	/// Delegate used to handle events when the framework attempts to insert a 
+	/// new instance of the <see cref="TbKasDitangan"/> class.
+	/// </summary>
+	/// <param name="sender">The sender of this event.</param>
+	/// <param name="e">The event data.</param>
+	public delegate void TbKasDitanganEventHandler(object sender, TbKasDitanganEventArgs e);
+
+	#endregion
+}

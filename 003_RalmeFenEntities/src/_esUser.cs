@@ -1,0 +1,7 @@
+namespace RalmeFen.Entities
+{
+	/// <summary>
+	/// Handler signature for events raised with UserEventArgs.
+	/// </summary>
+	public delegate void UserEventHandler(object sender, UserEventArgs e);
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data.Common;
+using RalmeFen.Entities;
+using RalmeFen.Data.Factory;
+using RalmeFen.Data;
+using RalmeFen.Utility;
+
+namespace RalmeFen.Servise
+{
+	/// <summary>
+	/// Customisation point over the generated base; members added here survive regeneration of
+	/// RServiceBase.
+	/// </summary>
+	[System.CLSCompliant(true)]
+	public class RService : RServiceBase
+	{
+        public RService() { }
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using Microsoft.Practices.EnterpriseLibrary.Security;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+using RalmeFen.Data;
+using RalmeFen.Entities;
+
+namespace RalmeFen.Servise
+{   
+	/// <summary>  
+	/// Base service implementation for the TbAkPostSaldoAwalBukuBesar Entity. 
+	/// </summary>  
+	[CLSCompliant(true)]
+	public partial class TbAkPostSaldoAwalBukuBesarService : TbAkPostSaldoAwalBukuBesarServiceBase
+	{
+		
+		
+	}
+}

@@ -1,0 +1,10 @@
+using RalmeFen.Entities;
+using RalmeFen.Data;
+
+namespace RalmeFen.Servise
+{
+	public partial class TbHargaTiketKapalService : TbHargaTiketKapalServiceBase
+	{		
+		
+	}
+}

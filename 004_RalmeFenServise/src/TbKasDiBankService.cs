@@ -1,0 +1,25 @@
+namespace RalmeFen.Servise 
+{
+	using System;
+    using Microsoft.Practices.EnterpriseLibrary.Logging;
+    using Microsoft.Practices.EnterpriseLibrary.Security;
+    using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+
+	using RalmeFen;
+	using RalmeFen.Entities;
+	using RalmeFen.Data;
+
+	/// <summary>
+	/// Adds no members; all service behaviour comes from TbKasDiBankServiceBase.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class TbKasDiBankService : TbKasDiBankServiceBase 
+	{
+		/// <summary>
+		/// Public parameterless constructor so callers can create the service directly.
+		/// </summary>
+		public TbKasDiBankService()
+		{
+		}
+	}
+}

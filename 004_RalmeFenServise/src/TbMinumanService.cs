@@ -1,0 +1,13 @@
+using System;
+using RalmeFen.Entities;
+
+namespace RalmeFen.Servise
+{
+	/// <summary>
+	/// The Bussiness Service Layer
+	/// </summary>
+	[CLSCompliant(true)]
+	public class TbMinumanService : TbMinumanServiceBase
+	{
+	}
+}

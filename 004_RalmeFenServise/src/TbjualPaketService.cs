@@ -1,0 +1,20 @@
+using System;
+
+using DAL = RalmeFen.Data;
+
+
+using RalmeFen.Data;
+using RalmeFen.Entities;
+
+ 
+
+namespace RalmeFen.Servise
+{
+    /// <summary>
+    /// Represents a service which is associated with the entity <see cref="Tbjual_paket"/>.
+    /// </summary>
+    [System.CLSCompliant(true)]
+    public class TbjualPaketService : TbjualPaketServiceBase
+	{
+    }
+}
