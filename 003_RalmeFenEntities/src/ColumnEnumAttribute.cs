@@ -67,6 +67,49 @@ namespace RalmeFen.Entities
         {
         }
 
+        /// <summary>
+        /// The form some Column enums use: allowDbNull given as a number (non-zero is true) or as
+        /// null (no value given: true, as the entity's property is nullable).
+        /// </summary>
+        public ColumnEnumAttribute(string name, System.Type systemType, DbType dbType, bool isPrimaryKey, bool isIdentity, object allowDbNull)
+            : this(name, systemType, dbType, isPrimaryKey, isIdentity, allowDbNull == null || System.Convert.ToInt32(allowDbNull) != 0)
+        {
+        }
+
+        /// <summary>
+        /// The form some Column enums use: a SqlDbType, mapped to the matching DbType.
+        /// </summary>
+        public ColumnEnumAttribute(string name, System.Type systemType, SqlDbType sqlDbType, bool isPrimaryKey, bool isIdentity, bool allowDbNull, int length = -1)
+            : this(name, systemType, ToDbType(sqlDbType), isPrimaryKey, isIdentity, allowDbNull, length)
+        {
+        }
+
+        /// <summary>
+        /// The form TbAgenColumn uses: a SqlDbType, isPrimaryKey as a number (non-zero is true)
+        /// and the length as text ("((0))" reads as 0).
+        /// </summary>
+        public ColumnEnumAttribute(string name, System.Type systemType, SqlDbType sqlDbType, int isPrimaryKey, bool isIdentity, bool allowDbNull, string length = "-1")
+            : this(name, systemType, ToDbType(sqlDbType), isPrimaryKey != 0, isIdentity, allowDbNull, int.Parse(length.Trim('(', ')')))
+        {
+        }
+
+        /// <summary>
+        /// The DbType matching each SqlDbType that a Column enum uses.
+        /// </summary>
+        private static DbType ToDbType(SqlDbType sqlDbType)
+        {
+            switch (sqlDbType)
+            {
+                case SqlDbType.Char: return DbType.AnsiStringFixedLength;
+                case SqlDbType.VarChar: return DbType.AnsiString;
+                case SqlDbType.Date: return DbType.Date;
+                case SqlDbType.Time: return DbType.Time;
+                case SqlDbType.Decimal: return DbType.Decimal;
+                case SqlDbType.Float: return DbType.Double;
+                default: throw new System.NotSupportedException(sqlDbType.ToString());
+            }
+        }
+
         #endregion
 
         #region Props

@@ -19,7 +19,7 @@ namespace RalmeFen.Entities
 	/// Primary Key: 'Iddetil'<br/>
 	///</summary>
 	[Serializable, DataObject, CLSCompliant(true)]
-	public abstract class TbKomisiAgenTravelBase : EntityBase, ITbKomisiAgenTravel, IEntityId<TbKomisiAgenTravelKey> 
+	public abstract class TbKomisiAgenTravelBase : EntityBase, ITbKomisiAgenTravel, IEntityId<TbKomisiAgenTravelKey>, IEditableObject 
 	{
 		#region Variable Declarations
 

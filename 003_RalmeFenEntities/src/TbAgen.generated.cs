@@ -17,7 +17,7 @@ namespace RalmeFen.Entities
 	/// All customizations should be made to TbAgen.</remarks>
 	[Serializable]
 	[DataObject, System.CLSCompliant(true)]
-	public abstract class TbAgenBase : EntityBase, ITbAgen, IEntityId<TbAgenKey>
+	public abstract class TbAgenBase : EntityBase, ITbAgen, IEntityId<TbAgenKey>, IEditableObject
 	{
 	
 		#region Private Members
@@ -943,7 +943,7 @@ namespace RalmeFen.Entities
 				TbAgenEventHandler handler = onColumnChanging;
 				if (handler != null)
 				{
-					handler(this, new TbAgenEventArgs(column, value));
+					handler(this, new TbAgenEventArgs(column, value?.ToString()));
 				}
 			}
 		}
@@ -960,7 +960,7 @@ namespace RalmeFen.Entities
 				TbAgenEventHandler handler = onColumnChanged;
 				if (handler != null)
 				{
-					handler(this, new TbAgenEventArgs(column, value));
+					handler(this, new TbAgenEventArgs(column, value?.ToString()));
 				}
 
 				OnEntityChanged();

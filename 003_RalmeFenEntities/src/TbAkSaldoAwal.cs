@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 namespace RalmeFen.Entities
 {

@@ -3,7 +3,6 @@ using System.Security;
 using System.Xml.Serialization;
 
 using RalmeFen.Entities.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 
 namespace RalmeFen.Entities

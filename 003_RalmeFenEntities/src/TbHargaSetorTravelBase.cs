@@ -20,7 +20,7 @@ namespace RalmeFen.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[System.ComponentModel.DataObject]
-	public abstract class TbHargaSetorTravelBase : EntityBase, ITbHargaSetorTravel, ICloneableEx, IEntityId<TbHargaSetorTravelKey>
+	public abstract class TbHargaSetorTravelBase : EntityBase, ITbHargaSetorTravel, ICloneableEx, IEntityId<TbHargaSetorTravelKey>, IEditableObject
 	{			
 		#region TbHargaSetorTravelEntityData class
 

@@ -11,8 +11,6 @@ using System.Globalization;
 
 using RalmeFen.Entities.Validation;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using RalmeFen.Entities;
 

@@ -25,7 +25,7 @@ namespace RalmeFen.Entities
 	[CLSCompliant(true)]
 	[DataObject]
 	public abstract partial class TbJualTiketTravelHargaBase
-		: EntityBase, ITbJualTiketTravelHarga, IEntityId<TbJualTiketTravelHargaKey>
+		: EntityBase, ITbJualTiketTravelHarga, IEntityId<TbJualTiketTravelHargaKey>, IEditableObject
 	{
 		#region Variable Declarations
 

@@ -8,9 +8,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Text;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using RalmeFen.Entities.Validation;
 
 namespace RalmeFen.Entities	

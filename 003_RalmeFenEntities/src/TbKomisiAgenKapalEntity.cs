@@ -94,7 +94,7 @@ namespace RalmeFen.Entities {
 
     #endregion TbKomisiAgenKapalColumn
     #region TbKomisiAgenKapalEventHandler
-    // Define a delegate of the desired type for the event
-    public delegate void TbKomisiAgenKapalEventHandler(object sender, TbKomisiAgenKapalEventArgs e);
+    // Declared once, in TbKomisiAgenKapalBase.cs; a second declaration here would not compile.
+    // public delegate void TbKomisiAgenKapalEventHandler(object sender, TbKomisiAgenKapalEventArgs e);
     #endregion
 }

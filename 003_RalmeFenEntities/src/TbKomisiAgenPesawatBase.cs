@@ -8,7 +8,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using RalmeFen.Entities.Validation;
-using RalmeFen.Entities.Validation.CommonRules;
 namespace RalmeFen.Entities
 {
 	/// <summary>
@@ -24,7 +23,7 @@ namespace RalmeFen.Entities
 	[CLSCompliant(true)]
 	[DataObject]
 	public abstract class TbKomisiAgenPesawatBase
-		: EntityBase, ITbKomisiAgenPesawat, IEntityId<TbKomisiAgenPesawatKey>
+		: EntityBase, ITbKomisiAgenPesawat, IEntityId<TbKomisiAgenPesawatKey>, IEditableObject
 	{
 	
 		#region Variable Declarations

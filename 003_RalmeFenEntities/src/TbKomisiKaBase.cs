@@ -15,7 +15,7 @@ namespace RalmeFen.Entities
 	///		Entity/class that represents the base class for the <see cref="TbKomisiKa"/> Entity.
 	/// </summary>
 	[System.ComponentModel.DataObject, System.CLSCompliant(true), Serializable()]
-	public abstract class TbKomisiKaBase : EntityBase, ITbKomisiKa, IEntityId<TbKomisiKaKey>
+	public abstract class TbKomisiKaBase : EntityBase, ITbKomisiKa, IEntityId<TbKomisiKaKey>, IEditableObject
 	{
 	
 		#region TbKomisiKaEntityData struct

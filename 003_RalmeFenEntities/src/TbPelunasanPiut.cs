@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Data.SqlClient;
 
 namespace RalmeFen.Entities

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 using RalmeFen.Entities;
 using RalmeFen.Entities.Validation;
-using RalmeFen.Entities.Validation.Validators;
 
 #endregion
 

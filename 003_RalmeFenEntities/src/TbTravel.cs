@@ -3,7 +3,6 @@
 using System;
 using System.Data.SqlClient;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using RalmeFen.Entities;
 

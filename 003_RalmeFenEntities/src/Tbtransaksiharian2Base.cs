@@ -21,7 +21,7 @@ namespace RalmeFen.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class Tbtransaksiharian2Base : EntityBase, ITbtransaksiharian2, IEntityId<Tbtransaksiharian2Key>
+	public abstract class Tbtransaksiharian2Base : EntityBase, ITbtransaksiharian2, IEntityId<Tbtransaksiharian2Key>, IEditableObject
 	{	
 		#region Variable Declarations
 		private Tbtransaksiharian2EntityData entityData;

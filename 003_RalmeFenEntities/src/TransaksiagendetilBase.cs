@@ -9,8 +9,6 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Security.Permissions; 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Enterprise = Microsoft.Practices.EnterpriseLibrary;
 using RalmeFen.Entities;
 using RalmeFen.Entities.Validation;
 

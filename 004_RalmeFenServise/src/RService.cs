@@ -1,9 +1,7 @@
 using System;
 using System.Data.Common;
 using RalmeFen.Entities;
-using RalmeFen.Data.Factory;
 using RalmeFen.Data;
-using RalmeFen.Utility;
 
 namespace RalmeFen.Servise
 {

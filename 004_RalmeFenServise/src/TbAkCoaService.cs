@@ -3,8 +3,6 @@
 using System;
 
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using RalmeFen.Entities;
 using RalmeFen.Data;

@@ -1,13 +1,9 @@
 using System;
 using System.Data.SqlClient;
-using System.EnterpriseServices;
 using System.Web;
-using System.Web.Security;
 using System.Security.Principal;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using RalmeFen.Entities;
 using RalmeFen.Data;
 

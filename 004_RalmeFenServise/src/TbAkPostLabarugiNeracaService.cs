@@ -2,9 +2,7 @@
 
 using System;
 using RalmeFen.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using RalmeFen.Data;
 using RalmeFen.Entities;
 using RalmeFen.Servise;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 namespace RalmeFen.Servise {

@@ -1,6 +1,4 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Security;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using RalmeFen.Data;
 using RalmeFen.Entities;

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using RalmeFen.Data;
 using RalmeFen.Entities;
 namespace RalmeFen.Servise {

@@ -1,7 +1,5 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using RalmeFen.Data;
 using RalmeFen.Entities;

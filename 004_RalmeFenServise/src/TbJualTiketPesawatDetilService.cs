@@ -3,7 +3,6 @@ using RalmeFen.Entities;
 
 using System.Security.Permissions;
 using System.Security.Principal;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using RalmeFen.Data;
 

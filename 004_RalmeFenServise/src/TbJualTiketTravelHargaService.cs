@@ -6,8 +6,6 @@ using RalmeFen.Entities;
 using RalmeFen.Data;
 
 #region Microsoft Enterprise Library
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 #endregion
 
 #endregion

@@ -4,7 +4,6 @@ using System.Configuration.Provider;
 using System.Security;
 using System.Security.Policy;
 using System.Security.Principal;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using TE = RalmeFen.Entities;
 using TC = RalmeFen.Data;

@@ -1,8 +1,6 @@
 namespace RalmeFen.Servise 
 {
 	using System;
-    using Microsoft.Practices.EnterpriseLibrary.Logging;
-    using Microsoft.Practices.EnterpriseLibrary.Security;
     using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 	using RalmeFen;

@@ -13,7 +13,6 @@ namespace RalmeFen.Servise
 	using RalmeFen.Data.Bases;
 	using RalmeFen.Entities;
 	using RalmeFen.Entities.Validation;
-	using RalmeFen.Entities.Validation.Rules;
 
 	#endregion
 	

@@ -7,7 +7,6 @@ using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 using RalmeFen.Entities;
 using RalmeFen.Data.Bases;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using System.Security.Principal; 
 
 #endregion

@@ -5,7 +5,6 @@ using RalmeFen.Entities;
 using RalmeFen.Data;
 
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 #endregion
 

@@ -7,7 +7,6 @@ namespace RalmeFen.Servise
     using RalmeFen.Entities;
     
     using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-    using Microsoft.Practices.EnterpriseLibrary.Security;
 
     #endregion
 

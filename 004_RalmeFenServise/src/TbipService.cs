@@ -2,9 +2,7 @@
 using System;
 using System.Data.SqlClient;
 
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using RalmeFen.Data;
 using RalmeFen.Entities;

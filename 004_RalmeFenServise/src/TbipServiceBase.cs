@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using RalmeFen.Data;
 using RalmeFen.Data.Bases;

@@ -3,13 +3,11 @@ using System.Security;
 using System.Security.Cryptography;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 
 
 using RalmeFen.Entities;
 using RalmeFen.Data;
-using RalmeFen.Data.DALFactory;
 
 
 namespace RalmeFen.Servise

@@ -1,0 +1,112 @@
+using System.Data;
+
+using RalmeFen.Entities;
+
+namespace RalmeFen.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbAkModalProviderBase"/> implementation.
+	/// It exposes the Delete, Get and Fill methods of <see cref="RalmeFen.Entities.TbAkModal"/>.
+	///</summary>
+	public abstract class TbAkModalProviderBaseCore : EntityProviderBase<RalmeFen.Entities.TbAkModal, RalmeFen.Entities.TbAkModalKey>
+	{
+		#region Delete Methods
+
+		/// <summary>
+		///		Deletes a row from the DataSource by its primary key.
+		/// </summary>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.DateTime _tanggal, System.String _keterangan);
+
+		/// <summary>
+		///		Deletes the row with the given key from the DataSource.
+		/// </summary>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public override bool Delete(TransactionManager transactionManager, RalmeFen.Entities.TbAkModalKey key)
+		{
+			return Delete(transactionManager, key.NoBukti, key.NoAkun, key.Tanggal, key.Keterangan);
+		}
+
+		#endregion
+
+		#region Get Methods
+
+		///<summary>
+		///	Gets a <see cref="RalmeFen.Entities.TbAkModal"/> object from the datasource by its key.
+		///</summary>
+		public override RalmeFen.Entities.TbAkModal Get(TransactionManager transactionManager, RalmeFen.Entities.TbAkModalKey key, int start, int pageLength)
+		{
+			int count = -1;
+			return GetByNoBuktiNoAkunTanggalKeterangan(transactionManager, key.NoBukti, key.NoAkun, key.Tanggal, key.Keterangan, start, pageLength, out count);
+		}
+
+		#region GetByNoBuktiNoAkunTanggalKeterangan
+
+		/// <summary>
+		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Tanggal and Keterangan.
+		/// </summary>
+		/// <returns>Returns the matching row, or null if no match was found.</returns>
+		public TbAkModal GetByNoBuktiNoAkunTanggalKeterangan(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.DateTime _tanggal, System.String _keterangan)
+		{
+			int count = -1;
+			return GetByNoBuktiNoAkunTanggalKeterangan(transactionManager, _noBukti, _noAkun, _tanggal, _keterangan, 0, int.MaxValue, out count);
+		}
+
+		/// <summary>
+		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Tanggal and Keterangan, reading pageLength rows from start.
+		/// </summary>
+		/// <returns>Returns the matching row, or null if no match was found.</returns>
+		public abstract TbAkModal GetByNoBuktiNoAkunTanggalKeterangan(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.DateTime _tanggal, System.String _keterangan, int start, int pageLength, out int count);
+
+		#endregion
+
+		#endregion
+
+		#region Fill Methods
+
+		/// <summary>
+		/// Fills the given list with the records of the IDataReader, skipping "start" records and returning at most "pageLength" records.
+		/// </summary>
+		public static TList<TbAkModal> Fill(IDataReader reader, TList<TbAkModal> rows, int start, int pageLength)
+		{
+			for (int i = 0; i < start; i++)
+			{
+				if (!reader.Read())
+					return rows; // not enough rows, just return
+			}
+			for (int i = 0; i < pageLength; i++)
+			{
+				if (!reader.Read())
+					break; // we are done
+				TbAkModal c = new TbAkModal();
+				c.SuppressEntityEvents = true;
+				c.NoBukti = (System.String)reader[((int)TbAkModalColumn.NoBukti - 1)];
+				c.NoAkun = (System.String)reader[((int)TbAkModalColumn.NoAkun - 1)];
+				c.Tanggal = (System.DateTime)reader[((int)TbAkModalColumn.Tanggal - 1)];
+				c.Keterangan = (System.String)reader[((int)TbAkModalColumn.Keterangan - 1)];
+				c.Debet = (reader.IsDBNull(((int)TbAkModalColumn.Debet - 1)))?null:(System.Decimal?)reader[((int)TbAkModalColumn.Debet - 1)];
+				c.Kredit = (reader.IsDBNull(((int)TbAkModalColumn.Kredit - 1)))?null:(System.Decimal?)reader[((int)TbAkModalColumn.Kredit - 1)];
+				c.EntryNum = (reader.IsDBNull(((int)TbAkModalColumn.EntryNum - 1)))?null:(System.Int32?)reader[((int)TbAkModalColumn.EntryNum - 1)];
+				c.Bulan = (reader.IsDBNull(((int)TbAkModalColumn.Bulan - 1)))?null:(System.Int32?)reader[((int)TbAkModalColumn.Bulan - 1)];
+				c.Tahun = (reader.IsDBNull(((int)TbAkModalColumn.Tahun - 1)))?null:(System.Int32?)reader[((int)TbAkModalColumn.Tahun - 1)];
+				c.OriginalNoBukti = c.NoBukti;
+				c.OriginalNoAkun = c.NoAkun;
+				c.OriginalTanggal = c.Tanggal;
+				c.OriginalKeterangan = c.Keterangan;
+				c.AcceptChanges();
+				c.SuppressEntityEvents = false;
+				rows.Add(c);
+			}
+			return rows;
+		}
+
+		#endregion
+	} // end class
+
+	/// <summary>
+	/// This class is the base class for any <see cref="TbAkModalProviderBase"/> implementation.
+	/// </summary>
+	public abstract class TbAkModalProviderBase : TbAkModalProviderBaseCore
+	{
+	} // end class
+} // end namespace

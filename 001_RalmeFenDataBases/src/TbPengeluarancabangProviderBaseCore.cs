@@ -1,0 +1,106 @@
+using System.Data;
+
+using RalmeFen.Entities;
+
+namespace RalmeFen.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbPengeluarancabangProviderBase"/> implementation.
+	/// It exposes the Delete, Get and Fill methods of <see cref="RalmeFen.Entities.TbPengeluarancabang"/>.
+	///</summary>
+	public abstract class TbPengeluarancabangProviderBaseCore : EntityProviderBase<RalmeFen.Entities.TbPengeluarancabang, RalmeFen.Entities.TbPengeluarancabangKey>
+	{
+		#region Delete Methods
+
+		/// <summary>
+		///		Deletes a row from the DataSource by its primary key.
+		/// </summary>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, System.String _idtransaksi);
+
+		/// <summary>
+		///		Deletes the row with the given key from the DataSource.
+		/// </summary>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public override bool Delete(TransactionManager transactionManager, RalmeFen.Entities.TbPengeluarancabangKey key)
+		{
+			return Delete(transactionManager, key.Idtransaksi);
+		}
+
+		#endregion
+
+		#region Get Methods
+
+		///<summary>
+		///	Gets a <see cref="RalmeFen.Entities.TbPengeluarancabang"/> object from the datasource by its key.
+		///</summary>
+		public override RalmeFen.Entities.TbPengeluarancabang Get(TransactionManager transactionManager, RalmeFen.Entities.TbPengeluarancabangKey key, int start, int pageLength)
+		{
+			int count = -1;
+			return GetByIdtransaksi(transactionManager, key.Idtransaksi, start, pageLength, out count);
+		}
+
+		#region GetByIdtransaksi
+
+		/// <summary>
+		///		Retrieves a row from the DataSource by Idtransaksi.
+		/// </summary>
+		/// <returns>Returns the matching row, or null if no match was found.</returns>
+		public TbPengeluarancabang GetByIdtransaksi(TransactionManager transactionManager, System.String _idtransaksi)
+		{
+			int count = -1;
+			return GetByIdtransaksi(transactionManager, _idtransaksi, 0, int.MaxValue, out count);
+		}
+
+		/// <summary>
+		///		Retrieves a row from the DataSource by Idtransaksi, reading pageLength rows from start.
+		/// </summary>
+		/// <returns>Returns the matching row, or null if no match was found.</returns>
+		public abstract TbPengeluarancabang GetByIdtransaksi(TransactionManager transactionManager, System.String _idtransaksi, int start, int pageLength, out int count);
+
+		#endregion
+
+		#endregion
+
+		#region Fill Methods
+
+		/// <summary>
+		/// Fills the given list with the records of the IDataReader, skipping "start" records and returning at most "pageLength" records.
+		/// </summary>
+		public static TList<TbPengeluarancabang> Fill(IDataReader reader, TList<TbPengeluarancabang> rows, int start, int pageLength)
+		{
+			for (int i = 0; i < start; i++)
+			{
+				if (!reader.Read())
+					return rows; // not enough rows, just return
+			}
+			for (int i = 0; i < pageLength; i++)
+			{
+				if (!reader.Read())
+					break; // we are done
+				TbPengeluarancabang c = new TbPengeluarancabang();
+				c.SuppressEntityEvents = true;
+				c.Idtransaksi = (System.String)reader[((int)TbPengeluarancabangColumn.Idtransaksi - 1)];
+				c.Tgl = (reader.IsDBNull(((int)TbPengeluarancabangColumn.Tgl - 1)))?null:(System.DateTime?)reader[((int)TbPengeluarancabangColumn.Tgl - 1)];
+				c.Kodeagen = (reader.IsDBNull(((int)TbPengeluarancabangColumn.Kodeagen - 1)))?null:(System.String)reader[((int)TbPengeluarancabangColumn.Kodeagen - 1)];
+				c.Keterangan = (reader.IsDBNull(((int)TbPengeluarancabangColumn.Keterangan - 1)))?null:(System.String)reader[((int)TbPengeluarancabangColumn.Keterangan - 1)];
+				c.Nominal = (reader.IsDBNull(((int)TbPengeluarancabangColumn.Nominal - 1)))?null:(System.Decimal?)reader[((int)TbPengeluarancabangColumn.Nominal - 1)];
+				c.Jenis = (reader.IsDBNull(((int)TbPengeluarancabangColumn.Jenis - 1)))?null:(System.String)reader[((int)TbPengeluarancabangColumn.Jenis - 1)];
+				c.OriginalIdtransaksi = c.Idtransaksi;
+				c.AcceptChanges();
+				c.SuppressEntityEvents = false;
+				rows.Add(c);
+			}
+			return rows;
+		}
+
+		#endregion
+	} // end class
+
+	/// <summary>
+	/// This class is the base class for any <see cref="TbPengeluarancabangProviderBase"/> implementation.
+	/// </summary>
+	public abstract class TbPengeluarancabangProviderBase : TbPengeluarancabangProviderBaseCore
+	{
+	} // end class
+} // end namespace

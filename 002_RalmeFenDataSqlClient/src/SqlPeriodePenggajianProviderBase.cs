@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using RalmeFen.Data;
+using RalmeFen.Data.Bases;
+using RalmeFen.Entities;
+
+namespace RalmeFen.Data.SqlClient
+{
+	///<summary>
+	/// Provides data access logic for the <see cref="RalmeFen.Entities.PeriodePenggajian"/> entity for the Sql provider.
+	///</summary>
+	public abstract class SqlPeriodePenggajianProviderBase : PeriodePenggajianProviderBase
+	{
+		#region Private Variables
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Initializes a new instance of the <see cref="SqlPeriodePenggajianProviderBase"/> class.
+		///</summary>
+		public SqlPeriodePenggajianProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+		}
+		#endregion
+
+		#region Delete Methods
+
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, System.String _periodePenggajian)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Delete", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@PeriodePenggajian", DbType.AnsiString, _periodePenggajian);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(PeriodePenggajian), _periodePenggajian));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Find Methods
+
+		/// <summary>
+		/// 	Gets rows from the datasource based on the WHERE clause ("column = value" pieces joined by " AND " or " OR ").
+		/// </summary>
+		public override TList<PeriodePenggajian> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1) return new TList<PeriodePenggajian>();
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Find", _useStoredProcedure);
+			SqlUtil.AddFindParameters(database, commandWrapper, typeof(PeriodePenggajianColumn), whereClause);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "Find", start, pageLength, false, out count);
+		}
+
+		/// <summary>
+		/// 	Gets a page of rows from the DataSource that match the filter parameters.
+		/// </summary>
+		public override TList<PeriodePenggajian> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection myParams = parameters == null ? new SqlFilterParameterCollection() : parameters.GetParameters();
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Find_Dynamic", typeof(PeriodePenggajianColumn), myParams, orderBy, start, pageLength);
+			for (int i = 0; i < myParams.Count; i++)
+			{
+				database.AddInParameter(commandWrapper, myParams[i].Name, myParams[i].DbType, myParams[i].GetValue());
+			}
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "Find", start, pageLength, true, out count);
+		}
+		#endregion
+
+		#region Custom Provider methods
+
+		/// <summary>
+		///	Returns all rows from the DataSource.
+		/// </summary>
+		public override TList<PeriodePenggajian> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Get_List", _useStoredProcedure);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetAll", start, pageLength, false, out count);
+		}
+
+		/// <summary>
+		///	Returns a page of rows; <paramref name="start"/> is the page index.
+		/// </summary>
+		public override TList<PeriodePenggajian> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_GetPaged", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetPaged", start, pageLength, true, out count);
+		}
+
+		/// <summary>
+		///	Returns the rows with the given Periode Penggajian.
+		/// </summary>
+		public override PeriodePenggajian GetByPeriodePenggajian(TransactionManager transactionManager, System.String _periodePenggajian, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_GetByPeriodePenggajian", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@PeriodePenggajian", DbType.AnsiString, _periodePenggajian);
+			TList<PeriodePenggajian> rows = SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetByPeriodePenggajian", start, pageLength, false, out count);
+			if (rows.Count == 1)
+			{
+				return rows[0];
+			}
+			else if (rows.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region Inserting with BulkInsert using SqlBulkCopy
+		///<summary>
+		/// Inserts the added entities into the PeriodePenggajian table with SqlBulkCopy.
+		///</summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<PeriodePenggajian> entities)
+		{
+			SqlUtil.BulkInsert(transactionManager, _connectionString, "PeriodePenggajian", typeof(PeriodePenggajianColumn), entities);
+		}
+		#endregion
+
+		#region Insert Methods
+
+		///<summary>
+		///	Inserts a RalmeFen.Entities.PeriodePenggajian object into the datasource.
+		///</summary>
+		public override bool Insert(TransactionManager transactionManager, PeriodePenggajian entity)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Insert", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@PeriodePenggajian", DbType.AnsiString, entity.PeriodePenggajian);
+			database.AddInParameter(commandWrapper, "@DateStart", DbType.DateTime, entity.DateStart.HasValue ? (object)entity.DateStart : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@DateEnd", DbType.DateTime, entity.DateEnd.HasValue ? (object)entity.DateEnd : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@TahunFiskal", DbType.AnsiString, entity.TahunFiskal);
+			database.AddInParameter(commandWrapper, "@Keterangan", DbType.AnsiString, entity.Keterangan);
+			database.AddInParameter(commandWrapper, "@DimasukanOleh", DbType.AnsiString, entity.DimasukanOleh);
+			database.AddInParameter(commandWrapper, "@TanggalDimasukan", DbType.DateTime, entity.TanggalDimasukan.HasValue ? (object)entity.TanggalDimasukan : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			entity.OriginalPeriodePenggajian = entity.PeriodePenggajian;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+
+		///<summary>
+		///	Updates a RalmeFen.Entities.PeriodePenggajian object in the datasource.
+		///</summary>
+		public override bool Update(TransactionManager transactionManager, PeriodePenggajian entity)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PeriodePenggajian_Update", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@PeriodePenggajian", DbType.AnsiString, entity.PeriodePenggajian);
+			database.AddInParameter(commandWrapper, "@OriginalPeriodePenggajian", DbType.AnsiString, entity.OriginalPeriodePenggajian);
+			database.AddInParameter(commandWrapper, "@DateStart", DbType.DateTime, entity.DateStart.HasValue ? (object)entity.DateStart : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@DateEnd", DbType.DateTime, entity.DateEnd.HasValue ? (object)entity.DateEnd : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@TahunFiskal", DbType.AnsiString, entity.TahunFiskal);
+			database.AddInParameter(commandWrapper, "@Keterangan", DbType.AnsiString, entity.Keterangan);
+			database.AddInParameter(commandWrapper, "@DimasukanOleh", DbType.AnsiString, entity.DimasukanOleh);
+			database.AddInParameter(commandWrapper, "@TanggalDimasukan", DbType.DateTime, entity.TanggalDimasukan.HasValue ? (object)entity.TanggalDimasukan : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.OriginalPeriodePenggajian = entity.PeriodePenggajian;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using RalmeFen.Data;
+using RalmeFen.Data.Bases;
+using RalmeFen.Entities;
+
+namespace RalmeFen.Data.SqlClient
+{
+	///<summary>
+	/// Provides data access logic for the <see cref="RalmeFen.Entities.TbAkPostSaldoAwalBukuBesar"/> entity for the Sql provider.
+	///</summary>
+	public abstract class SqlTbAkPostSaldoAwalBukuBesarProviderBase : TbAkPostSaldoAwalBukuBesarProviderBase
+	{
+		#region Private Variables
+		private string _connectionString;
+		private bool _useStoredProcedure;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		/// Initializes a new instance of the <see cref="SqlTbAkPostSaldoAwalBukuBesarProviderBase"/> class.
+		///</summary>
+		public SqlTbAkPostSaldoAwalBukuBesarProviderBase(string connectionString, bool useStoredProcedure, string providerInvariantName)
+		{
+			_connectionString = connectionString;
+			_useStoredProcedure = useStoredProcedure;
+		}
+		#endregion
+
+		#region Delete Methods
+
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		public override bool Delete(TransactionManager transactionManager, System.String _noAkun, System.String _kategori, System.Decimal _saldo)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Delete", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@NoAkun", DbType.AnsiString, _noAkun);
+			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, _kategori);
+			database.AddInParameter(commandWrapper, "@Saldo", DbType.Currency, _saldo);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(EntityLocator.ConstructKeyFromPkItems(typeof(TbAkPostSaldoAwalBukuBesar), _noAkun, _kategori, _saldo));
+			}
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Find Methods
+
+		/// <summary>
+		/// 	Gets rows from the datasource based on the WHERE clause ("column = value" pieces joined by " AND " or " OR ").
+		/// </summary>
+		public override TList<TbAkPostSaldoAwalBukuBesar> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
+		{
+			count = -1;
+			if (whereClause.IndexOf(";") > -1) return new TList<TbAkPostSaldoAwalBukuBesar>();
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Find", _useStoredProcedure);
+			SqlUtil.AddFindParameters(database, commandWrapper, typeof(TbAkPostSaldoAwalBukuBesarColumn), whereClause);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "Find", start, pageLength, false, out count);
+		}
+
+		/// <summary>
+		/// 	Gets a page of rows from the DataSource that match the filter parameters.
+		/// </summary>
+		public override TList<TbAkPostSaldoAwalBukuBesar> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection myParams = parameters == null ? new SqlFilterParameterCollection() : parameters.GetParameters();
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Find_Dynamic", typeof(TbAkPostSaldoAwalBukuBesarColumn), myParams, orderBy, start, pageLength);
+			for (int i = 0; i < myParams.Count; i++)
+			{
+				database.AddInParameter(commandWrapper, myParams[i].Name, myParams[i].DbType, myParams[i].GetValue());
+			}
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "Find", start, pageLength, true, out count);
+		}
+		#endregion
+
+		#region Custom Provider methods
+
+		/// <summary>
+		///	Returns all rows from the DataSource.
+		/// </summary>
+		public override TList<TbAkPostSaldoAwalBukuBesar> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Get_List", _useStoredProcedure);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetAll", start, pageLength, false, out count);
+		}
+
+		/// <summary>
+		///	Returns a page of rows; <paramref name="start"/> is the page index.
+		/// </summary>
+		public override TList<TbAkPostSaldoAwalBukuBesar> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_GetPaged", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
+			database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
+			database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
+			return SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetPaged", start, pageLength, true, out count);
+		}
+
+		/// <summary>
+		///	Returns the rows with the given NoAkun, Kategori, Saldo.
+		/// </summary>
+		public override TbAkPostSaldoAwalBukuBesar GetByNoAkunKategoriSaldo(TransactionManager transactionManager, System.String _noAkun, System.String _kategori, System.Decimal _saldo, int start, int pageLength, out int count)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_GetByNoAkunKategoriSaldo", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@NoAkun", DbType.AnsiString, _noAkun);
+			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, _kategori);
+			database.AddInParameter(commandWrapper, "@Saldo", DbType.Currency, _saldo);
+			TList<TbAkPostSaldoAwalBukuBesar> rows = SqlUtil.Read(this, Fill, transactionManager, database, commandWrapper, "GetByNoAkunKategoriSaldo", start, pageLength, false, out count);
+			if (rows.Count == 1)
+			{
+				return rows[0];
+			}
+			else if (rows.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+		}
+		#endregion
+
+		#region Inserting with BulkInsert using SqlBulkCopy
+		///<summary>
+		/// Inserts the added entities into the TBAkPostSaldoAwalBukuBesar table with SqlBulkCopy.
+		///</summary>
+		public override void BulkInsert(TransactionManager transactionManager, TList<TbAkPostSaldoAwalBukuBesar> entities)
+		{
+			SqlUtil.BulkInsert(transactionManager, _connectionString, "TBAkPostSaldoAwalBukuBesar", typeof(TbAkPostSaldoAwalBukuBesarColumn), entities);
+		}
+		#endregion
+
+		#region Insert Methods
+
+		///<summary>
+		///	Inserts a RalmeFen.Entities.TbAkPostSaldoAwalBukuBesar object into the datasource.
+		///</summary>
+		public override bool Insert(TransactionManager transactionManager, TbAkPostSaldoAwalBukuBesar entity)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Insert", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@NoAkun", DbType.AnsiString, entity.NoAkun);
+			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, entity.Kategori);
+			database.AddInParameter(commandWrapper, "@Saldo", DbType.Currency, entity.Saldo);
+			database.AddInParameter(commandWrapper, "@JournalNum", DbType.Int32, entity.JournalNum.HasValue ? (object)entity.JournalNum : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			entity.OriginalNoAkun = entity.NoAkun;
+			entity.OriginalKategori = entity.Kategori;
+			entity.OriginalSaldo = entity.Saldo;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+
+		#region Update Methods
+
+		///<summary>
+		///	Updates a RalmeFen.Entities.TbAkPostSaldoAwalBukuBesar object in the datasource.
+		///</summary>
+		public override bool Update(TransactionManager transactionManager, TbAkPostSaldoAwalBukuBesar entity)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAkPostSaldoAwalBukuBesar_Update", _useStoredProcedure);
+			database.AddInParameter(commandWrapper, "@NoAkun", DbType.AnsiString, entity.NoAkun);
+			database.AddInParameter(commandWrapper, "@OriginalNoAkun", DbType.AnsiString, entity.OriginalNoAkun);
+			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, entity.Kategori);
+			database.AddInParameter(commandWrapper, "@OriginalKategori", DbType.AnsiString, entity.OriginalKategori);
+			database.AddInParameter(commandWrapper, "@Saldo", DbType.Currency, entity.Saldo);
+			database.AddInParameter(commandWrapper, "@OriginalSaldo", DbType.Currency, entity.OriginalSaldo);
+			database.AddInParameter(commandWrapper, "@JournalNum", DbType.Int32, entity.JournalNum.HasValue ? (object)entity.JournalNum : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
+			int results = transactionManager != null ? Utility.ExecuteNonQuery(transactionManager, commandWrapper) : Utility.ExecuteNonQuery(database, commandWrapper);
+			if (DataRepository.Provider.EnableEntityTracking)
+			{
+				EntityManager.StopTracking(entity.EntityTrackingKey);
+			}
+			entity.OriginalNoAkun = entity.NoAkun;
+			entity.OriginalKategori = entity.Kategori;
+			entity.OriginalSaldo = entity.Saldo;
+			entity.AcceptChanges();
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
+			return Convert.ToBoolean(results);
+		}
+		#endregion
+	}
+}

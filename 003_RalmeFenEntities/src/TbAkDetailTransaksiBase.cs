@@ -1,0 +1,358 @@
+#region Using Directives
+
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Text;
+using System.Xml.Serialization;
+
+#endregion
+
+namespace RalmeFen.Entities
+{
+	#region TbAkDetailTransaksiBase Class
+	/// <summary>Encapsulates the 'TBAkDetailTransaksi' table.</summary>
+	[Serializable]
+	public abstract class TbAkDetailTransaksiBase : EntityBase, IEntityId<TbAkDetailTransaksiKey>, System.ICloneable, ICloneableEx
+	{
+		#region Variable Declarations
+		/// <summary>Current column values; EntityState is stored here too, so CancelChanges restores it.</summary>
+		private TbAkDetailTransaksiEntityData entityData = new TbAkDetailTransaksiEntityData();
+
+		/// <summary>Values as last accepted; used by CancelChanges and IsPropertyChanged.</summary>
+		private TbAkDetailTransaksiEntityData _originalData;
+
+		private string entityTrackingKey;
+
+		[NonSerialized]
+		private TList<TbAkDetailTransaksi> parentCollection;
+		#endregion
+
+		#region Events
+		/// <summary>Occurs before a column value changes.</summary>
+		[field:NonSerialized]
+		public event TbAkDetailTransaksiEventHandler ColumnChanging;
+
+		/// <summary>Occurs after a column value has changed.</summary>
+		[field:NonSerialized]
+		public event TbAkDetailTransaksiEventHandler ColumnChanged;
+		#endregion
+
+		#region Properties
+		/// <summary>The 'NoBukti' column.</summary>
+		public virtual string NoBukti
+		{
+			get { return entityData.NoBukti; }
+			set { SetColumn(TbAkDetailTransaksiColumn.NoBukti, ref entityData.NoBukti, value); }
+		}
+
+		/// <summary>The 'NoBukti' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual string OriginalNoBukti
+		{
+			get { return entityData.OriginalNoBukti; }
+			set { entityData.OriginalNoBukti = value; }
+		}
+
+		/// <summary>The 'NoAkun' column.</summary>
+		public virtual string NoAkun
+		{
+			get { return entityData.NoAkun; }
+			set { SetColumn(TbAkDetailTransaksiColumn.NoAkun, ref entityData.NoAkun, value); }
+		}
+
+		/// <summary>The 'NoAkun' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual string OriginalNoAkun
+		{
+			get { return entityData.OriginalNoAkun; }
+			set { entityData.OriginalNoAkun = value; }
+		}
+
+		/// <summary>The 'Keterangan' column.</summary>
+		public virtual string Keterangan
+		{
+			get { return entityData.Keterangan; }
+			set { SetColumn(TbAkDetailTransaksiColumn.Keterangan, ref entityData.Keterangan, value); }
+		}
+
+		/// <summary>The 'Keterangan' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual string OriginalKeterangan
+		{
+			get { return entityData.OriginalKeterangan; }
+			set { entityData.OriginalKeterangan = value; }
+		}
+
+		/// <summary>The 'Debet' column.</summary>
+		public virtual decimal Debet
+		{
+			get { return entityData.Debet; }
+			set { SetColumn(TbAkDetailTransaksiColumn.Debet, ref entityData.Debet, value); }
+		}
+
+		/// <summary>The 'Debet' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual decimal OriginalDebet
+		{
+			get { return entityData.OriginalDebet; }
+			set { entityData.OriginalDebet = value; }
+		}
+
+		/// <summary>The 'Kredit' column.</summary>
+		public virtual decimal Kredit
+		{
+			get { return entityData.Kredit; }
+			set { SetColumn(TbAkDetailTransaksiColumn.Kredit, ref entityData.Kredit, value); }
+		}
+
+		/// <summary>The 'Kredit' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual decimal OriginalKredit
+		{
+			get { return entityData.OriginalKredit; }
+			set { entityData.OriginalKredit = value; }
+		}
+
+		/// <summary>The 'No' column.</summary>
+		public virtual int No
+		{
+			get { return entityData.No; }
+			set { SetColumn(TbAkDetailTransaksiColumn.No, ref entityData.No, value); }
+		}
+
+		/// <summary>The 'No' key value as last loaded or saved; Update finds the row by it.</summary>
+		[Browsable(false)]
+		public virtual int OriginalNo
+		{
+			get { return entityData.OriginalNo; }
+			set { entityData.OriginalNo = value; }
+		}
+		#endregion
+
+		#region Validation
+		/// <summary>Not-null rules for required text columns and length rules for text columns.</summary>
+		protected override void AddValidationRules()
+		{
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.NotNull, new RalmeFen.Entities.Validation.ValidationRuleArgs("NoBukti", "No Bukti"));
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.StringMaxLength, new RalmeFen.Entities.Validation.CommonRules.MaxLengthRuleArgs("NoBukti", "No Bukti", 50));
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.NotNull, new RalmeFen.Entities.Validation.ValidationRuleArgs("NoAkun", "No Akun"));
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.StringMaxLength, new RalmeFen.Entities.Validation.CommonRules.MaxLengthRuleArgs("NoAkun", "No Akun", 50));
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.NotNull, new RalmeFen.Entities.Validation.ValidationRuleArgs("Keterangan", "Keterangan"));
+			ValidationRules.AddRule(RalmeFen.Entities.Validation.CommonRules.StringMaxLength, new RalmeFen.Entities.Validation.CommonRules.MaxLengthRuleArgs("Keterangan", "Keterangan", 100));
+		}
+		#endregion
+
+		#region Data Properties
+		/// <summary>The name of the table.</summary>
+		[XmlIgnore, Browsable(false)]
+		public override string TableName
+		{
+			get { return "TBAkDetailTransaksi"; }
+		}
+
+		/// <summary>The column names of the table.</summary>
+		[XmlIgnore, Browsable(false)]
+		public override string[] TableColumns
+		{
+			get { return new string[] { "NoBukti", "NoAkun", "Keterangan", "Debet", "Kredit", "No" }; }
+		}
+
+		/// <summary>The <see cref="TList{T}"/> this entity belongs to; told when a column changes.</summary>
+		[XmlIgnore, Browsable(false)]
+		public override object ParentCollection
+		{
+			get { return this.parentCollection; }
+			set { this.parentCollection = value as TList<TbAkDetailTransaksi>; }
+		}
+
+		/// <summary>The state of the entity; a new entity is Added.</summary>
+		[XmlIgnore, Browsable(false)]
+		public override EntityState EntityState
+		{
+			get { return this.entityData.EntityState; }
+			set { this.entityData.EntityState = value; }
+		}
+
+		/// <summary>"TbAkDetailTransaksi" and the key values, separated by "|"; built on first read unless set.</summary>
+		[XmlIgnore, Browsable(false)]
+		public override string EntityTrackingKey
+		{
+			get
+			{
+				if (this.entityTrackingKey == null)
+					this.entityTrackingKey = new StringBuilder("TbAkDetailTransaksi")
+						.Append("|").Append(this.NoBukti)
+						.Append("|").Append(this.NoAkun)
+						.Append("|").Append(this.Keterangan)
+						.Append("|").Append(this.Debet)
+						.Append("|").Append(this.Kredit)
+						.Append("|").Append(this.No).ToString();
+				return this.entityTrackingKey;
+			}
+			set
+			{
+				if (value != null)
+					this.entityTrackingKey = value;
+			}
+		}
+
+		/// <summary>The primary key of this entity.</summary>
+		[XmlIgnore, Browsable(false)]
+		public virtual TbAkDetailTransaksiKey EntityId
+		{
+			get { return new TbAkDetailTransaksiKey(this); }
+		}
+		#endregion
+
+		#region Methods
+		/// <summary>
+		/// Stores a column value. An equal value changes nothing; otherwise the changing events
+		/// fire, the value is stored, Unchanged becomes Changed and the changed events fire.
+		/// </summary>
+		private void SetColumn<T>(TbAkDetailTransaksiColumn column, ref T field, T value)
+		{
+			if (object.Equals(field, value))
+				return;
+			OnPropertyChanging(column.ToString());
+			OnColumnChanging(column, field);
+			field = value;
+			if (this.EntityState == EntityState.Unchanged)
+				this.EntityState = EntityState.Changed;
+			OnColumnChanged(column, field);
+			OnPropertyChanged(column.ToString());
+		}
+
+		/// <summary>Raises <see cref="ColumnChanging"/> with the old value.</summary>
+		protected virtual void OnColumnChanging(TbAkDetailTransaksiColumn column, object value)
+		{
+			if (!this.SuppressEntityEvents && this.ColumnChanging != null)
+				this.ColumnChanging(this, new TbAkDetailTransaksiEventArgs(column, value == null ? null : value.ToString()));
+		}
+
+		/// <summary>Raises <see cref="ColumnChanged"/> with the new value and tells the parent list.</summary>
+		protected virtual void OnColumnChanged(TbAkDetailTransaksiColumn column, object value)
+		{
+			if (this.SuppressEntityEvents)
+				return;
+			if (this.ColumnChanged != null)
+				this.ColumnChanged(this, new TbAkDetailTransaksiEventArgs(column, value == null ? null : value.ToString()));
+			if (this.parentCollection != null)
+				this.parentCollection.EntityChanged(this as TbAkDetailTransaksi);
+		}
+
+		/// <summary>Marks the current values as accepted (Unchanged) and keeps them for CancelChanges.</summary>
+		public override void AcceptChanges()
+		{
+			base.AcceptChanges();
+			this._originalData = (TbAkDetailTransaksiEntityData)this.entityData.Clone();
+		}
+
+		/// <summary>Goes back to the values (and state) of the last AcceptChanges, or to a new entity.</summary>
+		public override void CancelChanges()
+		{
+			if (this._originalData != null)
+				this.entityData = (TbAkDetailTransaksiEntityData)this._originalData.Clone();
+			else
+				this.entityData = new TbAkDetailTransaksiEntityData();
+		}
+
+		/// <summary>
+		/// Whether a column (by property name) differs from the last AcceptChanges; every column
+		/// counts as changed before the first one.
+		/// </summary>
+		public override bool IsPropertyChanged(string columnName)
+		{
+			if (this._originalData == null)
+				return true;
+			switch (columnName)
+			{
+				case "NoBukti": return !object.Equals(this.entityData.NoBukti, this._originalData.NoBukti);
+				case "NoAkun": return !object.Equals(this.entityData.NoAkun, this._originalData.NoAkun);
+				case "Keterangan": return !object.Equals(this.entityData.Keterangan, this._originalData.Keterangan);
+				case "Debet": return !object.Equals(this.entityData.Debet, this._originalData.Debet);
+				case "Kredit": return !object.Equals(this.entityData.Kredit, this._originalData.Kredit);
+				case "No": return !object.Equals(this.entityData.No, this._originalData.No);
+				default: return false;
+			}
+		}
+
+		/// <summary>Copies the column values, the original key values and the state (not the relations).</summary>
+		protected virtual TbAkDetailTransaksi Copy(IDictionary existingCopies)
+		{
+			if (existingCopies == null)
+				existingCopies = new Hashtable();
+			TbAkDetailTransaksi copy = new TbAkDetailTransaksi();
+			existingCopies.Add(this, copy);
+			((TbAkDetailTransaksiBase)copy).entityData = (TbAkDetailTransaksiEntityData)this.entityData.Clone();
+			return copy;
+		}
+
+		/// <summary>Creates a copy of this entity.</summary>
+		public virtual TbAkDetailTransaksi Copy()
+		{
+			return this.Copy(null);
+		}
+
+		/// <summary>Creates a copy of this entity.</summary>
+		public object Clone()
+		{
+			return this.Copy(null);
+		}
+
+		/// <summary>Creates a copy of this entity, registered in <paramref name="existingCopies"/>.</summary>
+		public object Clone(IDictionary existingCopies)
+		{
+			return this.Copy(existingCopies);
+		}
+
+		/// <summary>True when both are null, or every column value is equal.</summary>
+		public static bool ValueEquals(TbAkDetailTransaksiBase Object1, TbAkDetailTransaksiBase Object2)
+		{
+			if (Object1 == null || Object2 == null)
+				return Object1 == Object2;
+			return object.Equals(Object1.NoBukti, Object2.NoBukti)
+				&& object.Equals(Object1.NoAkun, Object2.NoAkun)
+				&& object.Equals(Object1.Keterangan, Object2.Keterangan)
+				&& object.Equals(Object1.Debet, Object2.Debet)
+				&& object.Equals(Object1.Kredit, Object2.Kredit)
+				&& object.Equals(Object1.No, Object2.No);
+		}
+
+		/// <summary>The type name and one line per column.</summary>
+		public override string ToString()
+		{
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture,
+				"{0}{1}- NoBukti: {2}{1}- NoAkun: {3}{1}- Keterangan: {4}{1}- Debet: {5}{1}- Kredit: {6}{1}- No: {7}{1}",
+				this.GetType(), Environment.NewLine, this.NoBukti, this.NoAkun, this.Keterangan, this.Debet, this.Kredit, this.No);
+		}
+		#endregion
+
+		#region TbAkDetailTransaksiEntityData
+		/// <summary>The column values, the original key values and the state, copied as one object.</summary>
+		[Serializable]
+		private class TbAkDetailTransaksiEntityData : System.ICloneable
+		{
+			public string NoBukti;
+			public string OriginalNoBukti;
+			public string NoAkun;
+			public string OriginalNoAkun;
+			public string Keterangan;
+			public string OriginalKeterangan;
+			public decimal Debet;
+			public decimal OriginalDebet;
+			public decimal Kredit;
+			public decimal OriginalKredit;
+			public int No;
+			public int OriginalNo;
+			public EntityState EntityState = EntityState.Added;
+
+			public object Clone()
+			{
+				return this.MemberwiseClone();
+			}
+		}
+		#endregion
+	}
+	#endregion
+}

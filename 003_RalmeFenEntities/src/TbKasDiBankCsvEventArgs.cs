@@ -1,0 +1,36 @@
+#region Using Directives
+
+using System;
+
+#endregion
+
+namespace RalmeFen.Entities
+{
+	/// <summary>Provides data for the TbKasDiBankCsv column events.</summary>
+	public class TbKasDiBankCsvEventArgs : System.EventArgs
+	{
+		private TbKasDiBankCsvColumn column;
+		private object value;
+
+		/// <summary>Creates a new <see cref="TbKasDiBankCsvEventArgs"/> instance.</summary>
+		/// <param name="column">The column whose value changes.</param>
+		/// <param name="value">The old value on ColumnChanging, the new one on ColumnChanged.</param>
+		public TbKasDiBankCsvEventArgs(TbKasDiBankCsvColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		/// <summary>The column whose value changes.</summary>
+		public TbKasDiBankCsvColumn Column
+		{
+			get { return column; }
+		}
+
+		/// <summary>The old value on ColumnChanging, the new one on ColumnChanged.</summary>
+		public object Value
+		{
+			get { return value; }
+		}
+	}
+}

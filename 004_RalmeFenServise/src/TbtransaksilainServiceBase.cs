@@ -1,0 +1,19 @@
+#region Using Directives
+using System;
+using System.ComponentModel;
+
+using RalmeFen.Entities;
+#endregion
+
+namespace RalmeFen.Servise
+{
+	/// <summary>
+	/// Encapsulates the 'Tbtransaksilain' table business logic; every operation comes from
+	/// <see cref="ServiceBase{T,K}"/>.
+	/// </summary>
+	[DataObject]
+	[CLSCompliant(true)]
+	public class TbtransaksilainServiceBase : ServiceBase<Tbtransaksilain, TbtransaksilainKey>
+	{
+	}
+}
