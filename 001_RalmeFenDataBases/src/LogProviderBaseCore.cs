@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNo
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by No.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public Log GetByNo(TransactionManager transactionManager, System.Int32 _no)
-		{
-			int count = -1;
-			return GetByNo(transactionManager, _no, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by No, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -18,7 +18,7 @@ namespace RalmeFen.Data
 	/// <summary>
 	/// The base class of a data provider: it hands out one provider per entity.
 	/// </summary>
-	public abstract class NetTiersProvider : System.Configuration.Provider.ProviderBase
+	public abstract class NetTiersProvider : NetTiersProviderBase
 	{
 		#region Settings
 
@@ -41,20 +41,6 @@ namespace RalmeFen.Data
 		/// Gets or sets the factory type that makes entities when <see cref="UseEntityFactory"/> is set.
 		/// </summary>
 		public virtual Type EntityCreationalFactoryType { get; set; }
-
-		#endregion
-
-		#region Transactions
-
-		/// <summary>
-		/// Gets whether this provider can run its commands in a transaction.
-		/// </summary>
-		public abstract bool IsTransactionSupported { get; }
-
-		/// <summary>
-		/// Creates a <see cref="TransactionManager"/> on this provider's connection string.
-		/// </summary>
-		public abstract TransactionManager CreateTransaction();
 
 		#endregion
 

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByPeriodePenggajian
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by PeriodePenggajian.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public PeriodePenggajian GetByPeriodePenggajian(TransactionManager transactionManager, System.String _periodePenggajian)
-		{
-			int count = -1;
-			return GetByPeriodePenggajian(transactionManager, _periodePenggajian, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by PeriodePenggajian, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdDetil
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdDetil.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public Piutangdetil GetByIdDetil(TransactionManager transactionManager, System.String _idDetil)
-		{
-			int count = -1;
-			return GetByIdDetil(transactionManager, _idDetil, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdDetil, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

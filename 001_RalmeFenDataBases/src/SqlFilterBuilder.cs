@@ -48,7 +48,8 @@ namespace RalmeFen.Data
 		{
 			ColumnEnumAttribute attribute = (ColumnEnumAttribute)Attribute.GetCustomAttribute(
 				typeof(TEnum).GetField(column.ToString()), typeof(ColumnEnumAttribute));
-			string name = "`" + attribute.Name + "`";
+			// Plain names stay bare, as the providers' Find(whereClause) reads them; others are quoted.
+			string name = System.Text.RegularExpressions.Regex.IsMatch(attribute.Name, "^[A-Za-z_][A-Za-z0-9_]*$") ? attribute.Name : "`" + attribute.Name + "`";
 			string operand = GetOperand(attribute, value);
 			if (_ignoreCase && attribute.SystemType == typeof(string))
 				_filters.Add("UPPER(" + name + ") = UPPER(" + operand + ")");

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoBuktiNoAkunKeteranganDebetKreditNo
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Keterangan and Debet and Kredit and No.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkDetailTransaksi GetByNoBuktiNoAkunKeteranganDebetKreditNo(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.String _keterangan, System.Decimal _debet, System.Decimal _kredit, System.Int32 _no)
-		{
-			int count = -1;
-			return GetByNoBuktiNoAkunKeteranganDebetKreditNo(transactionManager, _noBukti, _noAkun, _keterangan, _debet, _kredit, _no, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Keterangan and Debet and Kredit and No, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoBuktiNoAkunTanggalKeterangan
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Tanggal and Keterangan.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkPendapatanLain GetByNoBuktiNoAkunTanggalKeterangan(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.DateTime _tanggal, System.String _keterangan)
-		{
-			int count = -1;
-			return GetByNoBuktiNoAkunTanggalKeterangan(transactionManager, _noBukti, _noAkun, _tanggal, _keterangan, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoBukti and NoAkun and Tanggal and Keterangan, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

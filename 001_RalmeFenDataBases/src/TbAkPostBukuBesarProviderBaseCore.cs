@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoAkunNoBuktiKeteranganDebetKredit
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoAkun and NoBukti and Keterangan and Debet and Kredit.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkPostBukuBesar GetByNoAkunNoBuktiKeteranganDebetKredit(TransactionManager transactionManager, System.String _noAkun, System.String _noBukti, System.String _keterangan, System.Decimal _debet, System.Decimal _kredit)
-		{
-			int count = -1;
-			return GetByNoAkunNoBuktiKeteranganDebetKredit(transactionManager, _noAkun, _noBukti, _keterangan, _debet, _kredit, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoAkun and NoBukti and Keterangan and Debet and Kredit, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

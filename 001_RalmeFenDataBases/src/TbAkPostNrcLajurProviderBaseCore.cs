@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoAkun
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoAkun.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkPostNrcLajur GetByNoAkun(TransactionManager transactionManager, System.String _noAkun)
-		{
-			int count = -1;
-			return GetByNoAkun(transactionManager, _noAkun, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoAkun, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

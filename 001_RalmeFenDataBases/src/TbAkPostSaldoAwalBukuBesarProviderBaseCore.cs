@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoAkunKategoriSaldo
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoAkun and Kategori and Saldo.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkPostSaldoAwalBukuBesar GetByNoAkunKategoriSaldo(TransactionManager transactionManager, System.String _noAkun, System.String _kategori, System.Decimal _saldo)
-		{
-			int count = -1;
-			return GetByNoAkunKategoriSaldo(transactionManager, _noAkun, _kategori, _saldo, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoAkun and Kategori and Saldo, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

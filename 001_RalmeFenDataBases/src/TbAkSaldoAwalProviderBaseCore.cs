@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoAkunTanggalKeterangan
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoAkun and Tanggal and Keterangan.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkSaldoAwal GetByNoAkunTanggalKeterangan(TransactionManager transactionManager, System.String _noAkun, System.DateTime _tanggal, System.String _keterangan)
-		{
-			int count = -1;
-			return GetByNoAkunTanggalKeterangan(transactionManager, _noAkun, _tanggal, _keterangan, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoAkun and Tanggal and Keterangan, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByTglNoIdNoAkunNamaAkunKeterangan
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Tgl and NoId and NoAkun and NamaAkun and Keterangan.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkSaldoNormal GetByTglNoIdNoAkunNamaAkunKeterangan(TransactionManager transactionManager, System.DateTime _tgl, System.String _noId, System.String _noAkun, System.String _namaAkun, System.String _keterangan)
-		{
-			int count = -1;
-			return GetByTglNoIdNoAkunNamaAkunKeterangan(transactionManager, _tgl, _noId, _noAkun, _namaAkun, _keterangan, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Tgl and NoId and NoAkun and NamaAkun and Keterangan, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByEntryNum
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by EntryNum.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbAkStatus GetByEntryNum(TransactionManager transactionManager, System.Int32 _entryNum)
-		{
-			int count = -1;
-			return GetByEntryNum(transactionManager, _entryNum, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by EntryNum, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

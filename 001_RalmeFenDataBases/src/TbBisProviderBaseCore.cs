@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdBis
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdBis.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbBis GetByIdBis(TransactionManager transactionManager, System.String _idBis)
-		{
-			int count = -1;
-			return GetByIdBis(transactionManager, _idBis, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdBis, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

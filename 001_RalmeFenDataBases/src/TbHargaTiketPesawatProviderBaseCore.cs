@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByKode
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Kode.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbHargaTiketPesawat GetByKode(TransactionManager transactionManager, System.String _kode)
-		{
-			int count = -1;
-			return GetByKode(transactionManager, _kode, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Kode, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

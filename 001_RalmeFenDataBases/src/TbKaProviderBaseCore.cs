@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdka
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Idka.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbKa GetByIdka(TransactionManager transactionManager, System.String _idka)
-		{
-			int count = -1;
-			return GetByIdka(transactionManager, _idka, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Idka, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdKapal
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdKapal.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbKapal GetByIdKapal(TransactionManager transactionManager, System.String _idKapal)
-		{
-			int count = -1;
-			return GetByIdKapal(transactionManager, _idKapal, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdKapal, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoBuktiNoInvoiceNoAkunNoTransaksi
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoBukti and NoInvoice and NoAkun and NoTransaksi.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbPelunasanHutang GetByNoBuktiNoInvoiceNoAkunNoTransaksi(TransactionManager transactionManager, System.String _noBukti, System.String _noInvoice, System.String _noAkun, System.String _noTransaksi)
-		{
-			int count = -1;
-			return GetByNoBuktiNoInvoiceNoAkunNoTransaksi(transactionManager, _noBukti, _noInvoice, _noAkun, _noTransaksi, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoBukti and NoInvoice and NoAkun and NoTransaksi, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

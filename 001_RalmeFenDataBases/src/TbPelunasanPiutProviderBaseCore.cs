@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoBuktiNoAkunNoTransaksiNoConosment
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoBukti and NoAkun and NoTransaksi and NoConosment.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbPelunasanPiut GetByNoBuktiNoAkunNoTransaksiNoConosment(TransactionManager transactionManager, System.String _noBukti, System.String _noAkun, System.String _noTransaksi, System.String _noConosment)
-		{
-			int count = -1;
-			return GetByNoBuktiNoAkunNoTransaksiNoConosment(transactionManager, _noBukti, _noAkun, _noTransaksi, _noConosment, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoBukti and NoAkun and NoTransaksi and NoConosment, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

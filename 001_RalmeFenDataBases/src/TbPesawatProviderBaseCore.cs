@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdPesawat
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdPesawat.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbPesawat GetByIdPesawat(TransactionManager transactionManager, System.String _idPesawat)
-		{
-			int count = -1;
-			return GetByIdPesawat(transactionManager, _idPesawat, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdPesawat, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoBukti
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoBukti.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbPiutang GetByNoBukti(TransactionManager transactionManager, System.String _noBukti)
-		{
-			int count = -1;
-			return GetByNoBukti(transactionManager, _noBukti, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoBukti, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdBankNamaBankKantorCabangNoRekening
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdBank and NamaBank and KantorCabang and NoRekening.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbRelasiBisnis GetByIdBankNamaBankKantorCabangNoRekening(TransactionManager transactionManager, System.String _idBank, System.String _namaBank, System.String _kantorCabang, System.String _noRekening)
-		{
-			int count = -1;
-			return GetByIdBankNamaBankKantorCabangNoRekening(transactionManager, _idBank, _namaBank, _kantorCabang, _noRekening, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdBank and NamaBank and KantorCabang and NoRekening, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdTravel
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by IdTravel.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbTravel GetByIdTravel(TransactionManager transactionManager, System.String _idTravel)
-		{
-			int count = -1;
-			return GetByIdTravel(transactionManager, _idTravel, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by IdTravel, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNextNoTableNama
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NextNo and TableNama.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbidGenerator GetByNextNoTableNama(TransactionManager transactionManager, System.Int32 _nextNo, System.String _tableNama)
-		{
-			int count = -1;
-			return GetByNextNoTableNama(transactionManager, _nextNo, _tableNama, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NextNo and TableNama, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdtran
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Idtran.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public TbjualPaket GetByIdtran(TransactionManager transactionManager, System.String _idtran)
-		{
-			int count = -1;
-			return GetByIdtran(transactionManager, _idtran, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Idtran, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByUraian
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Uraian.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public Tbtransaksiharian2 GetByUraian(TransactionManager transactionManager, System.String _uraian)
-		{
-			int count = -1;
-			return GetByUraian(transactionManager, _uraian, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Uraian, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByIdtransaksi
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Idtransaksi.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public Tbtransaksilain GetByIdtransaksi(TransactionManager transactionManager, System.String _idtransaksi)
-		{
-			int count = -1;
-			return GetByIdtransaksi(transactionManager, _idtransaksi, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Idtransaksi, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

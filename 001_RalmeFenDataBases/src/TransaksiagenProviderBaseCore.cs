@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByNoTrans
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by NoTrans.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public Transaksiagen GetByNoTrans(TransactionManager transactionManager, System.String _noTrans)
-		{
-			int count = -1;
-			return GetByNoTrans(transactionManager, _noTrans, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by NoTrans, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -43,16 +43,6 @@ namespace RalmeFen.Data.Bases
 		#region GetByUsername
 
 		/// <summary>
-		///		Retrieves a row from the DataSource by Username.
-		/// </summary>
-		/// <returns>Returns the matching row, or null if no match was found.</returns>
-		public User GetByUsername(TransactionManager transactionManager, System.String _username)
-		{
-			int count = -1;
-			return GetByUsername(transactionManager, _username, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
 		///		Retrieves a row from the DataSource by Username, reading pageLength rows from start.
 		/// </summary>
 		/// <returns>Returns the matching row, or null if no match was found.</returns>

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System;
+using System.Collections;
 using System.ComponentModel;
 
 #endregion
@@ -12,7 +13,7 @@ namespace RalmeFen.Entities
 	/// and tells the list through EntityChanged when one of its columns changes.
 	/// </summary>
 	[Serializable]
-	public class TList<T> : BindingList<T>
+	public class TList<T> : BindingList<T>, ICloneable, ICloneableEx
 	{
 		#region Constructors
 
@@ -51,6 +52,43 @@ namespace RalmeFen.Entities
 			int index = IndexOf(item);
 			if (index >= 0 && RaiseListChangedEvents)
 				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
+		}
+
+		#endregion
+
+		#region Clone
+
+		/// <summary>Copies the list and each entity in it (see <see cref="Clone(IDictionary)"/>).</summary>
+		public object Clone()
+		{
+			return Clone(null);
+		}
+
+		/// <summary>
+		/// Copies the list and each entity in it; a list or entity already in existingCopies is
+		/// not copied again, its copy is used.
+		/// </summary>
+		public object Clone(IDictionary existingCopies)
+		{
+			if (existingCopies == null)
+				existingCopies = new Hashtable();
+			if (existingCopies.Contains(this))
+				return existingCopies[this];
+
+			TList<T> copy = new TList<T>();
+			existingCopies.Add(this, copy);
+			foreach (T item in this)
+			{
+				object itemCopy = item;
+				if (item != null && existingCopies.Contains(item))
+					itemCopy = existingCopies[item];
+				else if (item is ICloneableEx)
+					itemCopy = ((ICloneableEx)item).Clone(existingCopies);
+				else if (item is ICloneable)
+					itemCopy = ((ICloneable)item).Clone();
+				copy.Add((T)itemCopy);
+			}
+			return copy;
 		}
 
 		#endregion

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using RalmeFen.Data.Bases;
 using RalmeFen.Data;
 using RalmeFen.Entities;
-using RalmeFen.Entities.Query;
 
 using NUnit.Framework;
 #endregion using directives

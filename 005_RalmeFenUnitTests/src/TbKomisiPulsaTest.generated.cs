@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using RalmeFen.Data.Bases;
 using RalmeFen.Data;
 using RalmeFen.Entities;
-using RalmeFen.Entities.Query;
 
 using NUnit.Framework;
 #endregion using directives

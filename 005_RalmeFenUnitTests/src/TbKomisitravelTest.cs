@@ -11,7 +11,6 @@ using RalmeFen.Entities;
 
 using System.IO;
 using NUnit.Framework;
-using System.Xml.Serialization.Advanced;
 using RalmeFen;
 
 #endregion Using directives

@@ -282,7 +282,7 @@ namespace RalmeFen.UnitTests
 				mockCollection = DataRepository.TransaksiagendetilProvider.GetPaged(transaction, 0, 10, out count);
 
 				// Lets add a event handler to and cancel the deep stuff
-				DataRepository.TransaksiagendetilProvider.DeepLoading += delegate(object sender, DeepSessionEventArgs e) {
+				DataRepository.TransaksiagendetilProvider.DeepLoading += delegate(object sender, Data.Bases.DeepSessionEventArgs e) {
 					// Cancels deep loading once the session holds more than three entries, which
 					// keeps DeepLoad from following relations without limit. The handler is added
 					// each time this step runs and is never removed.
