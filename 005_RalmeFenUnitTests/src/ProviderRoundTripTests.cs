@@ -63,6 +63,29 @@ namespace RalmeFen.UnitTests
 			throw new MissingMethodException(target.GetType().Name, name);
 		}
 
+		/// <summary>
+		/// The value of an entity's first key column as the where clauses write it.
+		/// </summary>
+		private static string KeyValue(object entity, object keyField)
+		{
+			object value = entity.GetType().GetProperty(keyField.ToString()).GetValue(entity, null);
+			return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// "column = 'value'" for the first key column, as Find(whereClause) reads it.
+		/// </summary>
+		private static string KeyWhere(Type columnType, object entity)
+		{
+			foreach (FieldInfo field in columnType.GetFields(BindingFlags.Public | BindingFlags.Static))
+			{
+				ColumnEnumAttribute column = (ColumnEnumAttribute)Attribute.GetCustomAttribute(field, typeof(ColumnEnumAttribute));
+				if (column.IsPrimaryKey)
+					return column.Name.ToLower() + " = '" + KeyValue(entity, field.GetValue(null)) + "'";
+			}
+			return null;
+		}
+
 		private static int Count(object list)
 		{
 			return list == null ? 0 : list is ICollection ? ((ICollection)list).Count : 1;
@@ -85,6 +108,10 @@ namespace RalmeFen.UnitTests
 					Type entityType = typeof(EntityBase).Assembly.GetType("RalmeFen.Entities." + name, true);
 					Type columnType = typeof(EntityBase).Assembly.GetType("RalmeFen.Entities." + name + "Column", true);
 					object first = Make(entityType, columnType, "a");
+					object keyField = null;
+					foreach (FieldInfo field in columnType.GetFields(BindingFlags.Public | BindingFlags.Static))
+						if (keyField == null && ((ColumnEnumAttribute)Attribute.GetCustomAttribute(field, typeof(ColumnEnumAttribute))).IsPrimaryKey)
+							keyField = field.GetValue(null);
 					providers++;
 					using (TransactionManager tm = JobTests.CreateTransaction())
 					{
@@ -109,19 +136,9 @@ namespace RalmeFen.UnitTests
 						}
 
 						step = "find";
-						ColumnEnumAttribute keyColumn = null;
-						object keyField = null;
-						foreach (FieldInfo field in columnType.GetFields(BindingFlags.Public | BindingFlags.Static))
-						{
-							ColumnEnumAttribute column = (ColumnEnumAttribute)Attribute.GetCustomAttribute(field, typeof(ColumnEnumAttribute));
-							if (column.IsPrimaryKey && keyColumn == null) { keyColumn = column; keyField = field.GetValue(null); }
-						}
-						object keyValue = entityType.GetProperty(keyField.ToString()).GetValue(first, null);
-						string value = keyValue is DateTime ? ((DateTime)keyValue).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(keyValue, CultureInfo.InvariantCulture);
-						object[] findArgs = { tm, keyColumn.Name.ToLower() + " = '" + value + "'", 0, 100, 0 };
-						Assert.GreaterOrEqual(Count(Call(provider, "Find", findArgs)), 1);
+						Assert.GreaterOrEqual(Count(Call(provider, "Find", tm, KeyWhere(columnType, first), 0, 100, 0)), 1);
 						object query = Activator.CreateInstance(typeof(ParameterizedSqlFilterBuilder<>).MakeGenericType(columnType));
-						Call(query, "AppendEquals", keyField, value);
+						Call(query, "AppendEquals", keyField, KeyValue(first, keyField));
 						Assert.GreaterOrEqual(Count(Call(provider, "Find", tm, query, null, 0, 100, 0)), 1);
 
 						step = "bulk insert";
@@ -132,7 +149,7 @@ namespace RalmeFen.UnitTests
 						step = "page";
 						object[] pageArgs = { tm, "", "", 0, 1000, 0 };
 						int rows = Count(Call(provider, "GetPaged", pageArgs));
-						Assert.GreaterOrEqual(rows, keyColumn.IsIdentity ? 1 : 2);
+						Assert.GreaterOrEqual(rows, 2);
 						Assert.AreEqual(rows, (int)pageArgs[5]);
 
 						step = "update";
@@ -149,13 +166,19 @@ namespace RalmeFen.UnitTests
 					object service = Activator.CreateInstance(serviceType);
 					services++;
 					object second = Make(entityType, columnType, "s");
+					object third = Make(entityType, columnType, "tt");
 					using (ConnectionScope.CreateTransaction())
 					{
 						Assert.IsTrue((bool)Call(service, "Insert", second));
+						Assert.IsTrue((bool)Call(service, "Insert", third));
 						object key = entityType.GetProperty("EntityId").GetValue(second, null);
 						Assert.IsNotNull(Call(service, "Get", key));
-						Assert.GreaterOrEqual(Count(Call(service, "GetPaged", "", "", 0, 10, 0)), 1);
+						Assert.IsTrue((bool)Call(service, "Update", second));
+						Assert.AreEqual(1, Count(Call(service, "Find", KeyWhere(columnType, second), 0, 10, 0)));
+						object[] servicePageArgs = { "", "", 0, 1000, 0 };
+						Assert.GreaterOrEqual(Count(Call(service, "GetPaged", servicePageArgs)), 2);
 						Assert.IsTrue((bool)Call(service, "Delete", key));
+						Assert.IsTrue((bool)Call(service, "Delete", third));
 					}
 				}
 				catch (Exception ex)
