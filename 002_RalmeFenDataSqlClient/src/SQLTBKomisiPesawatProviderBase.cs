@@ -700,7 +700,14 @@ namespace RalmeFen.Data.SqlClient
             }
             // All added rows go in one WriteToServer call. If it throws, the loop below does not
             // run, so the entities keep the Added state.
-            sqlBulkCopy.WriteToServer(dataTable);
+            try
+            {
+                sqlBulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
 			
             // The state is checked again before AcceptChanges, because AcceptChanges clears Added.
             // Entities that were skipped above must stay as they are.

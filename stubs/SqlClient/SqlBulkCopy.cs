@@ -97,6 +97,14 @@ namespace System.Data.SqlClient
 		}
 
 		/// <summary>
+		/// Ends the copy. A connection of its own was already closed by <see cref="WriteToServer"/>,
+		/// and the caller's connection stays open.
+		/// </summary>
+		public void Close()
+		{
+		}
+
+		/// <summary>
 		/// Sends the rows as INSERT statements of up to <see cref="RowsPerStatement"/> rows each.
 		/// </summary>
 		private void Write(DataTable table, MySqlConnection connection, MySqlTransaction transaction)
