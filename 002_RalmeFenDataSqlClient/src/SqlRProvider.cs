@@ -669,7 +669,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// All qualifying rows are sent in one WriteToServer call. If it throws, the loop below
 			// never runs, and the entities stay in the Added state.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// This loop selects the same Added entities as the first loop, so only the rows that
 			// were written are marked as accepted.
