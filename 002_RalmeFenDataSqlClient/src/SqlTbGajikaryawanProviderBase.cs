@@ -747,7 +747,14 @@ namespace RalmeFen.Data.SqlClient
 			                   
 			// All rows go to the server in one call. If it throws, the loop below never runs and
 			// the entities stay Added.
-			bulkCopy.WriteToServer(dtTbGajikaryawan);
+			try
+			{
+				bulkCopy.WriteToServer(dtTbGajikaryawan);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The Added check is repeated so that only the entities that were copied are marked
 			// unchanged.
