@@ -676,7 +676,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// If WriteToServer throws, the loop below never runs, and the entities keep their
 			// Added state.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 
 			foreach (TbJualHotel entity in entities)
 			{
