@@ -758,7 +758,14 @@ namespace RalmeFen.Data.SqlClient
 
             // Rows are written in one call. If this throws, the loop below does not run, so the
             // entities stay in the Added state.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			foreach (TbJualTiketKaDetil entity in entities)
 			{
