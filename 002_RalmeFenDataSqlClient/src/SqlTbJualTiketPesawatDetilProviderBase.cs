@@ -777,7 +777,14 @@ namespace RalmeFen.Data.SqlClient
 			} // for
 			// All rows go in one WriteToServer call. If it throws, the loop below never runs and
 			// the entities stay Added, so they can be sent again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// Changes are accepted only after the copy succeeds, and only for the entities that
 			// were copied.
