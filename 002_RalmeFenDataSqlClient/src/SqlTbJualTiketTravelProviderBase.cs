@@ -873,7 +873,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// All rows go to the server in one call. If it throws, the loop below never runs and
 			// the entities keep their Added state.
-			bulkCopy.WriteToServer(sourceData);
+			try
+			{
+				bulkCopy.WriteToServer(sourceData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The filter must match the one used when building rows, so only entities that were
 			// actually copied are marked unchanged.
