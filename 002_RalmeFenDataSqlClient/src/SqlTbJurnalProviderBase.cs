@@ -605,7 +605,14 @@ namespace RalmeFen.Data.SqlClient
 					
 			// All rows go in one call. If it throws, the second loop never runs, so no entity is
 			// marked as accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Each entity's state is accepted only after the write succeeds, and the same Added
 			// filter is used so exactly the copied entities are affected. Unlike Insert, this does
