@@ -641,7 +641,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			// All rows go to the server in one call. If it throws, the loop below never runs and
 			// the entities stay Added.
-			bulkCopy.WriteToServer(prms);
+			try
+			{
+				bulkCopy.WriteToServer(prms);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after a successful write, so a retry after a
 			// failure copies them again.
