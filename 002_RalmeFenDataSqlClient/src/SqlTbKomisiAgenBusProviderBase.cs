@@ -651,7 +651,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 
 			// Insert all items from datatable into database:
-			bulkCopy.WriteToServer(tbKomisiAgenBusTable);
+			try
+			{
+				bulkCopy.WriteToServer(tbKomisiAgenBusTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Set the EntityState of all added entities in TList<> to UnChanged:
 			foreach(TbKomisiAgenBus tbKomisiAgenBus in entities)
