@@ -699,7 +699,14 @@ namespace RalmeFen.Data.SqlClient
 
 			// WriteToServer runs before the entities are accepted. If the copy throws, every
 			// entity keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The same Added filter is applied again, so only the entities that were copied are
 			// accepted.
