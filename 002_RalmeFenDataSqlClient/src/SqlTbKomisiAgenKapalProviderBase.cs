@@ -614,7 +614,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// The write happens before any entity is accepted. If it throws, every entity keeps
 			// its Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The second pass checks the state again, so only the entities that were just copied
 			// are accepted.
