@@ -691,7 +691,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// One call sends all rows; if it fails, no entity has its changes accepted, so the
 			// list can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// accept changes made to the collection
 			foreach (TbKomisiAgenPesawat entity in entities)
