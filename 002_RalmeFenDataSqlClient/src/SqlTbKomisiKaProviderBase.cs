@@ -741,7 +741,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			
 			// Finally write to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept Changes
 			foreach(TbKomisiKa entity in entities)
