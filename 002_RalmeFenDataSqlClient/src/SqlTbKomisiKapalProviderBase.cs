@@ -273,7 +273,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			// The whole batch is sent in one call; if it throws, no entity below is marked
 			// accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Once upload is complete, call AcceptChanges on the uploaded entities
 			foreach (TbKomisiKapal entity in entities)
