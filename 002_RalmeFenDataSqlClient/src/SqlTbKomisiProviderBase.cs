@@ -592,7 +592,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			
 			// load the data
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//accept changes since the bulkcoy object only inserts data into the database
 			foreach(TbKomisi entity in entities)
