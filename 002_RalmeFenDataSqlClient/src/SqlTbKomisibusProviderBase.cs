@@ -546,7 +546,14 @@ namespace RalmeFen.Data.SqlClient
                     table.Rows.Add(row);
                 }
             }
-            copy.WriteToServer(table);
+            try
+            {
+                copy.WriteToServer(table);
+            }
+            finally
+            {
+                copy.Close();
+            }
             // A second pass is used so that AcceptChanges runs only after the whole table reached
             // the server; an entity accepted earlier would no longer be Added and would be lost if
             // the copy then failed.
