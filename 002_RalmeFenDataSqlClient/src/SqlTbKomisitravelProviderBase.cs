@@ -666,7 +666,14 @@ namespace RalmeFen.Data.SqlClient
 
 			// All rows go in one WriteToServer call. If it throws, no entity below has
 			// AcceptChanges called, and all keep the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The Added filter is repeated so that only the copied entities are marked unchanged.
 			foreach(RalmeFen.Entities.TbKomisitravel entity in entities)
