@@ -756,7 +756,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// AcceptChanges runs only after the copy succeeds. If WriteToServer throws, the
 			// entities stay Added and can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// The filter on Added must match the first loop, so that exactly the rows that were
 			// copied are marked as saved.
 			foreach (TbRekapKapal entity in entities)
