@@ -614,7 +614,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			/* Update the originals */
 			foreach (TbSetor entity in entities)
