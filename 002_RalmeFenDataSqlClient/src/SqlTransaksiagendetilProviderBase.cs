@@ -888,7 +888,14 @@ namespace RalmeFen.Data.SqlClient
 
 			// All rows are sent in one call; if it throws, the loop below is never reached and the
 			// entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accepting changes only after a successful write keeps failed entities marked as new
 			// so they can be retried; the same Added filter must be used so only the copied
