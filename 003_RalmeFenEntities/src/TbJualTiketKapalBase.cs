@@ -1037,7 +1037,7 @@ namespace RalmeFen.Entities
 			{
 				// These are the database column names in enum order, from NoBooking to Status.
 				// Some spellings differ from the property names, such as Tgl_Berangkat.
-				return new string[] { "NoBooking", "RT", "RW", "Dusun", "Desa", "KodeKapal", "Perusahaan", "Tgl_Berangkat", "Jam", "Berangkat_dari", "Tanggal", "Jam_dari", "Rombongan", "Grand_Total", "Diskon", "Jumlah", "Bayar", "Sisa", "tgltrans", "Kodeagen", "Peg", "tt", "Status" };
+				return new string[] { "No_Booking", "RT", "RW", "Dusun", "Desa", "Kode_Kapal", "Perusahaan", "Tgl_Berangkat", "Jam", "Berangkat_dari", "Tanggal", "Jam_dari", "Rombongan", "Grand_Total", "Diskon", "Jumlah", "Bayar", "Sisa", "tgltrans", "Kodeagen", "Peg", "tt", "Status" };
 			}
 		}	
 		
@@ -1957,7 +1957,7 @@ namespace RalmeFen.Entities
 		/// NoBooking : 
 		/// </summary>
 		[EnumTextValue("No_Booking")]
-		[ColumnEnum("No_Booking", typeof(System.String), System.Data.SqlDbType.VarChar, false, false, false, 50)]
+		[ColumnEnum("No_Booking", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 50)]
 		NoBooking = 1,
 		/// <summary>
 		/// Rt : 
