@@ -879,6 +879,7 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbKomisiAgenKapalColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbKomisiAgenKapalColumn.IdAgen:				
@@ -935,6 +936,7 @@ namespace RalmeFen.Entities
 		/// false means the values are still intact.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			// Because of short-circuiting, the checks stop at the first field that differs.
 			bool changed = false;
 			
