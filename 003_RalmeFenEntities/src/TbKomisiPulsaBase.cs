@@ -1038,7 +1038,7 @@ namespace RalmeFen.Entities
 		{
 			// Saldo is hashed directly because it is not nullable; the other columns hash "" when
 			// null, so null and an empty string give the same hash.
-			return this.IdTransaksii.GetHashCode()
+			return (this.IdTransaksii == null ? String.Empty : this.IdTransaksii).GetHashCode()
 				 ^ (this.Tanggal == null ? String.Empty : this.Tanggal.ToString()).GetHashCode()
 				 ^ (this.NoHp == null ? String.Empty : this.NoHp.ToString()).GetHashCode()
 				 ^ (this.Kode == null ? String.Empty : this.Kode.ToString()).GetHashCode()
