@@ -786,7 +786,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			// All rows go to the server in one call; if it throws, no entity has been marked as
 			// saved yet.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The second pass marks only the entities that were copied, and only after the write
 			// succeeded.

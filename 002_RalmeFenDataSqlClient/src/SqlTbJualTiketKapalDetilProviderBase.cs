@@ -713,7 +713,14 @@ namespace RalmeFen.Data.SqlClient
 				dt.Rows.Add(dr);
 			}
 			
-			s.WriteToServer(dt);
+			try
+			{
+				s.WriteToServer(dt);
+			}
+			finally
+			{
+				s.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities keep their Added state and can be retried.

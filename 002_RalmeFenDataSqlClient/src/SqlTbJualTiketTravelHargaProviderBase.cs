@@ -785,7 +785,14 @@ namespace RalmeFen.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are reset only after the write succeeds. Testing Added again picks exactly
 			// the entities that were copied.

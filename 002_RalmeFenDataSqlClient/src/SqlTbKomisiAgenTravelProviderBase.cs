@@ -757,7 +757,14 @@ namespace RalmeFen.Data.SqlClient
 			
 			// The whole table is sent in one call. An empty table still makes the call and writes
 			// nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set entities acceptchange.
 			foreach (TbKomisiAgenTravel entity in entities)

@@ -87,7 +87,14 @@ namespace RalmeFen.Data.SqlClient
 				}
 				table.Rows.Add(row);
 			}
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (EntityBase entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
