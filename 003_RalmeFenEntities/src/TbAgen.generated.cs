@@ -697,10 +697,10 @@ namespace RalmeFen.Entities
 		/// <returns>Returns the hash of the unique identifier.</returns>
 		public override int GetHashCode()
 		{
-			// Throws when IdAgen is null. Hashes every column, so the hash changes whenever any
+			// A null column hashes as "". Hashes every column, so the hash changes whenever any
 			// column changes; an entity used as a dictionary or hashtable key is lost after an
 			// edit.
-			return this.IdAgen.GetHashCode()
+			return (this.IdAgen == null ? String.Empty : this.IdAgen).GetHashCode()
 							^ (this.Kode == null ? String.Empty : this.Kode.ToString()).GetHashCode()
 							^ (this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode()
 							^ (this.Kota == null ? String.Empty : this.Kota.ToString()).GetHashCode()

@@ -1902,7 +1902,7 @@ namespace RalmeFen.Entities
 			// and "" give the same hash. The hash follows mutable values, so an entity whose
 			// columns change after it is placed in a hash-based collection can no longer be found
 			// there.
-			return this.NamaBis.GetHashCode() ^ 
+			return (this.NamaBis == null ? string.Empty : this.NamaBis).GetHashCode() ^ 
 					this.Tanggal.GetHashCode() ^ 
 					((object)this.Tujuan == null ? string.Empty : this.Tujuan.ToString()).GetHashCode() ^ 
 					((object)this.A1 == null ? string.Empty : this.A1.ToString()).GetHashCode() ^ 

@@ -1045,8 +1045,8 @@ namespace RalmeFen.Entities
 		{
 			// Each nullable column hashes as "" when null. Two records that differ only by null
 			// against "" in one column therefore share a hash, while Equals still tells them
-			// apart. IdTransaksi is hashed directly.
-			return this.IdTransaksi.GetHashCode()
+			// apart.
+			return (this.IdTransaksi == null ? string.Empty : this.IdTransaksi).GetHashCode()
 				^ (this.BookingRef==null ? string.Empty : this.BookingRef.ToString()).GetHashCode()
 				^ (this.Client==null ? string.Empty : this.Client.ToString()).GetHashCode()
 				^ (this.IdAnggota==null ? string.Empty : this.IdAnggota.ToString()).GetHashCode()

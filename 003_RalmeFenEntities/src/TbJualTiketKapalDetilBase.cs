@@ -1449,11 +1449,10 @@ namespace RalmeFen.Entities
 		
 		public override int GetHashCode()
 		{
-			// IdDetil is not null-guarded here, so a null key throws NullReferenceException. Every
-			// other field counts as the hash of the empty string when it is null. Because the hash
+			// Every field counts as the hash of the empty string when it is null. Because the hash
 			// uses every field, it changes whenever any property is set. An entity that is edited
 			// while stored as a key in a hash table will no longer be found.
-			return this.IdDetil.GetHashCode()
+			return (this.IdDetil == null ? String.Empty : this.IdDetil).GetHashCode()
 			 ^ ((this.NoBooking == null ? String.Empty : this.NoBooking.ToString()).GetHashCode())
 			 ^ ((this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode())
 			 ^ ((this.NoHp == null ? String.Empty : this.NoHp.ToString()).GetHashCode())

@@ -974,10 +974,10 @@ namespace RalmeFen.Entities
 		public override int GetHashCode()
 		{
 			// XOR of per-field hashes. Nullable values hash as an empty string when missing, so a
-			// null field and an empty string hash the same. Iddetil is hashed directly and must
-			// not be null here. The hash uses mutable fields, so it changes after an edit.
+			// null field and an empty string hash the same. The hash uses mutable fields, so it
+			// changes after an edit.
 			return (this.IdAgen == null ? string.Empty : this.IdAgen.ToString()).GetHashCode()
-				^ this.Iddetil.GetHashCode()
+				^ (this.Iddetil == null ? string.Empty : this.Iddetil).GetHashCode()
 				^ (this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode()
 				^ (this.Tujuan == null ? string.Empty : this.Tujuan.ToString()).GetHashCode()
 				^ (!this.Tgltrans.HasValue ? string.Empty : this.Tgltrans.ToString()).GetHashCode()

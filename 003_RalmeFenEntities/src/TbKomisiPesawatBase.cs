@@ -907,9 +907,8 @@ namespace RalmeFen.Entities
 		public override int GetHashCode() 
 		{ 
             // Every column feeds the hash, so the value changes whenever any property changes. An
-            // entity used as a dictionary key must not be edited while stored. Throws
-            // NullReferenceException when IdDetil is null.
-            return this.IdDetil.GetHashCode() ^ (this.Tanggal == null ? string.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ (this.D == null ? string.Empty : this.D.ToString()).GetHashCode() ^ (this.A == null ? string.Empty : this.A.ToString()).GetHashCode() ^ (this.B == null ? string.Empty : this.B.ToString()).GetHashCode() ^ (this.Tujuan == null ? string.Empty : this.Tujuan.ToString()).GetHashCode() ^ (this.HargaJual == null ? string.Empty : this.HargaJual.ToString()).GetHashCode() ^ (this.HargaSetor == null ? string.Empty : this.HargaSetor.ToString()).GetHashCode() ^ (this.Komisi == null ? string.Empty : this.Komisi.ToString()).GetHashCode() ^ (this.IdCabang == null ? string.Empty : this.IdCabang.ToString()).GetHashCode() ^ (this.IdPesawat == null ? string.Empty : this.IdPesawat.ToString()).GetHashCode();
+            // entity used as a dictionary key must not be edited while stored.
+            return (this.IdDetil == null ? string.Empty : this.IdDetil).GetHashCode() ^ (this.Tanggal == null ? string.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ (this.D == null ? string.Empty : this.D.ToString()).GetHashCode() ^ (this.A == null ? string.Empty : this.A.ToString()).GetHashCode() ^ (this.B == null ? string.Empty : this.B.ToString()).GetHashCode() ^ (this.Tujuan == null ? string.Empty : this.Tujuan.ToString()).GetHashCode() ^ (this.HargaJual == null ? string.Empty : this.HargaJual.ToString()).GetHashCode() ^ (this.HargaSetor == null ? string.Empty : this.HargaSetor.ToString()).GetHashCode() ^ (this.Komisi == null ? string.Empty : this.Komisi.ToString()).GetHashCode() ^ (this.IdCabang == null ? string.Empty : this.IdCabang.ToString()).GetHashCode() ^ (this.IdPesawat == null ? string.Empty : this.IdPesawat.ToString()).GetHashCode();
 		}
 		#endregion
 		

@@ -792,9 +792,8 @@ namespace RalmeFen.Entities
 		public override int GetHashCode()
 		{
 			// Every field takes part, so the hash changes whenever any value changes; an entity
-			// should not be edited while it is a key in a hash-based collection. A null IdDetil
-			// throws here.
-			return this.IdDetil.GetHashCode() ^ (!this.Tanggal.HasValue ? String.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode() ^ (!this.Jml.HasValue ? String.Empty : this.Jml.ToString()).GetHashCode() ^ (this.Tujuan == null ? String.Empty : this.Tujuan.ToString()).GetHashCode() ^ (!this.Harga.HasValue ? String.Empty : this.Harga.ToString()).GetHashCode() ^ (!this.Setor.HasValue ? String.Empty : this.Setor.ToString()).GetHashCode() ^ (!this.Fee.HasValue ? String.Empty : this.Fee.ToString()).GetHashCode() ^ (this.Idcabang == null ? String.Empty : this.Idcabang.ToString()).GetHashCode();
+			// should not be edited while it is a key in a hash-based collection.
+			return (this.IdDetil == null ? String.Empty : this.IdDetil).GetHashCode() ^ (!this.Tanggal.HasValue ? String.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode() ^ (!this.Jml.HasValue ? String.Empty : this.Jml.ToString()).GetHashCode() ^ (this.Tujuan == null ? String.Empty : this.Tujuan.ToString()).GetHashCode() ^ (!this.Harga.HasValue ? String.Empty : this.Harga.ToString()).GetHashCode() ^ (!this.Setor.HasValue ? String.Empty : this.Setor.ToString()).GetHashCode() ^ (!this.Fee.HasValue ? String.Empty : this.Fee.ToString()).GetHashCode() ^ (this.Idcabang == null ? String.Empty : this.Idcabang.ToString()).GetHashCode();
 		}
 		
 		public virtual bool Equals(TbKomisibusBase toObject)

@@ -607,9 +607,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-		  	// Username must be non-null here. A null Nama or Ip hashes like an empty string, and
+		  	// A null Username, Nama or Ip hashes like an empty string, and
 		  	// the three hashes are combined with XOR.
-		  	return this.Username.GetHashCode()^(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode()^(!this.Ip.HasValue ? string.Empty : this.Ip.ToString()).GetHashCode();
+		  	return (this.Username == null ? string.Empty : this.Username).GetHashCode()^(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode()^(!this.Ip.HasValue ? string.Empty : this.Ip.ToString()).GetHashCode();
 		}
 		#endregion
 		
