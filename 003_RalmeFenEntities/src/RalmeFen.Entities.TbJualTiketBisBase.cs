@@ -1262,11 +1262,11 @@ namespace RalmeFen.Entities
 		/// <param name="column">The column to check for changes.</param>
 		public bool IsPropertyChanged(TbJualTiketBisColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case TbJualTiketBisColumn.Tgltrans:
-					// Every case reads _originalData without a null check, so calling this before
-					// AcceptChanges has stored a snapshot throws NullReferenceException. Nullable
+					// Before the first AcceptChanges every column counts as changed. Nullable
 					// comparisons use lifted operators: null versus a value counts as changed, and
 					// null versus null counts as unchanged.
 					return this.entityData.Tgltrans != this._originalData.Tgltrans;
@@ -1353,10 +1353,11 @@ namespace RalmeFen.Entities
 
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			bool retVal = false;
-			// This compares every column against the snapshot from AcceptChanges and needs a
-			// non-null _originalData, just as IsPropertyChanged does. The || chain stops
-			// evaluating at the first difference, but each line is still executed.
+			// This compares every column against the snapshot from AcceptChanges; before the
+			// first AcceptChanges it returns true, just as IsPropertyChanged does. The || chain
+			// stops evaluating at the first difference, but each line is still executed.
 			retVal = retVal || this.entityData.Tgltrans != this._originalData.Tgltrans;
 			retVal = retVal || this.entityData.Nobooking != this._originalData.Nobooking;
 			retVal = retVal || this.entityData.Nama != this._originalData.Nama;

@@ -796,12 +796,12 @@ namespace RalmeFen.Entities
 		/// <returns>True if the specified column is dirty; otherwise false.</returns>
 		public bool IsPropertyChanged(TbKomisiAgenTravelColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbKomisiAgenTravelColumn.IdAgen:
 					// _originalData is only set by AcceptChanges. Before the first AcceptChanges
-					// these comparisons dereference null, so callers need an accepted baseline
-					// first.
+					// every column counts as changed.
 					return entityData.IdAgen != _originalData.IdAgen;
 				case TbKomisiAgenTravelColumn.Iddetil:
 					return entityData.Iddetil != _originalData.Iddetil;
@@ -847,9 +847,10 @@ namespace RalmeFen.Entities
 		/// <returns>True if any columns are dirty; otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool isDirty = false;
 			// The || short-circuits, so comparison stops at the first differing column. Like
-			// IsPropertyChanged, this needs _originalData to have been set by AcceptChanges.
+			// IsPropertyChanged, this returns true before the first AcceptChanges.
 			isDirty = isDirty || entityData.IdAgen != _originalData.IdAgen;
 			isDirty = isDirty || entityData.Iddetil != _originalData.Iddetil;
 			isDirty = isDirty || entityData.Nama != _originalData.Nama;

@@ -605,11 +605,12 @@ namespace RalmeFen.Entities
         /// <returns><c>true</c> if the specified column has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(TbAgenColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbAgenColumn.IdAgen:
 					// _originalData is set only by AcceptChanges; before that, this and
-					// HasDataChanged throw NullReferenceException.
+					// HasDataChanged report every column as changed.
 					return entityData.IdAgen != _originalData.IdAgen;
 				case TbAgenColumn.Kode:
 					return entityData.Kode != _originalData.Kode;
@@ -643,6 +644,7 @@ namespace RalmeFen.Entities
 		/// <returns>true if dirty; false otherwise</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool result = false;
 			result = result || entityData.IdAgen != _originalData.IdAgen;
 			result = result || entityData.Kode != _originalData.Kode;

@@ -1693,6 +1693,7 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbBisKursiColumn column)
 		{
+			if (this._originalData == null) return true;
 			// Compares current values with the AcceptChanges snapshot, not with the Original*
 			// fields. String != compares by value.
 			switch (column)
@@ -1794,6 +1795,7 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			// Compares against the AcceptChanges snapshot. Once one column differs, || skips the
 			// rest of the comparisons.
 			bool result = false;

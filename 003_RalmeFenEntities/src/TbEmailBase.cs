@@ -584,11 +584,12 @@ namespace RalmeFen.Entities
 		}
 		
 		/// <summary>
-		/// Compares against the AcceptChanges snapshot, which must exist. An unknown column returns
-		/// false.
+		/// Compares against the AcceptChanges snapshot. Before the first AcceptChanges every column
+		/// counts as changed. An unknown column returns false.
 		/// </summary>
 		public bool IsPropertyChanged(TbEmailColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbEmailColumn.Kode:
@@ -609,6 +610,7 @@ namespace RalmeFen.Entities
 
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool dataChanged = false;
 			dataChanged = dataChanged || entityData.Kode != _originalData.Kode; 
 			dataChanged = dataChanged || entityData.Subject != _originalData.Subject; 

@@ -624,11 +624,12 @@ namespace RalmeFen.Entities
 		/// <returns>True if different from it's original value.</returns>
 		public bool IsPropertyChanged(TbHargaSetorTravelColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{	
 				case TbHargaSetorTravelColumn.HargaTravel:
-					// This compares against the AcceptChanges snapshot; _originalData is read
-					// without a null check, so AcceptChanges must have run first.
+					// This compares against the AcceptChanges snapshot; before the first
+					// AcceptChanges every column counts as changed.
 					return this.entityData.HargaTravel != _originalData.HargaTravel;
 				default:
 					return false;
@@ -652,12 +653,12 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool _isChanged = false;
 			
 
 
-			// This has the same precondition as IsPropertyChanged: _originalData must already be
-			// set.
+			// Like IsPropertyChanged, this returns true before the first AcceptChanges.
 			_isChanged = _isChanged || (entityData.HargaTravel != _originalData.HargaTravel);
 
 			

@@ -911,8 +911,10 @@ namespace RalmeFen.Entities
 		///</summary>
 		public bool IsPropertyChanged(TbJualHotelColumn column)
 		{
-			// This compares against the snapshot taken by AcceptChanges, so _originalData must
-			// already be set. Columns not listed here count as unchanged.
+			if (_originalData == null) return true;
+			// This compares against the snapshot taken by AcceptChanges; before the first
+			// AcceptChanges every column counts as changed. Columns not listed here count as
+			// unchanged.
 			switch(column)
 			{
 				case TbJualHotelColumn.IdTransaksi:
@@ -964,8 +966,9 @@ namespace RalmeFen.Entities
 		///</summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			// The result is true as soon as any one column differs from the AcceptChanges
-			// snapshot. The same precondition on _originalData applies.
+			// snapshot. Before the first AcceptChanges it is always true.
 			bool hasDataChanged = false;
 			
 			hasDataChanged = hasDataChanged || (entityData.IdTransaksi != _originalData.IdTransaksi);

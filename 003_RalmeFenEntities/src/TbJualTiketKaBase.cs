@@ -1133,11 +1133,12 @@ namespace RalmeFen.Entities
 		#region Changes and IsDirty
 
 		/// <summary>
-		/// _originalData is read without a check, so this should only be called after AcceptChanges
-		/// has stored a snapshot. Unknown columns report false.
+		/// Before AcceptChanges has stored a snapshot, every column counts as changed. Unknown
+		/// columns report false.
 		/// </summary>
 		public bool IsPropertyChanged(TbJualTiketKaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbJualTiketKaColumn.NoBooking:
@@ -1197,11 +1198,12 @@ namespace RalmeFen.Entities
 		}
 		
 		/// <summary>
-		/// Same precondition as IsPropertyChanged: a snapshot must exist. The related entity and
+		/// Like IsPropertyChanged, this returns true while no snapshot exists. The related entity and
 		/// the detail list are not compared.
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool result = false;
 			result = result || entityData.NoBooking != _originalData.NoBooking;
     		result = result || entityData.Rt != _originalData.Rt;

@@ -242,8 +242,8 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public TbJualTiketKaDetilBase()
 		{
-    	    // With no snapshot taken yet, IsPropertyChanged and HasDataChanged throw until
-    	    // AcceptChanges runs.
+    	    // With no snapshot taken yet, IsPropertyChanged and HasDataChanged report every
+    	    // column as changed until AcceptChanges runs.
     	    entityData = new TbJualTiketKaDetilBase.TbJualTiketKaDetilEntityData();
 			backupData = null;
 		}	
@@ -1131,11 +1131,12 @@ namespace RalmeFen.Entities
 		/// <returns>true if changed; false otherwise.</returns>
 		public bool IsPropertyChanged(TbJualTiketKaDetilColumn column)
 		{			
+            if (_originalData == null) return true;
             switch (column) 
             {
                 case TbJualTiketKaDetilColumn.IdDetil:
                     // Every case reads _originalData, which stays null until AcceptChanges has run
-                    // at least once; calling this before then throws a NullReferenceException.
+                    // at least once; before then every column counts as changed.
                     return entityData.IdDetil != _originalData.IdDetil;
                 case TbJualTiketKaDetilColumn.NoBooking:
                     return entityData.NoBooking != _originalData.NoBooking;
@@ -1186,7 +1187,8 @@ namespace RalmeFen.Entities
 		/// <returns>true if changed; false otherwise.</returns>
 		public bool HasDataChanged()
 		{			
-			// Like IsPropertyChanged, this needs _originalData set by a prior AcceptChanges. The
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this returns true before the first AcceptChanges. The
 			// || short-circuits, so comparison stops at the first changed field. NoBookingSource
 			// is not compared.
 			bool changed = false;

@@ -1330,9 +1330,10 @@ namespace RalmeFen.Entities
 		//
 		public bool IsPropertyChanged(TbJualTiketKapalColumn column)
 		{	
+			if (_originalData == null) return true;
 			// The current field bag is compared with the baseline saved by AcceptChanges. Until
-			// AcceptChanges has run, _originalData is null and any listed column throws
-			// NullReferenceException. A column value that is not listed returns false.
+			// AcceptChanges has run, _originalData is null and every column counts as changed.
+			// A column value that is not listed returns false.
 			switch (column)
 			{
 				case TbJualTiketKapalColumn.NoBooking:
@@ -1397,11 +1398,12 @@ namespace RalmeFen.Entities
 		}
 		
 		/// <summary>
-		/// This carries the same precondition as IsPropertyChanged: _originalData must be set.
+		/// Like IsPropertyChanged, this returns true while _originalData is not set.
 		/// Comparison stops at the first differing field because || short-circuits.
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool isChanged = false;
 			isChanged = isChanged || entityData.NoBooking != _originalData.NoBooking;
 			isChanged = isChanged || entityData.Rt != _originalData.Rt;

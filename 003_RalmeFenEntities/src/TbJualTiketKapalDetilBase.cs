@@ -1292,11 +1292,11 @@ namespace RalmeFen.Entities
 		/// </summary>		
 		public bool IsPropertyChanged(TbJualTiketKapalDetilColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case TbJualTiketKapalDetilColumn.IdDetil:
-					// This assumes _originalData is set, meaning AcceptChanges has run. Before
-					// that, comparing any named column throws NullReferenceException. Columns not
+					// Before AcceptChanges has run, every column counts as changed. Columns not
 					// listed fall through to the default and report false.
 					return this.entityData.IdDetil != this._originalData.IdDetil;
 				case TbJualTiketKapalDetilColumn.NoBooking:
@@ -1356,8 +1356,8 @@ namespace RalmeFen.Entities
 		/// </summary>		
 		public bool HasDataChanged()
 		{
-            // Like IsPropertyChanged, this needs an AcceptChanges snapshot to exist. Without one,
-            // the first comparison throws.
+            if (this._originalData == null) return true;
+            // Like IsPropertyChanged, this returns true when no AcceptChanges snapshot exists.
             bool _isDataChanged = false;
             _isDataChanged = _isDataChanged || this.entityData.IdDetil != this._originalData.IdDetil;
             _isDataChanged = _isDataChanged || this.entityData.NoBooking != this._originalData.NoBooking;

@@ -1375,6 +1375,7 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbJualTiketPesawatColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbJualTiketPesawatColumn.NoBooking:
@@ -1507,6 +1508,7 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool changed = false;
 			
 			// Because of the short-circuit OR, comparison stops at the first field that differs.

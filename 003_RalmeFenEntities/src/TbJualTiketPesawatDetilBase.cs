@@ -1188,6 +1188,7 @@ namespace RalmeFen.Entities
 		/// <returns></returns>
 		public bool IsPropertyChanged(TbJualTiketPesawatDetilColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch( column )
 			{
 				case TbJualTiketPesawatDetilColumn.IdDetil:
@@ -1248,6 +1249,7 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			bool retVal = false;
 			
 			// Once any field differs, || skips the remaining comparisons.

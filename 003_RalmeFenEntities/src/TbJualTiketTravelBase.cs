@@ -1518,8 +1518,9 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbJualTiketTravelColumn column)
 		{   		
-      // Every case reads _originalData, which is only set by AcceptChanges, so calling this on an
-      // entity that was never accepted throws NullReferenceException.
+      if (_originalData == null) return true;
+      // _originalData is only set by AcceptChanges; on an entity that was never accepted every
+      // column counts as changed.
       switch (column)
 			{
 				case TbJualTiketTravelColumn.Tgltrans:
@@ -1619,8 +1620,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs _originalData to be set, so it throws on an
-			// entity that has not been through AcceptChanges.
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this returns true on an entity that has not been through
+			// AcceptChanges.
 			bool retVal = false;
 
             retVal = ( entityData.Tgltrans.HasValue != _originalData.Tgltrans.HasValue ) || ( entityData.Tgltrans.HasValue && _originalData.Tgltrans.HasValue && entityData.Tgltrans.Value != _originalData.Tgltrans.Value );

@@ -1275,11 +1275,12 @@ namespace RalmeFen.Entities
 
         public bool IsPropertyChanged(TbJualTiketTravelHargaColumn column)
         {
+            if (_originalData == null) return true;
             switch (column)
             {
                 case TbJualTiketTravelHargaColumn.Tgltrans:
-                    // _originalData is set only by AcceptChanges. Calling this method before any
-                    // AcceptChanges dereferences null and throws NullReferenceException.
+                    // _originalData is set only by AcceptChanges. Before any AcceptChanges every
+                    // column counts as changed.
                     return this.entityData.Tgltrans != _originalData.Tgltrans;
                 case TbJualTiketTravelHargaColumn.Nobooking:
                     return this.entityData.Nobooking != _originalData.Nobooking;
@@ -1354,9 +1355,9 @@ namespace RalmeFen.Entities
 
         public bool HasDataChanged()
         {
-            // This needs the same precondition as IsPropertyChanged: AcceptChanges must have run
-            // first, or _originalData is null. The || short-circuits, so fields are compared only
-            // until the first difference is found.
+            if (_originalData == null) return true;
+            // Like IsPropertyChanged, this returns true if AcceptChanges has not run yet. The ||
+            // short-circuits, so fields are compared only until the first difference is found.
             var isChanged = false;
             isChanged = isChanged || this.entityData.Tgltrans != _originalData.Tgltrans;
             isChanged = isChanged || this.entityData.Nobooking != _originalData.Nobooking;

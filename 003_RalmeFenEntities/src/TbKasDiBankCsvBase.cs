@@ -652,11 +652,13 @@ namespace RalmeFen.Entities
 		/// <seealso cref="TbKasDiBankCsvColumn"/>
 		public bool IsPropertyChanged(TbKasDiBankCsvColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch( column )
 			{
 				case TbKasDiBankCsvColumn.Idtransaksi:
-					// Compares against the snapshot from AcceptChanges, so _originalData must
-					// already be set. A column not listed in the switch reports false.
+					// Compares against the snapshot from AcceptChanges; before the first
+					// AcceptChanges every column counts as changed. A column not listed in the
+					// switch reports false.
 					return this.entityData.Idtransaksi != this._originalData.Idtransaksi;
 				case TbKasDiBankCsvColumn.Tanggal:
 					return this.entityData.Tanggal != this._originalData.Tanggal;
@@ -696,9 +698,9 @@ namespace RalmeFen.Entities
 		/// <returns>true if any property changed; otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			bool result = false;
-			// Same precondition as IsPropertyChanged. This returns true as soon as any of the
-			// seven fields differs from the snapshot.
+			// This returns true as soon as any of the seven fields differs from the snapshot.
 			result = result || ( this.entityData.Idtransaksi != this._originalData.Idtransaksi );
 			result = result || ( this.entityData.Tanggal != this._originalData.Tanggal );
 			result = result || ( this.entityData.Jenis != this._originalData.Jenis );

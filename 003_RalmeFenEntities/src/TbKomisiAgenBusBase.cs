@@ -963,12 +963,13 @@ namespace RalmeFen.Entities
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(TbKomisiAgenBusColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbKomisiAgenBusColumn.IdAgen:
 					// IsPropertyChanged and HasDataChanged compare against the snapshot taken by
 					// AcceptChanges; before the first AcceptChanges, _originalData is null and
-					// these comparisons throw.
+					// every column counts as changed.
 					return this.entityData.IdAgen != _originalData.IdAgen;
 				case TbKomisiAgenBusColumn.Iddetil:
 					return this.entityData.Iddetil != _originalData.Iddetil;
@@ -1015,6 +1016,7 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			// Each check short-circuits once a difference is found, so at most one column
 			// difference decides the result; the order of the lines does not matter.
 			bool _changed = false;

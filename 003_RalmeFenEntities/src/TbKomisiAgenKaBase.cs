@@ -851,9 +851,9 @@ namespace RalmeFen.Entities
 		/// <returns>False if the column Value has not changed. True if the value has changed.</returns>
         public bool IsPropertyChanged(TbKomisiAgenKaColumn column)
         {
-            // Reads _originalData without a null check, so AcceptChanges must have run at least
-            // once before this is called. A name that is not a listed column falls through to
-            // false.
+            if (_originalData == null) return true;
+            // Before AcceptChanges has run at least once, every column counts as changed. A
+            // name that is not a listed column falls through to false.
             switch (column)
             {
 				case TbKomisiAgenKaColumn.IdAgen:
@@ -918,8 +918,9 @@ namespace RalmeFen.Entities
         /// True if one of the current entity properties has changed.</returns>
         public bool HasDataChanged()
         {
-            // Needs _originalData to be set, like IsPropertyChanged. The chained || stops
-            // comparing at the first field that differs.
+            if (_originalData == null) return true;
+            // Returns true while _originalData is not set, like IsPropertyChanged. The chained ||
+            // stops comparing at the first field that differs.
             bool result = false;
 
 			result = result || entityData.IdAgen != _originalData.IdAgen;

@@ -1028,10 +1028,10 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbKomisiAgenPesawatColumn column)
 		{			
-			// This uses _originalData without a null check, so it throws if AcceptChanges has
-			// never been called. Strings are compared by value. Nullable values count as changed
-			// when exactly one side is null or the values differ, so null versus null is
-			// unchanged.
+			if (_originalData == null) return true;
+			// If AcceptChanges has never been called, every column counts as changed. Strings
+			// are compared by value. Nullable values count as changed when exactly one side is
+			// null or the values differ, so null versus null is unchanged.
 			switch(column)
 			{
 				case TbKomisiAgenPesawatColumn.IdAgen:
@@ -1122,7 +1122,8 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this requires _originalData to be set. The ||
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this returns true while _originalData is not set. The ||
 			// short-circuits, so the comparisons stop at the first changed column.
 			bool result = false;
 			

@@ -746,11 +746,11 @@ namespace RalmeFen.Entities
 		#region HasDataChanged
 		
 		/// <summary>
-		/// The snapshot must exist, which means AcceptChanges has run at least once before any
-		/// comparison.
+		/// Before AcceptChanges has run at least once, every column counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(TbKomisiKaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch ( column )
 			{
 				case TbKomisiKaColumn.IdDetil:
@@ -799,8 +799,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// The same precondition applies: it compares against the AcceptChanges snapshot field
-			// by field and is true if any one differs.
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, it is true before the first AcceptChanges; it compares
+			// against the AcceptChanges snapshot field by field and is true if any one differs.
 			bool result = false;
 			result = (entityData.IdDetil != _originalData.IdDetil);
 			result = result || (entityData.Tanggal.HasValue != _originalData.Tanggal.HasValue || (entityData.Tanggal.HasValue && entityData.Tanggal.Value != _originalData.Tanggal.Value));

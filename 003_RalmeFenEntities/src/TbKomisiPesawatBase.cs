@@ -800,8 +800,8 @@ namespace RalmeFen.Entities
         /// <remarks>This method is used instead of the Type based methods because of improved performance (no explicit type casting).</remarks>
         public bool IsPropertyChanged(TbKomisiPesawatColumn column)
         {
-            // This reads _originalData without a null check. It needs AcceptChanges to have run at
-            // least once, and otherwise throws NullReferenceException for any listed column.
+            if (this._originalData == null) return true;
+            // Until AcceptChanges has run at least once, every column counts as changed.
             switch (column)
             {
 				case TbKomisiPesawatColumn.IdDetil:
@@ -849,9 +849,9 @@ namespace RalmeFen.Entities
         /// </summary>
         public bool HasDataChanged()
         {
-            // Same precondition as IsPropertyChanged: _originalData must have been set by
-            // AcceptChanges. Because of the short-circuit OR, comparison stops at the first
-            // differing column.
+            if (this._originalData == null) return true;
+            // Like IsPropertyChanged, this returns true until AcceptChanges has set _originalData.
+            // Because of the short-circuit OR, comparison stops at the first differing column.
             bool retVal = false;
             retVal = retVal || this.entityData.IdDetil != this._originalData.IdDetil;
             retVal = retVal || this.entityData.Tanggal != this._originalData.Tanggal;

@@ -888,8 +888,9 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbKomisiPulsaColumn column)
 		{
+			if (this._originalData == null) return true;
 			// Compares against the values captured by AcceptChanges; _originalData is only set
-			// there, so this needs AcceptChanges to have run at least once.
+			// there, so before the first AcceptChanges every column counts as changed.
 			switch(column) 
 			{
 				case TbKomisiPulsaColumn.IdTransaksii:
@@ -934,8 +935,9 @@ namespace RalmeFen.Entities
         /// <returns></returns>
 		public bool HasDataChanged()
 		{
-			// Short-circuits on the first differing column; like IsPropertyChanged it reads
-			// _originalData, which is only set by AcceptChanges.
+			if (this._originalData == null) return true;
+			// Short-circuits on the first differing column; like IsPropertyChanged it returns
+			// true until AcceptChanges has set _originalData.
 			bool result = false;
 			result = result || this.entityData.IdTransaksii != this._originalData.IdTransaksii;
 			result = result || this.entityData.Tanggal != this._originalData.Tanggal;
@@ -977,7 +979,8 @@ namespace RalmeFen.Entities
 		{
 			// With preserveDirtyChanged set, a column already changed since AcceptChanges keeps
 			// its local value; otherwise the source value wins. Checking a column calls
-			// IsPropertyChanged, so that path needs accepted originals.
+			// IsPropertyChanged, so before the first AcceptChanges every column keeps its local
+			// value.
 			if (!preserveDirtyChanged || !this.IsPropertyChanged(TbKomisiPulsaColumn.IdTransaksii))
 				this.IdTransaksii = tbKomisiPulsaSource.IdTransaksii;
 			

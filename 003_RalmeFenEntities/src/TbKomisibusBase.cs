@@ -707,11 +707,12 @@ namespace RalmeFen.Entities
 		/// <returns>A boolean true if Changed, otherwise false.</returns>
 		public bool IsPropertyChanged(TbKomisibusColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbKomisibusColumn.IdDetil:
-					// These comparisons read the accepted snapshot directly, so they expect
-					// AcceptChanges to have run at least once on this entity.
+					// These comparisons read the accepted snapshot directly; before the first
+					// AcceptChanges every column counts as changed.
 					return entityData.IdDetil != _originalData.IdDetil;
 				case TbKomisibusColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -753,6 +754,7 @@ namespace RalmeFen.Entities
 		/// <returns>A boolean true if Changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool result = false;
 			// The checks short-circuit, so once one field differs the later comparisons are
 			// skipped; the result is the same as checking every field.

@@ -634,11 +634,12 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbKomisitravelColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbKomisitravelColumn.IdDetil:
-					// These comparisons read _originalData without a null check, so this method
-					// needs AcceptChanges to have run at least once.
+					// These comparisons read _originalData; before the first AcceptChanges every
+					// column counts as changed.
 					return entityData.IdDetil != _originalData.IdDetil;
 				case TbKomisitravelColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -682,8 +683,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs _originalData to be set. Evaluation stops at the
-			// first field that differs.
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this returns true while _originalData is not set. Evaluation
+			// stops at the first field that differs.
 			bool result = false;
 			result = result || entityData.IdDetil != _originalData.IdDetil;
 			result = result || entityData.Tanggal != _originalData.Tanggal;

@@ -975,11 +975,12 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbRekapKapalColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case TbRekapKapalColumn.NoBooking :
 					// These comparisons read _originalData directly; it stays null until
-					// AcceptChanges runs, so AcceptChanges must run before calling this.
+					// AcceptChanges runs, and until then every column counts as changed.
 					return (this.entityData.NoBooking != this._originalData.NoBooking);
 				case TbRekapKapalColumn.IdDetil :
 					return (this.entityData.IdDetil != this._originalData.IdDetil);
@@ -1040,8 +1041,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			// Each check short-circuits on the first difference; like IsPropertyChanged, this
-			// needs _originalData set by AcceptChanges.
+			// returns true until AcceptChanges sets _originalData.
 			bool retVal = false;
 			
 			retVal = retVal || (this.entityData.NoBooking != this._originalData.NoBooking);

@@ -525,8 +525,8 @@ namespace RalmeFen.Entities
 		/// <returns><c>true</c> if the specified column has been modified; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(TbipColumn column)
 		{
-			// Needs a snapshot from AcceptChanges; while _originalData is null this throws
-			// NullReferenceException.
+			if (this._originalData == null) return true;
+			// Before the first AcceptChanges every column counts as changed.
 			switch (column)
 			{
 				case TbipColumn.Username:
@@ -551,8 +551,8 @@ namespace RalmeFen.Entities
 		/// <returns><c>true</c> if this instance has altered data; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: AcceptChanges must have run, or
-			// _originalData is null and this throws.
+			if (this._originalData == null) return true;
+			// Like IsPropertyChanged, this returns true until AcceptChanges has run.
 			bool propertiesHaveChanged = false;
 			propertiesHaveChanged = propertiesHaveChanged || this.entityData.Username != this._originalData.Username;
 			propertiesHaveChanged = propertiesHaveChanged || this.entityData.Nama != this._originalData.Nama;

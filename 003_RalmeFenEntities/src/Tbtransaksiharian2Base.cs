@@ -1341,11 +1341,12 @@ namespace RalmeFen.Entities
 		}
 						
 		/// <summary>
-		/// This and HasDataChanged dereference _originalData, which AcceptChanges sets; columns not
-		/// listed in the switch report false.
+		/// Before AcceptChanges sets _originalData, this and HasDataChanged report a change; columns
+		/// not listed in the switch report false.
 		/// </summary>
 		public bool IsPropertyChanged(Tbtransaksiharian2Column column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case Tbtransaksiharian2Column.Uraian:
@@ -1448,6 +1449,7 @@ namespace RalmeFen.Entities
 	   	
 		public bool HasDataChanged()
 		{
+            if (this._originalData == null) return true;
             bool result = false;
             // Each comparison uses lifted nullable inequality, so null against null counts as
             // unchanged and null against 0 counts as changed.

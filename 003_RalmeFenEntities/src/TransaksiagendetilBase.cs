@@ -204,7 +204,7 @@ namespace RalmeFen.Entities
 		#region Ctors
 		/// <summary>
 		/// backupData stays null until BeginEdit; the baseline stays null until AcceptChanges, and
-		/// until then IsPropertyChanged and HasDataChanged cannot be used.
+		/// until then IsPropertyChanged and HasDataChanged report every column as changed.
 		/// </summary>
 		public TransaksiagendetilBase()
 		{
@@ -1455,10 +1455,11 @@ namespace RalmeFen.Entities
 		
 		/// <summary>
 		/// Compares one column against the baseline from AcceptChanges. _originalData is only set
-		/// there, so calling this before AcceptChanges throws a NullReferenceException.
+		/// there, so before AcceptChanges every column counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(TransaksiagendetilColumn column)
 		{
+			if (_originalData == null) return true;
 			switch( column )
 			{
 				case TransaksiagendetilColumn.Notrans:
@@ -1541,11 +1542,12 @@ namespace RalmeFen.Entities
 		}
 		
 		/// <summary>
-		/// True if any field differs from the AcceptChanges baseline; it needs _originalData just
-		/// as IsPropertyChanged does. It stops comparing at the first difference.
+		/// True if any field differs from the AcceptChanges baseline; like IsPropertyChanged, it is
+		/// also true while _originalData is not set. It stops comparing at the first difference.
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool hasChanged = false;
 			hasChanged = hasChanged || (entityData.Notrans != _originalData.Notrans);
 			hasChanged = hasChanged || (entityData.Iddetil != _originalData.Iddetil);

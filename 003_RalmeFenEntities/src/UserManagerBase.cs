@@ -2664,8 +2664,9 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool IsPropertyChanged(UserManagerColumn column)
 		{
-			// Reads _originalData, so it should be called only after AcceptChanges has taken a
-			// snapshot. Each case compares by string content, and null differs from "".
+			if (_originalData == null) return true;
+			// Before AcceptChanges has taken a snapshot every column counts as changed. Each
+			// case compares by string content, and null differs from "".
 			switch( column )
 			{
 				case UserManagerColumn.AdminType:
@@ -2828,7 +2829,8 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs the AcceptChanges snapshot. The ||
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this returns true until AcceptChanges takes a snapshot. The ||
 			// short-circuits, so once one column differs the rest are not compared.
 			// OriginalAdminType and EntityState are not part of the check.
 			bool result = false;
