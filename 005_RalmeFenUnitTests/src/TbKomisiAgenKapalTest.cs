@@ -599,6 +599,17 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
+		/// A new entity, never accepted, counts every column as changed.
+		/// </summary>
+		[Test]
+		public void Step_21_NewEntityHasChanged()
+		{
+			TbKomisiAgenKapal entity = new TbKomisiAgenKapal();
+			Assert.IsTrue(entity.HasDataChanged());
+			Assert.IsTrue(entity.IsPropertyChanged(TbKomisiAgenKapalColumn.Laba));
+		}
+
+		/// <summary>
 		/// Tests finding a record by query.
 		/// </summary>
 		[Test]

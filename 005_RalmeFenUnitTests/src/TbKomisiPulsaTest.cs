@@ -144,6 +144,14 @@ namespace RalmeFen.UnitTests
 		}
 
 		[Test]
+		public void Step_21_CopyOfNewEntity()
+		{
+			TbKomisiPulsa entity = new TbKomisiPulsa();
+			entity.NoHp = "08123";
+			Assert.AreEqual("08123", entity.Copy().NoHp);
+		}
+
+		[Test]
 		public void Step_30_TestFindByQuery()
 		{
 		
