@@ -1268,13 +1268,13 @@ namespace RalmeFen.Entities
 		/// <returns>A string representation of the current instance.</returns>
 		public override string ToString()
 		{
-			CultureInfo enUs = CultureInfo.InvariantCulture;
+			CultureInfo invariant = CultureInfo.InvariantCulture;
 			
 			// Placeholders 0 to 12 are the columns, 13 is the line break, 14 is the type name, and
 			// 15 is the error text, which appears only when Error is non-empty. InvariantCulture
 			// applies to the format only, while the decimal and date values are turned into text
 			// in the current culture before formatting.
-			return string.Format(enUs, "{14}{13}- IdAgen: {0}{13}- Iddetil: {1}{13}- Nama: {2}{13}- Tujuan: {3}{13}- Tgltrans: {4}{13}- D: {5}{13}- A: {6}{13}- B: {7}{13}- Pesawat: {8}{13}- HargaAgen: {9}{13}- Nta: {10}{13}- FeeCabang: {11}{13}- Laba: {12}{13}{15}", 
+			return string.Format(invariant, "{14}{13}- IdAgen: {0}{13}- Iddetil: {1}{13}- Nama: {2}{13}- Tujuan: {3}{13}- Tgltrans: {4}{13}- D: {5}{13}- A: {6}{13}- B: {7}{13}- Pesawat: {8}{13}- HargaAgen: {9}{13}- Nta: {10}{13}- FeeCabang: {11}{13}- Laba: {12}{13}{15}", 
 					IdAgen == null ? string.Empty : IdAgen.ToString()
 		, 
 					Iddetil

@@ -796,20 +796,20 @@ namespace RalmeFen.Entities
 		/// </returns>
 		public static bool ValueEquals(TbKasDiBankCsvBase Object1, TbKasDiBankCsvBase Object2)
 		{
-			bool result = false;
+			bool anyDiffers = false;
 			// Two null references are equal. A single null is not.
 			if (Object1 == null && Object2 == null) return true;
 			if (Object1 == null || Object2 == null) return false;
 			// A field counts as different only if == fails and Equals also fails. Two nulls count
 			// as equal, and a null against a value counts as different.
-			result = result || ((Object1.Idtransaksi != Object2.Idtransaksi) && (Object1.Idtransaksi == null || !Object1.Idtransaksi.Equals(Object2.Idtransaksi)));
-			result = result || ((Object1.Tanggal != Object2.Tanggal) && (Object1.Tanggal == null || !Object1.Tanggal.Equals(Object2.Tanggal)));
-			result = result || ((Object1.Jenis != Object2.Jenis) && (Object1.Jenis == null || !Object1.Jenis.Equals(Object2.Jenis)));
-			result = result || ((Object1.Debet != Object2.Debet) && (Object1.Debet == null || !Object1.Debet.Equals(Object2.Debet)));
-			result = result || ((Object1.Kredit != Object2.Kredit) && (Object1.Kredit == null || !Object1.Kredit.Equals(Object2.Kredit)));
-			result = result || ((Object1.Bank != Object2.Bank) && (Object1.Bank == null || !Object1.Bank.Equals(Object2.Bank)));
-			result = result || ((Object1.Keterangan != Object2.Keterangan) && (Object1.Keterangan == null || !Object1.Keterangan.Equals(Object2.Keterangan)));
-			return !result;
+			anyDiffers = anyDiffers || ((Object1.Idtransaksi != Object2.Idtransaksi) && (Object1.Idtransaksi == null || !Object1.Idtransaksi.Equals(Object2.Idtransaksi)));
+			anyDiffers = anyDiffers || ((Object1.Tanggal != Object2.Tanggal) && (Object1.Tanggal == null || !Object1.Tanggal.Equals(Object2.Tanggal)));
+			anyDiffers = anyDiffers || ((Object1.Jenis != Object2.Jenis) && (Object1.Jenis == null || !Object1.Jenis.Equals(Object2.Jenis)));
+			anyDiffers = anyDiffers || ((Object1.Debet != Object2.Debet) && (Object1.Debet == null || !Object1.Debet.Equals(Object2.Debet)));
+			anyDiffers = anyDiffers || ((Object1.Kredit != Object2.Kredit) && (Object1.Kredit == null || !Object1.Kredit.Equals(Object2.Kredit)));
+			anyDiffers = anyDiffers || ((Object1.Bank != Object2.Bank) && (Object1.Bank == null || !Object1.Bank.Equals(Object2.Bank)));
+			anyDiffers = anyDiffers || ((Object1.Keterangan != Object2.Keterangan) && (Object1.Keterangan == null || !Object1.Keterangan.Equals(Object2.Keterangan)));
+			return !anyDiffers;
 		}
 	
 		#endregion

@@ -34,9 +34,9 @@ namespace RalmeFen.Entities
 		[NonSerialized]
 		private TList<TbKomisiAgenKa> parentCollection;
 		[NonSerialized]
-		private TbKomisiAgenKaEventHandler onIddetilChanging;
+		private TbKomisiAgenKaEventHandler columnChanging;
 		[NonSerialized]
-		private TbKomisiAgenKaEventHandler onIddetilChanged;
+		private TbKomisiAgenKaEventHandler columnChanged;
 		[NonSerialized]
         private CancelAddNewEventHandler cancelAddNew;
 		[NonSerialized]
@@ -51,12 +51,12 @@ namespace RalmeFen.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add 
 			{
-				this.onIddetilChanging += value;
+				this.columnChanging += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove 
 			{
-				this.onIddetilChanging -= value;
+				this.columnChanging -= value;
 			}
 		}
 
@@ -65,12 +65,12 @@ namespace RalmeFen.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add 
 			{
-				this.onIddetilChanged += value;
+				this.columnChanged += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove 
 			{
-				this.onIddetilChanged -= value;
+				this.columnChanged -= value;
 			}
 		}
 
@@ -1318,28 +1318,28 @@ namespace RalmeFen.Entities
 		{
 			// Uses the invariant culture only for the outer format. Each value is turned into text
 			// first with its own ToString, so decimals and dates still follow the current culture.
-			System.Globalization.NumberFormatInfo currentNumberFormat = System.Globalization.CultureInfo.InvariantCulture.NumberFormat;
+			System.Globalization.NumberFormatInfo invariantFormat = System.Globalization.CultureInfo.InvariantCulture.NumberFormat;
 
 			// Indexes 13 to 15 are the newline, the runtime type and an optional error line. These
 			// placeholders must stay aligned with the arguments passed to string.Format.
-			const string TAB_SEP = "{13}";
-			const string TEXT_FORMAT = "{14}" + TAB_SEP + 
-				"- IdAgen: {0}" + TAB_SEP + 
-				"- Iddetil: {1}" + TAB_SEP + 
-				"- Nama: {2}" + TAB_SEP + 
-				"- Tujuan: {3}" + TAB_SEP + 
-				"- Tgltrans: {4}" + TAB_SEP + 
-				"- D: {5}" + TAB_SEP + 
-				"- A: {6}" + TAB_SEP + 
-				"- B: {7}" + TAB_SEP + 
-				"- Pesawat: {8}" + TAB_SEP + 
-				"- HargaAgen: {9}" + TAB_SEP + 
-				"- Nta: {10}" + TAB_SEP + 
-				"- FeeCabang: {11}" + TAB_SEP + 
-				"- Laba: {12}" + TAB_SEP + 
+			const string LINE_SEP = "{13}";
+			const string TEXT_FORMAT = "{14}" + LINE_SEP + 
+				"- IdAgen: {0}" + LINE_SEP + 
+				"- Iddetil: {1}" + LINE_SEP + 
+				"- Nama: {2}" + LINE_SEP + 
+				"- Tujuan: {3}" + LINE_SEP + 
+				"- Tgltrans: {4}" + LINE_SEP + 
+				"- D: {5}" + LINE_SEP + 
+				"- A: {6}" + LINE_SEP + 
+				"- B: {7}" + LINE_SEP + 
+				"- Pesawat: {8}" + LINE_SEP + 
+				"- HargaAgen: {9}" + LINE_SEP + 
+				"- Nta: {10}" + LINE_SEP + 
+				"- FeeCabang: {11}" + LINE_SEP + 
+				"- Laba: {12}" + LINE_SEP + 
 				"{15}";
 			
-			return string.Format(currentNumberFormat, TEXT_FORMAT,
+			return string.Format(invariantFormat, TEXT_FORMAT,
 				this.IdAgen == null ? string.Empty : this.IdAgen.ToString(),
 				this.Iddetil,
 				this.Nama == null ? string.Empty : this.Nama.ToString(),
@@ -1382,7 +1382,7 @@ namespace RalmeFen.Entities
 			{
 				// A copy of the handler is taken before the null check, so a handler removed by
 				// another thread between the check and the call does not cause a null call.
-				TbKomisiAgenKaEventHandler handler = this.onIddetilChanging;
+				TbKomisiAgenKaEventHandler handler = this.columnChanging;
 				if(handler != null)
 				{
 					handler(this, new TbKomisiAgenKaEventArgs(column, value));
@@ -1394,7 +1394,7 @@ namespace RalmeFen.Entities
 		{
 			if(!this.SuppressEntityEvents)
 			{
-				TbKomisiAgenKaEventHandler handler = this.onIddetilChanged;
+				TbKomisiAgenKaEventHandler handler = this.columnChanged;
 				if(handler != null)
 				{
 					handler(this, new TbKomisiAgenKaEventArgs(column, value));
