@@ -534,8 +534,8 @@ namespace RalmeFen.Entities
         /// IF the System.ICloneable is not implemented then a NotSupportedException is thrown.
 		///</summary>
 		/// <returns>A new object that is a copy of the x argument.</returns>
-		///<remarks>x can be any object that implements either the System.ICloneableEx interface or the System.ICloneable interface.  </remarks>
-		///<exception cref="System.NotSupportedException">The x param does not implements the System.ICloneableEx or the System.ICloneable interface.</exception>
+		///<remarks>x can be any object that implements either the ICloneableEx interface or the System.ICloneable interface.  </remarks>
+		///<exception cref="System.NotSupportedException">The x param does not implements the ICloneableEx or the System.ICloneable interface.</exception>
         public static object MakeCopyOf(object x, IDictionary existingCopies)
         {
             if (x == null)

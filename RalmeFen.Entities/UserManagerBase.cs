@@ -3045,7 +3045,7 @@ namespace RalmeFen.Entities
 		/// Notes to Inheritors:
 		/// When overriding Equals(Object, Object), follow these guidelines:
 		///		- Do not throw exceptions or make assumptions regarding the type of the parameters. The parameters might be null or some other type.
-		///		- If it is desired to throw an Exception, throw System.Argument.Exception.
+		///		- If it is desired to throw an Exception, throw System.ArgumentException.
 		///		- If two values are the same type and represent the same value, return true. 
 		///		- reference: @"http://msdn2.microsoft.com/en-us/library/ms173147(VS.80).aspx"
 		///</remarks>
