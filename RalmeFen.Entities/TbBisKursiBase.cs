@@ -2569,7 +2569,7 @@ namespace RalmeFen.Entities
 		public virtual void OnColumnChanging(TbBisKursiColumn column)
 		{
             // A column-only notification; handlers receive a null value.
-            this.OnColumnChanging(column, (object)null);
+            this.OnColumnChanging(column, null);
 		}
 		
 		/// <summary>
@@ -2577,7 +2577,7 @@ namespace RalmeFen.Entities
 		/// </summary>
 		public virtual void OnColumnChanged(TbBisKursiColumn column)
 		{
-            this.OnColumnChanged(column, (object)null);
+            this.OnColumnChanged(column, null);
 		}
 
 		/// <summary>

@@ -325,8 +325,7 @@ namespace RalmeFen.Entities
 			{
 				// A new array is built on every call, so callers can change it without affecting
 				// the entity.
-				string[] cols = new string[]{"Kode", "Subject", "IsiEmal"};
-				return cols;
+				return new string[]{"Kode", "Subject", "IsiEmal"};
 			}
 		}
 

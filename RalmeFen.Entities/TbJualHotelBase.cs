@@ -1093,7 +1093,7 @@ namespace RalmeFen.Entities
 			// Strings are compared with ==, which is ordinal and case-sensitive. Each nullable
 			// column matches only when both sides are null or both hold the same text, so null and
 			// "" are different. State, tracking key and the original snapshot are not compared.
-			bool equal = Object1.IdTransaksi == Object2.IdTransaksi
+			return Object1.IdTransaksi == Object2.IdTransaksi
 					&& ((Object1.BookingRef == null) && (Object2.BookingRef == null) || (Object1.BookingRef != null) && (Object1.BookingRef == Object2.BookingRef))
 					&& ((Object1.Client == null) && (Object2.Client == null) || (Object1.Client != null) && (Object1.Client == Object2.Client))
 					&& ((Object1.IdAnggota == null) && (Object2.IdAnggota == null) || (Object1.IdAnggota != null) && (Object1.IdAnggota == Object2.IdAnggota))
@@ -1108,8 +1108,6 @@ namespace RalmeFen.Entities
 					&& ((Object1.Promosi == null) && (Object2.Promosi == null) || (Object1.Promosi != null) && (Object1.Promosi == Object2.Promosi))
 					&& ((Object1.Kedatangan == null) && (Object2.Kedatangan == null) || (Object1.Kedatangan != null) && (Object1.Kedatangan == Object2.Kedatangan))
 					&& ((Object1.Keberangkatan == null) && (Object2.Keberangkatan == null) || (Object1.Keberangkatan != null) && (Object1.Keberangkatan == Object2.Keberangkatan));
-			
-			return equal;
 		}
 
 

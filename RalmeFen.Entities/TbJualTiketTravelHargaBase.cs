@@ -937,7 +937,7 @@ namespace RalmeFen.Entities
 				// Entries are database column names, not property names. Some differ, for example
 				// "Update_Last" for UpdateLast and "PN_Awal" for PnAwal. The order matches the
 				// constructor parameters.
-				string[] tableColumns ={
+				return new string[] {
 					 @"tgltrans", 
 					 @"nobooking", 
 					 @"nama", 
@@ -967,8 +967,6 @@ namespace RalmeFen.Entities
 					 @"LBAntar", 
 					 @"Peg", 
 					 @"tt"		};
-				
-				return tableColumns;
 			}
 		}
 		#endregion
@@ -1556,7 +1554,7 @@ namespace RalmeFen.Entities
             // Index 29 is the newline used after every field and 30 is the type name. A missing
             // value prints as empty text. The decimal and date values use the current culture,
             // because ToString() is called before InvariantCulture applies.
-            var s = string.Format(culture , "{30}{29}- Tgltrans: {0}{29}- Nobooking: {1}{29}- Nama: {2}{29}- NoHp: {3}{29}- Kodeagen: {4}{29}- Kodetravel: {5}{29}- Tujuan: {6}{29}- Harga: {7}{29}- Jumlah: {8}{29}- Ket: {9}{29}- Tglberangkat: {10}{29}- Jam: {11}{29}- Total: {12}{29}- Diskon: {13}{29}- Bayar: {14}{29}- Sisa: {15}{29}- Komisi: {16}{29}- Status: {17}{29}- KeteranganLanjut: {18}{29}- NoTiket: {19}{29}- Cash: {20}{29}- UpdateLast: {21}{29}- UserUpdate: {22}{29}- PnAwal: {23}{29}- LbNominal: {24}{29}- LbJemput: {25}{29}- LbAntar: {26}{29}- Peg: {27}{29}- Tt: {28}{29}{31}", 
+            return string.Format(culture , "{30}{29}- Tgltrans: {0}{29}- Nobooking: {1}{29}- Nama: {2}{29}- NoHp: {3}{29}- Kodeagen: {4}{29}- Kodetravel: {5}{29}- Tujuan: {6}{29}- Harga: {7}{29}- Jumlah: {8}{29}- Ket: {9}{29}- Tglberangkat: {10}{29}- Jam: {11}{29}- Total: {12}{29}- Diskon: {13}{29}- Bayar: {14}{29}- Sisa: {15}{29}- Komisi: {16}{29}- Status: {17}{29}- KeteranganLanjut: {18}{29}- NoTiket: {19}{29}- Cash: {20}{29}- UpdateLast: {21}{29}- UserUpdate: {22}{29}- PnAwal: {23}{29}- LbNominal: {24}{29}- LbJemput: {25}{29}- LbAntar: {26}{29}- Peg: {27}{29}- Tt: {28}{29}{31}", 
                 this.Tgltrans == null ? string.Empty : this.Tgltrans.ToString() , // 0
                 this.Nobooking , // 1
                 this.Nama == null ? string.Empty : this.Nama.ToString() , // 2
@@ -1589,7 +1587,6 @@ namespace RalmeFen.Entities
                 Environment.NewLine , // 29
                 this.GetType() , // 30
                 this.Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", this.Error)); // 31
-            return s;
         }
 
         #endregion

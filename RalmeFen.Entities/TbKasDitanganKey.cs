@@ -114,8 +114,7 @@ namespace RalmeFen.Entities
         {
             // The text ends with a line break, for example "Idtransaksi: T01" followed by a new
             // line.
-            string line = string.Format("Idtransaksi: {0}{1}", Idtransaksi, Environment.NewLine);
-            return line;
+            return string.Format("Idtransaksi: {0}{1}", Idtransaksi, Environment.NewLine);
         }        
         
         #endregion

@@ -1327,16 +1327,16 @@ namespace RalmeFen.Entities
 			
 			#region ColumnType For Members
 			public System.Nullable<DateTime> Tanggal = default(System.Nullable<DateTime>);
-			public System.String Nama = (System.String)null;
+			public System.String Nama = null;
 			public System.Nullable<decimal> D = default(System.Nullable<decimal>);
 			public System.Nullable<decimal> A = default(System.Nullable<decimal>);
 			public System.Nullable<decimal> B = default(System.Nullable<decimal>);
-			public System.String Tujuan = (System.String)null;
+			public System.String Tujuan = null;
 			public System.Nullable<decimal> HargaJual = default(System.Nullable<decimal>);
 			public System.Nullable<decimal> HargaSetor = default(System.Nullable<decimal>);
 			public System.Nullable<decimal> Komisi = default(System.Nullable<decimal>);
-			public System.String IdCabang = (System.String)null;
-			public System.String IdPesawat = (System.String)null;
+			public System.String IdCabang = null;
+			public System.String IdPesawat = null;
 
 			#endregion	
 		}

@@ -749,7 +749,7 @@ namespace RalmeFen.Entities
 				if (this.bindingIsNew)
 				{
 					if( parentCollection != null )
-						parentCollection.Remove((TbRekapKapal)(object)this);
+						parentCollection.Remove((TbRekapKapal)this);
 				}
 			}
 		}

@@ -284,8 +284,7 @@ namespace RalmeFen.Entities
 			{
 				// A new array on every call, so a caller may alter it without affecting other
 				// callers.
-				string[] temp = {"Username", "Nama", "IP"};
-				return temp;
+				return new string[] {"Username", "Nama", "IP"};
 			}
 		}
 		
