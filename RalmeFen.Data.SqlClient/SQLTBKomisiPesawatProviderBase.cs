@@ -149,8 +149,8 @@ namespace RalmeFen.Data.SqlClient
             // Any semicolon in the filter text makes the method return an empty list without
             // touching the database; the filter is never run as SQL here, only split into
             // parameter values.
-            bool _errorFlag = (whereClause.IndexOf(";") > -1);
-			if ( _errorFlag ) return new TList<TbKomisiPesawat>();
+            bool hasSemicolon = (whereClause.IndexOf(";") > -1);
+			if ( hasSemicolon ) return new TList<TbKomisiPesawat>();
 									
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBKomisiPesawat_Find", this._useStoredProcedure );
@@ -317,21 +317,21 @@ namespace RalmeFen.Data.SqlClient
 		{
 			// A null parameter collection becomes an empty one, so the dynamic search returns all
 			// rows without a filter.
-			SqlFilterParameterCollection spColumns = null;
+			SqlFilterParameterCollection filterParameters = null;
 			
 			if (parameters == null)
-				spColumns = new SqlFilterParameterCollection();
+				filterParameters = new SqlFilterParameterCollection();
 			else
-				spColumns = parameters.GetParameters();
+				filterParameters = parameters.GetParameters();
 
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// Paging and ordering are given to GetCommandWrapper to build the command. That is why
 			// Fill below reads every returned row from index 0.
-			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBKomisiPesawat_Find_Dynamic", typeof(TbKomisiPesawatColumn), spColumns, orderBy, start, pageLength);
+			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBKomisiPesawat_Find_Dynamic", typeof(TbKomisiPesawatColumn), filterParameters, orderBy, start, pageLength);
 			
-			for (int i = 0; i < spColumns.Count; i++)
+			for (int i = 0; i < filterParameters.Count; i++)
 			{
-				SqlFilterParameter param = spColumns[i];
+				SqlFilterParameter param = filterParameters[i];
 				// Each filter value is bound as a command parameter under the name the collection
 				// gives it, so the names must match the placeholders in the generated command.
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());

@@ -185,8 +185,8 @@ namespace RalmeFen.Data.SqlClient
 			//replace them to standharized search strings
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] searchWords = whereClause.ToLower().Split(new char[] { '|' } );
-			char[] splitter1 = { '=' };
-			char[] splitter2 = { '\'' };
+			char[] equalSign = { '=' };
+			char[] singleQuote = { '\'' };
 			foreach(string searchWord in searchWords)
 			{
 				// Each term is matched by column name followed by a space or '='. The Remove
@@ -196,63 +196,63 @@ namespace RalmeFen.Data.SqlClient
 				// Values reach the parameter lowercased.
 				if (searchWord.Trim().StartsWith("idtransaksi ") || searchWord.Trim().StartsWith("idtransaksi="))
 				{
-					database.SetParameterValue(commandWrapper, "@IdTransaksi", searchWord.Trim().Remove(0, 11).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@IdTransaksi", searchWord.Trim().Remove(0, 11).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("bookingref ") || searchWord.Trim().StartsWith("bookingref="))
 				{
-					database.SetParameterValue(commandWrapper, "@BookingRef", searchWord.Trim().Remove(0, 10).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@BookingRef", searchWord.Trim().Remove(0, 10).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("client ") || searchWord.Trim().StartsWith("client="))
 				{
-					database.SetParameterValue(commandWrapper, "@Client", searchWord.Trim().Remove(0, 6).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Client", searchWord.Trim().Remove(0, 6).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("idanggota ") || searchWord.Trim().StartsWith("idanggota="))
 				{
-					database.SetParameterValue(commandWrapper, "@IdAnggota", searchWord.Trim().Remove(0, 9).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@IdAnggota", searchWord.Trim().Remove(0, 9).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("negara ") || searchWord.Trim().StartsWith("negara="))
 				{
-					database.SetParameterValue(commandWrapper, "@Negara", searchWord.Trim().Remove(0, 6).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Negara", searchWord.Trim().Remove(0, 6).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("hotel ") || searchWord.Trim().StartsWith("hotel="))
 				{
-					database.SetParameterValue(commandWrapper, "@Hotel", searchWord.Trim().Remove(0, 5).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Hotel", searchWord.Trim().Remove(0, 5).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("alamathotel ") || searchWord.Trim().StartsWith("alamathotel="))
 				{
-					database.SetParameterValue(commandWrapper, "@Alamathotel", searchWord.Trim().Remove(0, 11).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Alamathotel", searchWord.Trim().Remove(0, 11).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("notelcp ") || searchWord.Trim().StartsWith("notelcp="))
 				{
-					database.SetParameterValue(commandWrapper, "@Notelcp", searchWord.Trim().Remove(0, 7).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Notelcp", searchWord.Trim().Remove(0, 7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("nokamar ") || searchWord.Trim().StartsWith("nokamar="))
 				{
-					database.SetParameterValue(commandWrapper, "@NoKamar", searchWord.Trim().Remove(0, 7).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@NoKamar", searchWord.Trim().Remove(0, 7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("extrabed ") || searchWord.Trim().StartsWith("extrabed="))
 				{
-					database.SetParameterValue(commandWrapper, "@Extrabed", searchWord.Trim().Remove(0, 8).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Extrabed", searchWord.Trim().Remove(0, 8).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("maxhunian ") || searchWord.Trim().StartsWith("maxhunian="))
 				{
-					database.SetParameterValue(commandWrapper, "@Maxhunian", searchWord.Trim().Remove(0, 9).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Maxhunian", searchWord.Trim().Remove(0, 9).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("roomtype ") || searchWord.Trim().StartsWith("roomtype="))
 				{
-					database.SetParameterValue(commandWrapper, "@Roomtype", searchWord.Trim().Remove(0, 8).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Roomtype", searchWord.Trim().Remove(0, 8).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("promosi ") || searchWord.Trim().StartsWith("promosi="))
 				{
-					database.SetParameterValue(commandWrapper, "@Promosi", searchWord.Trim().Remove(0, 7).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Promosi", searchWord.Trim().Remove(0, 7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("kedatangan ") || searchWord.Trim().StartsWith("kedatangan="))
 				{
-					database.SetParameterValue(commandWrapper, "@Kedatangan", searchWord.Trim().Remove(0, 10).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Kedatangan", searchWord.Trim().Remove(0, 10).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if (searchWord.Trim().StartsWith("keberangkatan ") || searchWord.Trim().StartsWith("keberangkatan="))
 				{
-					database.SetParameterValue(commandWrapper, "@Keberangkatan", searchWord.Trim().Remove(0, 13).Trim().TrimStart(splitter1).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Keberangkatan", searchWord.Trim().Remove(0, 13).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else
 				{

@@ -164,13 +164,13 @@ namespace RalmeFen.Data.SqlClient
 			// This flag tells the procedure to join the recognised filters with OR instead of AND.
 			// It is set only when " OR " appears after the first character of the clause, and " or
 			// " in lower case does not set it.
-			bool useFullTextSearch = false;
+			bool searchUsingOR = false;
 			// Microsoft Sql Server 2000 does not have built in support for OR search operations
-			if (whereClause.IndexOf(" OR ") > 0) useFullTextSearch = true;
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 			
 			// Every filter column starts as DBNull, so a column the clause does not mention is
 			// left unfiltered. The loop below overwrites only the columns it recognises.
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, useFullTextSearch);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Nobooking", DbType.AnsiString, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, DBNull.Value);
@@ -210,75 +210,75 @@ namespace RalmeFen.Data.SqlClient
 			// The whole clause is lower-cased before splitting. This makes the column prefixes
 			// match, but it also lower-cases the values sent to the procedure. For example, "Nama
 			// = 'Budi'" passes "budi" to @Nama.
-			string[] Qargs = whereClause.ToLower().Split('|');
+			string[] parts = whereClause.ToLower().Split('|');
 			char[] charSeparator = new char[] {'='};
 			char[] charMark = new char[] {'\''};
-			foreach (string Qarg in Qargs)
+			foreach (string part in parts)
 			{
 				// Each branch drops the column name by its exact character count, then trims the
 				// '=' and the single quotes around the value. For example, "tgltrans =
 				// '2020-01-01'" has 8 characters removed and yields 2020-01-01. A new column needs
 				// its own prefix test and the matching length, or the value will keep part of the
 				// name.
-				if ( Qarg.Trim().StartsWith("tgltrans ") || Qarg.Trim().StartsWith("tgltrans=") )
-					database.SetParameterValue(commandWrapper, "@Tgltrans", Qarg.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("nobooking ") || Qarg.Trim().StartsWith("nobooking=") )
-					database.SetParameterValue(commandWrapper, "@Nobooking", Qarg.Trim().Remove(0, 9).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("nama ") || Qarg.Trim().StartsWith("nama=") )
-					database.SetParameterValue(commandWrapper, "@Nama", Qarg.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("nohp ") || Qarg.Trim().StartsWith("nohp=") )
-					database.SetParameterValue(commandWrapper, "@NoHp", Qarg.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("kodeagen ") || Qarg.Trim().StartsWith("kodeagen=") )
-					database.SetParameterValue(commandWrapper, "@Kodeagen", Qarg.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("kodetravel ") || Qarg.Trim().StartsWith("kodetravel=") )
-					database.SetParameterValue(commandWrapper, "@Kodetravel", Qarg.Trim().Remove(0, 10).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("tujuan ") || Qarg.Trim().StartsWith("tujuan=") )
-					database.SetParameterValue(commandWrapper, "@Tujuan", Qarg.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("harga ") || Qarg.Trim().StartsWith("harga=") )
-					database.SetParameterValue(commandWrapper, "@Harga", Qarg.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("jumlah ") || Qarg.Trim().StartsWith("jumlah=") )
-					database.SetParameterValue(commandWrapper, "@Jumlah", Qarg.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("ket ") || Qarg.Trim().StartsWith("ket=") )
-					database.SetParameterValue(commandWrapper, "@Ket", Qarg.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("tglberangkat ") || Qarg.Trim().StartsWith("tglberangkat=") )
-					database.SetParameterValue(commandWrapper, "@Tglberangkat", Qarg.Trim().Remove(0, 12).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("jam ") || Qarg.Trim().StartsWith("jam=") )
-					database.SetParameterValue(commandWrapper, "@Jam", Qarg.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("total ") || Qarg.Trim().StartsWith("total=") )
-					database.SetParameterValue(commandWrapper, "@Total", Qarg.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("diskon ") || Qarg.Trim().StartsWith("diskon=") )
-					database.SetParameterValue(commandWrapper, "@Diskon", Qarg.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("bayar ") || Qarg.Trim().StartsWith("bayar=") )
-					database.SetParameterValue(commandWrapper, "@Bayar", Qarg.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("sisa ") || Qarg.Trim().StartsWith("sisa=") )
-					database.SetParameterValue(commandWrapper, "@Sisa", Qarg.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("komisi ") || Qarg.Trim().StartsWith("komisi=") )
-					database.SetParameterValue(commandWrapper, "@Komisi", Qarg.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("status ") || Qarg.Trim().StartsWith("status=") )
-					database.SetParameterValue(commandWrapper, "@Status", Qarg.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("keteranganlanjut ") || Qarg.Trim().StartsWith("keteranganlanjut=") )
-					database.SetParameterValue(commandWrapper, "@KeteranganLanjut", Qarg.Trim().Remove(0, 16).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("notiket ") || Qarg.Trim().StartsWith("notiket=") )
-					database.SetParameterValue(commandWrapper, "@NoTiket", Qarg.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("cash ") || Qarg.Trim().StartsWith("cash=") )
-					database.SetParameterValue(commandWrapper, "@Cash", Qarg.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("update_last ") || Qarg.Trim().StartsWith("update_last=") )
-					database.SetParameterValue(commandWrapper, "@UpdateLast", Qarg.Trim().Remove(0, 11).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("user_update ") || Qarg.Trim().StartsWith("user_update=") )
-					database.SetParameterValue(commandWrapper, "@UserUpdate", Qarg.Trim().Remove(0, 11).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("pn_awal ") || Qarg.Trim().StartsWith("pn_awal=") )
-					database.SetParameterValue(commandWrapper, "@PnAwal", Qarg.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("lbnominal ") || Qarg.Trim().StartsWith("lbnominal=") )
-					database.SetParameterValue(commandWrapper, "@LbNominal", Qarg.Trim().Remove(0, 9).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("lbjemput ") || Qarg.Trim().StartsWith("lbjemput=") )
-					database.SetParameterValue(commandWrapper, "@LbJemput", Qarg.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("lbantar ") || Qarg.Trim().StartsWith("lbantar=") )
-					database.SetParameterValue(commandWrapper, "@LbAntar", Qarg.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("peg ") || Qarg.Trim().StartsWith("peg=") )
-					database.SetParameterValue(commandWrapper, "@Peg", Qarg.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else if ( Qarg.Trim().StartsWith("tt ") || Qarg.Trim().StartsWith("tt=") )
-					database.SetParameterValue(commandWrapper, "@Tt", Qarg.Trim().Remove(0, 2).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
-				else throw new ArgumentException ("Unable to use this part of the where clause in this version of Find: " + Qarg);
+				if ( part.Trim().StartsWith("tgltrans ") || part.Trim().StartsWith("tgltrans=") )
+					database.SetParameterValue(commandWrapper, "@Tgltrans", part.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("nobooking ") || part.Trim().StartsWith("nobooking=") )
+					database.SetParameterValue(commandWrapper, "@Nobooking", part.Trim().Remove(0, 9).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("nama ") || part.Trim().StartsWith("nama=") )
+					database.SetParameterValue(commandWrapper, "@Nama", part.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("nohp ") || part.Trim().StartsWith("nohp=") )
+					database.SetParameterValue(commandWrapper, "@NoHp", part.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("kodeagen ") || part.Trim().StartsWith("kodeagen=") )
+					database.SetParameterValue(commandWrapper, "@Kodeagen", part.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("kodetravel ") || part.Trim().StartsWith("kodetravel=") )
+					database.SetParameterValue(commandWrapper, "@Kodetravel", part.Trim().Remove(0, 10).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("tujuan ") || part.Trim().StartsWith("tujuan=") )
+					database.SetParameterValue(commandWrapper, "@Tujuan", part.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("harga ") || part.Trim().StartsWith("harga=") )
+					database.SetParameterValue(commandWrapper, "@Harga", part.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("jumlah ") || part.Trim().StartsWith("jumlah=") )
+					database.SetParameterValue(commandWrapper, "@Jumlah", part.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("ket ") || part.Trim().StartsWith("ket=") )
+					database.SetParameterValue(commandWrapper, "@Ket", part.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("tglberangkat ") || part.Trim().StartsWith("tglberangkat=") )
+					database.SetParameterValue(commandWrapper, "@Tglberangkat", part.Trim().Remove(0, 12).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("jam ") || part.Trim().StartsWith("jam=") )
+					database.SetParameterValue(commandWrapper, "@Jam", part.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("total ") || part.Trim().StartsWith("total=") )
+					database.SetParameterValue(commandWrapper, "@Total", part.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("diskon ") || part.Trim().StartsWith("diskon=") )
+					database.SetParameterValue(commandWrapper, "@Diskon", part.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("bayar ") || part.Trim().StartsWith("bayar=") )
+					database.SetParameterValue(commandWrapper, "@Bayar", part.Trim().Remove(0, 5).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("sisa ") || part.Trim().StartsWith("sisa=") )
+					database.SetParameterValue(commandWrapper, "@Sisa", part.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("komisi ") || part.Trim().StartsWith("komisi=") )
+					database.SetParameterValue(commandWrapper, "@Komisi", part.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("status ") || part.Trim().StartsWith("status=") )
+					database.SetParameterValue(commandWrapper, "@Status", part.Trim().Remove(0, 6).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("keteranganlanjut ") || part.Trim().StartsWith("keteranganlanjut=") )
+					database.SetParameterValue(commandWrapper, "@KeteranganLanjut", part.Trim().Remove(0, 16).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("notiket ") || part.Trim().StartsWith("notiket=") )
+					database.SetParameterValue(commandWrapper, "@NoTiket", part.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("cash ") || part.Trim().StartsWith("cash=") )
+					database.SetParameterValue(commandWrapper, "@Cash", part.Trim().Remove(0, 4).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("update_last ") || part.Trim().StartsWith("update_last=") )
+					database.SetParameterValue(commandWrapper, "@UpdateLast", part.Trim().Remove(0, 11).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("user_update ") || part.Trim().StartsWith("user_update=") )
+					database.SetParameterValue(commandWrapper, "@UserUpdate", part.Trim().Remove(0, 11).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("pn_awal ") || part.Trim().StartsWith("pn_awal=") )
+					database.SetParameterValue(commandWrapper, "@PnAwal", part.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("lbnominal ") || part.Trim().StartsWith("lbnominal=") )
+					database.SetParameterValue(commandWrapper, "@LbNominal", part.Trim().Remove(0, 9).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("lbjemput ") || part.Trim().StartsWith("lbjemput=") )
+					database.SetParameterValue(commandWrapper, "@LbJemput", part.Trim().Remove(0, 8).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("lbantar ") || part.Trim().StartsWith("lbantar=") )
+					database.SetParameterValue(commandWrapper, "@LbAntar", part.Trim().Remove(0, 7).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("peg ") || part.Trim().StartsWith("peg=") )
+					database.SetParameterValue(commandWrapper, "@Peg", part.Trim().Remove(0, 3).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else if ( part.Trim().StartsWith("tt ") || part.Trim().StartsWith("tt=") )
+					database.SetParameterValue(commandWrapper, "@Tt", part.Trim().Remove(0, 2).Trim().TrimStart(charSeparator).Trim().Trim(charMark));
+				else throw new ArgumentException ("Unable to use this part of the where clause in this version of Find: " + part);
 			}
 			
 			// The reader is closed in finally, so the connection is released even when Fill or an

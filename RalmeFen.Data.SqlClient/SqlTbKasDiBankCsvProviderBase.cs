@@ -582,30 +582,30 @@ namespace RalmeFen.Data.SqlClient
 			
 			// The column names here must equal the mapping source names below. The destination
 			// names must equal the table's columns.
-			DataTable prms = new DataTable();
+			DataTable table = new DataTable();
 			
-			DataColumn prm;
-				prm = prms.Columns.Add("Idtransaksi", typeof(System.String));
+			DataColumn column;
+				column = table.Columns.Add("Idtransaksi", typeof(System.String));
 				// Idtransaksi is the key column, so the table refuses null for it.
-				prm.AllowDBNull = false;
+				column.AllowDBNull = false;
 
-				prm = prms.Columns.Add("tanggal", typeof(System.DateTime));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("tanggal", typeof(System.DateTime));
+				column.AllowDBNull = true;
 
-				prm = prms.Columns.Add("jenis", typeof(System.String));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("jenis", typeof(System.String));
+				column.AllowDBNull = true;
 
-				prm = prms.Columns.Add("Debet", typeof(System.Decimal));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("Debet", typeof(System.Decimal));
+				column.AllowDBNull = true;
 
-				prm = prms.Columns.Add("Kredit", typeof(System.Decimal));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("Kredit", typeof(System.Decimal));
+				column.AllowDBNull = true;
 
-				prm = prms.Columns.Add("Bank", typeof(System.String));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("Bank", typeof(System.String));
+				column.AllowDBNull = true;
 
-				prm = prms.Columns.Add("Keterangan", typeof(System.String));
-				prm.AllowDBNull = true;
+				column = table.Columns.Add("Keterangan", typeof(System.String));
+				column.AllowDBNull = true;
 
 				
 			bulkCopy.ColumnMappings.Add("Idtransaksi", "Idtransaksi");
@@ -625,7 +625,7 @@ namespace RalmeFen.Data.SqlClient
 					continue;
 				}
 				
-				DataRow row = prms.NewRow();
+				DataRow row = table.NewRow();
 				
 							row["Idtransaksi"] = entity.Idtransaksi;
 										// A null nullable value boxes to null, and ?? turns that
@@ -637,13 +637,13 @@ namespace RalmeFen.Data.SqlClient
 										row["Bank"] = entity.Bank;
 										row["Keterangan"] = entity.Keterangan;
 									
-					prms.Rows.Add(row);
+					table.Rows.Add(row);
 			}
 			// All rows go to the server in one call. If it throws, the loop below never runs and
 			// the entities stay Added.
 			try
 			{
-				bulkCopy.WriteToServer(prms);
+				bulkCopy.WriteToServer(table);
 			}
 			finally
 			{

@@ -177,8 +177,8 @@ namespace RalmeFen.Data.SqlClient
 			// too. For example, "IdAgen = 'AB1' AND Nama='Budi'" becomes the items "idagen =
 			// 'ab1'" and "nama='budi'".
 			string[] items = whereClause.ToLower().Split('|');
-			char[] splitter = {'='};
-			char[] splitter2 = {'\''};
+			char[] equalSign = {'='};
+			char[] singleQuote = {'\''};
 			// let's walk thought the where clause to set the proper search parameter
 			foreach(string s in items)
 			{
@@ -191,60 +191,60 @@ namespace RalmeFen.Data.SqlClient
 					// After the name is removed, the leading '=' and the surrounding single quotes
 					// are trimmed. For example, "idagen = 'ab1'" yields "ab1". Only '=' is
 					// understood as the operator.
-					database.SetParameterValue(cmd, "@IdAgen", s.Trim().Remove(0, 6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@IdAgen", s.Trim().Remove(0, 6).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("iddetil ") || s.Trim().StartsWith("iddetil="))
 				{
-					database.SetParameterValue(cmd, "@Iddetil", s.Trim().Remove(0, 7).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Iddetil", s.Trim().Remove(0, 7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("nama ") || s.Trim().StartsWith("nama="))
 				{
-					database.SetParameterValue(cmd, "@Nama", s.Trim().Remove(0, 4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Nama", s.Trim().Remove(0, 4).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("tujuan ") || s.Trim().StartsWith("tujuan="))
 				{
-					database.SetParameterValue(cmd, "@Tujuan", s.Trim().Remove(0, 6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Tujuan", s.Trim().Remove(0, 6).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("tgltrans ") || s.Trim().StartsWith("tgltrans="))
 				{
 					// The date arrives as lowercased text, and its conversion to DateTime depends
 					// on the parameter handling.
-					database.SetParameterValue(cmd, "@Tgltrans", s.Trim().Remove(0, 8).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Tgltrans", s.Trim().Remove(0, 8).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("d ") || s.Trim().StartsWith("d="))
 				{
 					// The single-letter columns d, a and b need the trailing space or '=' test
 					// just as much. Without it, they would capture any term that starts with that
 					// letter.
-					database.SetParameterValue(cmd, "@D", s.Trim().Remove(0, 1).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@D", s.Trim().Remove(0, 1).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("a ") || s.Trim().StartsWith("a="))
 				{
-					database.SetParameterValue(cmd, "@A", s.Trim().Remove(0, 1).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@A", s.Trim().Remove(0, 1).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("b ") || s.Trim().StartsWith("b="))
 				{
-					database.SetParameterValue(cmd, "@B", s.Trim().Remove(0, 1).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@B", s.Trim().Remove(0, 1).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("pesawat ") || s.Trim().StartsWith("pesawat="))
 				{
-					database.SetParameterValue(cmd, "@Pesawat", s.Trim().Remove(0, 7).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Pesawat", s.Trim().Remove(0, 7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("hargaagen ") || s.Trim().StartsWith("hargaagen="))
 				{
-					database.SetParameterValue(cmd, "@HargaAgen", s.Trim().Remove(0, 9).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@HargaAgen", s.Trim().Remove(0, 9).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("nta ") || s.Trim().StartsWith("nta="))
 				{
-					database.SetParameterValue(cmd, "@Nta", s.Trim().Remove(0, 3).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Nta", s.Trim().Remove(0, 3).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("feecabang ") || s.Trim().StartsWith("feecabang="))
 				{
-					database.SetParameterValue(cmd, "@FeeCabang", s.Trim().Remove(0, 9).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@FeeCabang", s.Trim().Remove(0, 9).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else if(s.Trim().StartsWith("laba ") || s.Trim().StartsWith("laba="))
 				{
-					database.SetParameterValue(cmd, "@Laba", s.Trim().Remove(0, 4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(cmd, "@Laba", s.Trim().Remove(0, 4).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
 				else
 				{

@@ -150,16 +150,16 @@ namespace RalmeFen.Data.SqlClient
 			Database database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBKomisiAgenPesawat_Find", _useStoredProcedure);
-			bool useRules = false;
+			bool searchUsingOR = false;
 			// An " OR " anywhere after the first character switches the whole search to OR
 			// matching; without it, every supplied criterion must match. The check needs the
 			// spaces, so "OR" inside a value such as "ORLANDO" does not count.
-			if(whereClause.IndexOf(" OR ") > 0) useRules = true;
+			if(whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 # region Impl Not Using Stored Procedure
 				// Every filter parameter starts as DBNull, which the procedure is given as "no
 				// criterion for this column"; only the columns named in the clause are then filled
 				// in.
-				database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, useRules);
+				database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 				database.AddInParameter(commandWrapper, "@IdAgen", DbType.AnsiString, System.DBNull.Value);
 				database.AddInParameter(commandWrapper, "@Iddetil", DbType.AnsiString, System.DBNull.Value);
 				database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, System.DBNull.Value);
@@ -182,71 +182,71 @@ namespace RalmeFen.Data.SqlClient
 				string[] parts = whereClause.ToLower().Split('|');
 				char[] splitter = {'='};
 				char[] trimmer = {'\''};
-				foreach(string parameter in parts)
+				foreach(string part in parts)
 				{
 					// Each prefix is tested with a trailing space or "=", so a column whose name
 					// begins with another column's name is not taken for it. The order of these
 					// branches therefore does not matter for the names shown.
-					if(parameter.Trim().StartsWith("idagen ") || parameter.Trim().StartsWith("idagen="))
+					if(part.Trim().StartsWith("idagen ") || part.Trim().StartsWith("idagen="))
 					{
 						// The column name is removed, then the leading "=" and the surrounding
 						// single quotes. Example: "idagen = 'a01'" becomes "a01".
-						database.SetParameterValue(commandWrapper, "@IdAgen", (object)parameter.Trim().Remove(0, "idagen".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@IdAgen", (object)part.Trim().Remove(0, "idagen".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("iddetil ") || parameter.Trim().StartsWith("iddetil="))
+					else if(part.Trim().StartsWith("iddetil ") || part.Trim().StartsWith("iddetil="))
 					{
-						database.SetParameterValue(commandWrapper, "@Iddetil", (object)parameter.Trim().Remove(0, "iddetil".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Iddetil", (object)part.Trim().Remove(0, "iddetil".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("nama ") || parameter.Trim().StartsWith("nama="))
+					else if(part.Trim().StartsWith("nama ") || part.Trim().StartsWith("nama="))
 					{
-						database.SetParameterValue(commandWrapper, "@Nama", (object)parameter.Trim().Remove(0, "nama".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Nama", (object)part.Trim().Remove(0, "nama".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("tujuan ") || parameter.Trim().StartsWith("tujuan="))
+					else if(part.Trim().StartsWith("tujuan ") || part.Trim().StartsWith("tujuan="))
 					{
-						database.SetParameterValue(commandWrapper, "@Tujuan", (object)parameter.Trim().Remove(0, "tujuan".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Tujuan", (object)part.Trim().Remove(0, "tujuan".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("tgltrans ") || parameter.Trim().StartsWith("tgltrans="))
+					else if(part.Trim().StartsWith("tgltrans ") || part.Trim().StartsWith("tgltrans="))
 					{
 						// The date arrives as text and is passed as written; turning it into a
 						// DateTime is left to the data layer and the server.
-						database.SetParameterValue(commandWrapper, "@Tgltrans", (object)parameter.Trim().Remove(0, "tgltrans".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Tgltrans", (object)part.Trim().Remove(0, "tgltrans".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("d ") || parameter.Trim().StartsWith("d="))
+					else if(part.Trim().StartsWith("d ") || part.Trim().StartsWith("d="))
 					{
 						// Single-letter columns are matched the same way as the others; "d=5" and
 						// "d 5" both count, and "d" on its own with nothing after it does not.
-						database.SetParameterValue(commandWrapper, "@D", (object)parameter.Trim().Remove(0, "d".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@D", (object)part.Trim().Remove(0, "d".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("a ") || parameter.Trim().StartsWith("a="))
+					else if(part.Trim().StartsWith("a ") || part.Trim().StartsWith("a="))
 					{
-						database.SetParameterValue(commandWrapper, "@A", (object)parameter.Trim().Remove(0, "a".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@A", (object)part.Trim().Remove(0, "a".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("b ") || parameter.Trim().StartsWith("b="))
+					else if(part.Trim().StartsWith("b ") || part.Trim().StartsWith("b="))
 					{
-						database.SetParameterValue(commandWrapper, "@B", (object)parameter.Trim().Remove(0, "b".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@B", (object)part.Trim().Remove(0, "b".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("pesawat ") || parameter.Trim().StartsWith("pesawat="))
+					else if(part.Trim().StartsWith("pesawat ") || part.Trim().StartsWith("pesawat="))
 					{
-						database.SetParameterValue(commandWrapper, "@Pesawat", (object)parameter.Trim().Remove(0, "pesawat".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Pesawat", (object)part.Trim().Remove(0, "pesawat".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("hargaagen ") || parameter.Trim().StartsWith("hargaagen="))
+					else if(part.Trim().StartsWith("hargaagen ") || part.Trim().StartsWith("hargaagen="))
 					{
-						database.SetParameterValue(commandWrapper, "@HargaAgen", (object)parameter.Trim().Remove(0, "hargaagen".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@HargaAgen", (object)part.Trim().Remove(0, "hargaagen".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("nta ") || parameter.Trim().StartsWith("nta="))
+					else if(part.Trim().StartsWith("nta ") || part.Trim().StartsWith("nta="))
 					{
-						database.SetParameterValue(commandWrapper, "@Nta", (object)parameter.Trim().Remove(0, "nta".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Nta", (object)part.Trim().Remove(0, "nta".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("feecabang ") || parameter.Trim().StartsWith("feecabang="))
+					else if(part.Trim().StartsWith("feecabang ") || part.Trim().StartsWith("feecabang="))
 					{
-						database.SetParameterValue(commandWrapper, "@FeeCabang", (object)parameter.Trim().Remove(0, "feecabang".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@FeeCabang", (object)part.Trim().Remove(0, "feecabang".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
-					else if(parameter.Trim().StartsWith("laba ") || parameter.Trim().StartsWith("laba="))
+					else if(part.Trim().StartsWith("laba ") || part.Trim().StartsWith("laba="))
 					{
-						database.SetParameterValue(commandWrapper, "@Laba", (object)parameter.Trim().Remove(0, "laba".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
+						database.SetParameterValue(commandWrapper, "@Laba", (object)part.Trim().Remove(0, "laba".Length).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 					}
 					else
-						throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameter);
+						throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + part);
 				}
 #endregion
 			IDataReader reader = null;

@@ -206,88 +206,88 @@ namespace RalmeFen.Data.SqlClient
 			// The whole clause is lowercased before matching, so values reach the procedure
 			// lowercased as well: "Nama = 'Budi'" is sent as "budi". An empty clause gives one
 			// empty part, which matches nothing and raises the ArgumentException below.
-			foreach (string match in whereClause.ToLower().Split('|'))
+			foreach (string part in whereClause.ToLower().Split('|'))
 			{
 				// The trailing space or '=' in each prefix stops a column name from matching a
 				// longer name that starts with it. If the same column appears twice, the later
 				// part overwrites the earlier value.
-				if (match.Trim().StartsWith("idagen ") || match.Trim().StartsWith("idagen="))
+				if (part.Trim().StartsWith("idagen ") || part.Trim().StartsWith("idagen="))
 				{
 					// Remove cuts exactly the length of the column name. Then the spaces, one
 					// leading '=' run and the outer quotes are trimmed. For example, "idagen =
 					// 'a01'" becomes "= 'a01'", then "'a01'", then "a01". Only '=' is stripped;
 					// any other operator, such as "like", stays in the value.
-					database.SetParameterValue(commandWrapper, "@IdAgen", match.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@IdAgen", part.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("iddetil ") || match.Trim().StartsWith("iddetil="))
+				if (part.Trim().StartsWith("iddetil ") || part.Trim().StartsWith("iddetil="))
 				{
-					database.SetParameterValue(commandWrapper, "@Iddetil", match.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Iddetil", part.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("nama ") || match.Trim().StartsWith("nama="))
+				if (part.Trim().StartsWith("nama ") || part.Trim().StartsWith("nama="))
 				{
-					database.SetParameterValue(commandWrapper, "@Nama", match.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Nama", part.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("tujuan ") || match.Trim().StartsWith("tujuan="))
+				if (part.Trim().StartsWith("tujuan ") || part.Trim().StartsWith("tujuan="))
 				{
-					database.SetParameterValue(commandWrapper, "@Tujuan", match.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Tujuan", part.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("tgltrans ") || match.Trim().StartsWith("tgltrans="))
+				if (part.Trim().StartsWith("tgltrans ") || part.Trim().StartsWith("tgltrans="))
 				{
 					// The date is passed as the raw text of the clause, so converting it to
 					// DateTime is left to ADO.NET when the command runs. A text that cannot be
 					// parsed fails at execution, not here.
-					database.SetParameterValue(commandWrapper, "@Tgltrans", match.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Tgltrans", part.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("d ") || match.Trim().StartsWith("d="))
+				if (part.Trim().StartsWith("d ") || part.Trim().StartsWith("d="))
 				{
 					// The numeric parts for this and the following decimal columns are also handed
 					// over as strings. They are converted when the command executes.
-					database.SetParameterValue(commandWrapper, "@D", match.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@D", part.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("a ") || match.Trim().StartsWith("a="))
+				if (part.Trim().StartsWith("a ") || part.Trim().StartsWith("a="))
 				{
-					database.SetParameterValue(commandWrapper, "@A", match.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@A", part.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("b ") || match.Trim().StartsWith("b="))
+				if (part.Trim().StartsWith("b ") || part.Trim().StartsWith("b="))
 				{
-					database.SetParameterValue(commandWrapper, "@B", match.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@B", part.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("pesawat ") || match.Trim().StartsWith("pesawat="))
+				if (part.Trim().StartsWith("pesawat ") || part.Trim().StartsWith("pesawat="))
 				{
-					database.SetParameterValue(commandWrapper, "@Pesawat", match.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Pesawat", part.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("hargaagen ") || match.Trim().StartsWith("hargaagen="))
+				if (part.Trim().StartsWith("hargaagen ") || part.Trim().StartsWith("hargaagen="))
 				{
-					database.SetParameterValue(commandWrapper, "@HargaAgen", match.Trim().Remove(0, 9).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@HargaAgen", part.Trim().Remove(0, 9).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("nta ") || match.Trim().StartsWith("nta="))
+				if (part.Trim().StartsWith("nta ") || part.Trim().StartsWith("nta="))
 				{
-					database.SetParameterValue(commandWrapper, "@Nta", match.Trim().Remove(0, 3).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Nta", part.Trim().Remove(0, 3).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("feecabang ") || match.Trim().StartsWith("feecabang="))
+				if (part.Trim().StartsWith("feecabang ") || part.Trim().StartsWith("feecabang="))
 				{
-					database.SetParameterValue(commandWrapper, "@FeeCabang", match.Trim().Remove(0, 9).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@FeeCabang", part.Trim().Remove(0, 9).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
-				if (match.Trim().StartsWith("laba ") || match.Trim().StartsWith("laba="))
+				if (part.Trim().StartsWith("laba ") || part.Trim().StartsWith("laba="))
 				{
-					database.SetParameterValue(commandWrapper, "@Laba", match.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Laba", part.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
 					continue;
 				}
 				// Every part of the clause must name a known column. Anything else, including an
 				// empty part, rejects the whole call before the database is queried.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + match);
+				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + part);
 			}
 
 			// Create instance of the DataReader object and populate count

@@ -545,22 +545,22 @@ namespace RalmeFen.Data.SqlClient
 			bulkCopy.DestinationTableName = "TBKomisi";
 			
 			// Create Schema for new DataTable to acoomodate Tables without Identity
-			DataTable schema = new DataTable();			
-			DataColumn IDTransaksidetil = schema.Columns.Add("IDTransaksidetil", typeof(string));
+			DataTable table = new DataTable();			
+			DataColumn IDTransaksidetil = table.Columns.Add("IDTransaksidetil", typeof(string));
 			IDTransaksidetil.AllowDBNull = false;
-			DataColumn Jenis = schema.Columns.Add("Jenis", typeof(string));
+			DataColumn Jenis = table.Columns.Add("Jenis", typeof(string));
 			Jenis.AllowDBNull = true;
-			DataColumn Cabang = schema.Columns.Add("Cabang", typeof(string));
+			DataColumn Cabang = table.Columns.Add("Cabang", typeof(string));
 			Cabang.AllowDBNull = true;
-			DataColumn Tgl = schema.Columns.Add("tgl", typeof(DateTime));
+			DataColumn Tgl = table.Columns.Add("tgl", typeof(DateTime));
 			Tgl.AllowDBNull = true;
-			DataColumn Nama = schema.Columns.Add("Nama", typeof(string));
+			DataColumn Nama = table.Columns.Add("Nama", typeof(string));
 			Nama.AllowDBNull = true;
-			DataColumn Tujuan = schema.Columns.Add("Tujuan", typeof(string));
+			DataColumn Tujuan = table.Columns.Add("Tujuan", typeof(string));
 			Tujuan.AllowDBNull = true;
-			DataColumn NoHP = schema.Columns.Add("NoHP", typeof(string));
+			DataColumn NoHP = table.Columns.Add("NoHP", typeof(string));
 			NoHP.AllowDBNull = true;
-			DataColumn Komisi = schema.Columns.Add("Komisi", typeof(decimal));
+			DataColumn Komisi = table.Columns.Add("Komisi", typeof(decimal));
 			Komisi.AllowDBNull = true;
 			
 			bulkCopy.ColumnMappings.Add("IDTransaksidetil", "IDTransaksidetil");
@@ -578,7 +578,7 @@ namespace RalmeFen.Data.SqlClient
 				if (entity.EntityState != EntityState.Added)
 					continue;
 					
-				DataRow row = schema.NewRow();
+				DataRow row = table.NewRow();
 
 				row["IDTransaksidetil"] = entity.IdTransaksidetil;
 				row["Jenis"] = entity.Jenis;
@@ -588,13 +588,13 @@ namespace RalmeFen.Data.SqlClient
 				row["Tujuan"] = entity.Tujuan;
 				row["NoHP"] = entity.NoHp;
 				row["Komisi"] = entity.Komisi == null ? (object)DBNull.Value : entity.Komisi;
-				schema.Rows.Add(row);
+				table.Rows.Add(row);
 			}
 			
 			// load the data
 			try
 			{
-				bulkCopy.WriteToServer(schema);
+				bulkCopy.WriteToServer(table);
 			}
 			finally
 			{

@@ -184,8 +184,8 @@ namespace RalmeFen.Data.SqlClient
 			// the parameters in lower case, and the AND/OR markers must be upper case to be split.
 			whereClause = whereClause.Replace(" AND ","|").Replace(" OR ","|");
 			string[] whereParams = whereClause.ToLower().Split('|');
-			char[] splitChar = new char[]{'='};
-			char[] splitChar2 = new char[]{'\''};
+			char[] equalSign = new char[]{'='};
+			char[] singleQuote = new char[]{'\''};
 
 			foreach (string whereParam in whereParams)
 			{				
@@ -193,26 +193,26 @@ namespace RalmeFen.Data.SqlClient
 					// Remove(0, n) drops the column name by its exact length (11 for
 					// "idtransaksi"), then the leading '=' and the surrounding single quotes are
 					// stripped. Example: "idtransaksi = 'ab1'" becomes "ab1".
-					database.SetParameterValue(commandWrapper, "@IdTransaksi", whereParam.Trim().Remove(0,11).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));
+					database.SetParameterValue(commandWrapper, "@IdTransaksi", whereParam.Trim().Remove(0,11).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				} else if (whereParam.Trim().StartsWith("nominal ") || whereParam.Trim().StartsWith("nominal=")) {
-					database.SetParameterValue(commandWrapper, "@Nominal", whereParam.Trim().Remove(0,7).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));
+					database.SetParameterValue(commandWrapper, "@Nominal", whereParam.Trim().Remove(0,7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				} else if (whereParam.Trim().StartsWith("keterangan ") || whereParam.Trim().StartsWith("keterangan=")) {
-					database.SetParameterValue(commandWrapper, "@Keterangan", whereParam.Trim().Remove(0,10).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));
+					database.SetParameterValue(commandWrapper, "@Keterangan", whereParam.Trim().Remove(0,10).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				} else if (whereParam.Trim().StartsWith("tanggal ") || whereParam.Trim().StartsWith("tanggal=")) {
-					database.SetParameterValue(commandWrapper, "@Tanggal", whereParam.Trim().Remove(0,7).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));
+					database.SetParameterValue(commandWrapper, "@Tanggal", whereParam.Trim().Remove(0,7).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				} else if (whereParam.Trim().StartsWith("usernama ") || whereParam.Trim().StartsWith("usernama=")) {
-					database.SetParameterValue(commandWrapper, "@Usernama", whereParam.Trim().Remove(0,8).Trim().TrimStart(splitChar).Trim().Trim(splitChar2));
+					database.SetParameterValue(commandWrapper, "@Usernama", whereParam.Trim().Remove(0,8).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				} else {
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereParam);
 				}
 			}
 
 			IDataReader reader = null;
-			TList<TbSetor> tmpCol = new TList<TbSetor>();
+			TList<TbSetor> rows = new TList<TbSetor>();
 
 			try
 			{		
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",(IList)tmpCol));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",(IList)rows));
 
 				if (transactionManager != null)
 				{
@@ -224,7 +224,7 @@ namespace RalmeFen.Data.SqlClient
 				}
 
 				// fill the TList<TbSetor> from the data reader
-				TbSetorProviderBaseCore.Fill(reader, tmpCol, start, pageLength);
+				TbSetorProviderBaseCore.Fill(reader, rows, start, pageLength);
 
 				if (reader.NextResult())
 				{
@@ -235,7 +235,7 @@ namespace RalmeFen.Data.SqlClient
 						count = reader.GetInt32(0);
 					}
 				}
-				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",(IList)tmpCol));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",(IList)rows));
 			}
 
 			finally
@@ -246,7 +246,7 @@ namespace RalmeFen.Data.SqlClient
 				commandWrapper = null;
 			}
 				
-			return tmpCol;
+			return rows;
 		}
 		
 		

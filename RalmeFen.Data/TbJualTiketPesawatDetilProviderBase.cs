@@ -481,9 +481,9 @@ namespace RalmeFen.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 		
 			// Execute all DeepLoad Operations
-			foreach (KeyValuePair<Delegate, object> ops in deepHandles.Values)
+			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
-				ops.Key.DynamicInvoke((object[])ops.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			deepHandles = null;			
 		}
@@ -533,9 +533,9 @@ namespace RalmeFen.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
 			// Execute all DeepSave Operations
-			foreach (KeyValuePair<Delegate, object> ops in deepHandles.Values)
+			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
-				ops.Key.DynamicInvoke((object[])ops.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			
 			// save the object if it's deleted

@@ -494,9 +494,9 @@ public static TList<TbJualTiketKaDetil> Fill(IDataReader reader, TList<TbJualTik
 			}
 			#endregion NoBookingSource
 			Dictionary<string, KeyValuePair<Delegate, object>> collectionDispatch = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach(KeyValuePair<Delegate, object> va in collectionDispatch.Values)
+			foreach(KeyValuePair<Delegate, object> pair in collectionDispatch.Values)
 			{
-				va.Key.DynamicInvoke((object[])va.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			collectionDispatch = null;
 		}
@@ -538,9 +538,9 @@ public static TList<TbJualTiketKaDetil> Fill(IDataReader reader, TList<TbJualTik
 				this.Save(transactionManager, entity);
 				
 			Dictionary<string, KeyValuePair<Delegate, object>> collectionDispatch = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach(KeyValuePair<Delegate, object> va in collectionDispatch.Values)
+			foreach(KeyValuePair<Delegate, object> pair in collectionDispatch.Values)
 			{
-				va.Key.DynamicInvoke((object[])va.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			
 			// A deleted entity is saved last, after the child collections, so its removal comes

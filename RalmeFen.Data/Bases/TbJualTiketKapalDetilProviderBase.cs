@@ -418,13 +418,13 @@ namespace RalmeFen.Data.Bases
 			
 			// No composite properties are registered for this entity, so the loop below has
 			// nothing to invoke.
-			Dictionary<string, KeyValuePair<Delegate, object>> props = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
-			foreach (KeyValuePair<Delegate, object> prop in props.Values)
+			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
-				prop.Key.DynamicInvoke(prop.Value as object[]);
+				pair.Key.DynamicInvoke(pair.Value as object[]);
 			}
-			props = null;
+			deepHandles = null;
 
 			#region Composite Child Properties
 			#endregion
@@ -455,13 +455,13 @@ namespace RalmeFen.Data.Bases
 			#endregion Composite Parent Properties
 
 			// As in DeepLoad, the dictionary is empty and the loop runs zero times.
-			Dictionary<string, KeyValuePair<Delegate, object>> props = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
-			foreach (KeyValuePair<Delegate, object> prop in props.Values)
+			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
-				prop.Key.DynamicInvoke(prop.Value as object[]);
+				pair.Key.DynamicInvoke(pair.Value as object[]);
 			}
-			props = null;
+			deepHandles = null;
 
 			#region Composite Child Properties
 			#endregion Composite Child Properties

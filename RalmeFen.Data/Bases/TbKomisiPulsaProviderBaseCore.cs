@@ -179,7 +179,7 @@ namespace RalmeFen.Data.Bases
 			NetTiersProvider currentProvider = DataRepository.Provider;
 			// Provider settings are read once per call, so every row of the page is handled under
 			// the same factory, tracking and load-policy choice.
-			bool enumerableUsesEntityFactory = currentProvider.UseEntityFactory;
+			bool useEntityFactory = currentProvider.UseEntityFactory;
 			bool enableEntityTracking	  = currentProvider.EnableEntityTracking;
 			LoadPolicy currentLoadPolicy  = currentProvider.CurrentLoadPolicy;
 			Type entityCreationFactoryType = currentProvider.EntityCreationalFactoryType;
@@ -199,7 +199,7 @@ namespace RalmeFen.Data.Bases
 				string key = null;
 				
 				RalmeFen.Entities.TbKomisiPulsa c = null;
-				if (enumerableUsesEntityFactory)
+				if (useEntityFactory)
 				{
 					// The tracking key combines the type name with the primary key, so that
 					// EntityManager returns the same instance for the same row. For example,

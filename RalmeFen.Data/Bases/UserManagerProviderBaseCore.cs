@@ -536,11 +536,11 @@ namespace RalmeFen.Data.Bases
 				return;
 			
 			// get an instance of the property delegate manager   
-			Dictionary<string, KeyValuePair<Delegate, object>> props = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
 			// The property delegate map is created empty and nothing is added to it, so this loop
 			// runs no delegates for this entity type.
-			var uniqueRecords = props.Values;
+			var uniqueRecords = deepHandles.Values;
 
 
 			// Call Bind Methods of each associated delegate
@@ -550,7 +550,7 @@ namespace RalmeFen.Data.Bases
 			}
 			
 			// Clear Delegate Methods
-			props = null;	
+			deepHandles = null;	
 			
 			
 		}		
@@ -577,9 +577,9 @@ namespace RalmeFen.Data.Bases
 			if (entity.IsDeleted == false) Save(transactionManager, entity);
 
 		   	// Get an instance of the property delegate manager   
-			Dictionary<string, KeyValuePair<Delegate, object>> props = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
-			var uniqueRecords = props.Values;
+			var uniqueRecords = deepHandles.Values;
 			
 			// Call Bind Methods of each associated delegate
 			foreach (var kvp in uniqueRecords)
@@ -592,7 +592,7 @@ namespace RalmeFen.Data.Bases
 			// handled before its own row is removed.
 			if (entity.IsDeleted == true) Save(transactionManager, entity);
 			// Clear Delegate Methods
-			props = null;	
+			deepHandles = null;	
 						
 					
 			// True is returned whenever the entity is not null; the results of the Save calls are
