@@ -124,7 +124,7 @@ namespace RalmeFen.Servise
 			SecurityContext.IsAuthorized("Insert");
 			if (!entity.IsValid)
 				throw new EntityNotValidException(entity, "Insert", entity.Error);
-			return Write(noTranByDefault, delegate(TransactionManager tm) { return EntityProvider.Insert(tm, entity); });
+			return Write(createTransactionByDefault, delegate(TransactionManager tm) { return EntityProvider.Insert(tm, entity); });
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace RalmeFen.Servise
 			SecurityContext.IsAuthorized("Update");
 			if (!entity.IsValid)
 				throw new EntityNotValidException(entity, "Update", entity.Error);
-			return Write(noTranByDefault, delegate(TransactionManager tm) { return EntityProvider.Update(tm, entity); });
+			return Write(createTransactionByDefault, delegate(TransactionManager tm) { return EntityProvider.Update(tm, entity); });
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace RalmeFen.Servise
 			SecurityContext.IsAuthorized("Save");
 			if (!entity.IsValid)
 				throw new EntityNotValidException(entity, "Save", entity.Error);
-			Write(noTranByDefault, delegate(TransactionManager tm) { return EntityProvider.Save(tm, entity); });
+			Write(createTransactionByDefault, delegate(TransactionManager tm) { return EntityProvider.Save(tm, entity); });
 			return entity;
 		}
 
@@ -161,7 +161,7 @@ namespace RalmeFen.Servise
 			SecurityContext.IsAuthorized("Delete");
 			if (!entity.IsValid)
 				throw new EntityNotValidException(entity, "Delete", entity.Error);
-			return Write(noTranByDefault, delegate(TransactionManager tm) { return EntityProvider.Delete(tm, entity); });
+			return Write(createTransactionByDefault, delegate(TransactionManager tm) { return EntityProvider.Delete(tm, entity); });
 		}
 
 		/// <summary>
@@ -244,7 +244,7 @@ namespace RalmeFen.Servise
 			TransactionManager transactionManager = null;
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				return call(transactionManager);
 			}
 			catch (System.Exception exc)
@@ -264,14 +264,14 @@ namespace RalmeFen.Servise
 		private static R Write<R>(bool createTransaction, Func<TransactionManager, R> call)
 		{
 			R result = default(R);
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				isAuthorized = ConnectionScope.Current.HasTransaction;
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransaction);
 				result = call(transactionManager);
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen)
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -291,7 +291,7 @@ namespace RalmeFen.Servise
 
 		private static readonly string layerExceptionPolicy = "ServiceLayerExceptionPolicy";
 
-		private static readonly bool noTranByDefault = false;
+		private static readonly bool createTransactionByDefault = false;
 		#endregion
 	}
 	#endregion

@@ -5,8 +5,6 @@ using System.Security;
 using System.Security.Policy;
 using System.Security.Principal;
 
-using TE = RalmeFen.Entities;
-using TC = RalmeFen.Data;
 using RalmeFen.Entities;
 
 namespace RalmeFen.Servise

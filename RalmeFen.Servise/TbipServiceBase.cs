@@ -101,7 +101,7 @@ namespace RalmeFen.Servise
 			{
 				// The transaction manager is fetched before the provider. If fetching it fails,
 				// transactionManager stays null and the rollback below is skipped.
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				_entity = currentProvider.TbipProvider.GetByUsername(transactionManager, _username);
 			}
@@ -151,7 +151,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 
 				// Paging arguments pass straight to the provider. This method neither checks nor
@@ -198,7 +198,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				_tbipCollection = currentProvider.TbipProvider.GetAll(transactionManager);
 			}
@@ -243,7 +243,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 
 				_tbipCollection = currentProvider.TbipProvider.GetAll(transactionManager, start, pageLength, out totalCount);
@@ -321,7 +321,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// whereClause and orderBy are passed to the provider unchanged.
 				tmpList = currentProvider.TbipProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
@@ -380,7 +380,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// whereClause is passed to the provider unchanged.
 				_tbipCollection = currentProvider.TbipProvider.Find(transactionManager, whereClause);
@@ -428,7 +428,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				tmpList = currentProvider.TbipProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
 			}
@@ -499,7 +499,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// orderBy is passed on as text. A null value comes from the single-argument
 				// overload.
@@ -564,7 +564,7 @@ namespace RalmeFen.Servise
 			
 			try
 			{
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				_tbipCollection = currentProvider.TbipProvider.Find(transactionManager, parameters, orderBy, start, pageLength, out count);
 			}
@@ -609,20 +609,20 @@ namespace RalmeFen.Servise
 				throw new EntityNotValidException(entity, "Insert", entity.Error);
 			
 			bool retval = false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
 				// Records whether a transaction was already open before this call. It must be read
 				// before ValidateOrCreateTransaction, which may open one.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				retval = currentProvider.TbipProvider.Insert(transactionManager, entity);
 				// Commits only a transaction this method started itself. A transaction opened
 				// earlier by the caller is left open for the caller to commit or roll back.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				
 				#region Custom Methods
@@ -662,22 +662,22 @@ namespace RalmeFen.Servise
 			if (!entityCollection.IsValid)
 				throw new EntityNotValidException(entityCollection, "Insert", DomainUtil.GetErrorsFromList(entityCollection));
 			
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 
 			try
 			{
 				// Must be read before ValidateOrCreateTransaction, so the method can tell whether
 				// the surrounding transaction belongs to the caller.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// The provider's return value is ignored. Success is shown only by the absence of
 				// an exception.
 				currentProvider.TbipProvider.Insert(transactionManager, entityCollection);
 				// All items commit together, and only when this method opened the transaction
 				// itself.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -723,22 +723,22 @@ namespace RalmeFen.Servise
 				throw new EntityNotValidException(entity, "Update", entity.Error);
 
 			bool _result =  false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
 				// Captured before ValidateOrCreateTransaction so that the commit below applies
 				// only to a transaction opened here.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// The result is false when the provider reports no update, and also when the
 				// exception policy swallows a failure.
 				_result = currentProvider.TbipProvider.Update(transactionManager, entity);
 				// A transaction owned by the caller is left uncommitted, so the update becomes
 				// durable only when the caller commits.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -770,19 +770,19 @@ namespace RalmeFen.Servise
 			if (!entityCollection.IsValid)
 				throw new EntityNotValidException(entityCollection, "Update", DomainUtil.GetErrorsFromList(entityCollection));
 
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// The provider's return value is ignored. Failure shows up only as an exception,
 				// or not at all when the exception policy swallows it.
 				currentProvider.TbipProvider.Update(transactionManager, entityCollection);
 			
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -821,20 +821,20 @@ namespace RalmeFen.Servise
 			if (!entity.IsValid)
 				throw new EntityNotValidException(entity, "Save", entity.Error);
 
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
 				// Must be read before ValidateOrCreateTransaction to decide below whether this
 				// method owns the commit.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// The provider's return value is discarded, and the caller gets the same entity
 				// instance back.
 				currentProvider.TbipProvider.Save(transactionManager, entity);
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -869,7 +869,7 @@ namespace RalmeFen.Servise
 			if (!entityCollection.IsValid)
 				throw new EntityNotValidException(entityCollection, "Save", DomainUtil.GetErrorsFromList(entityCollection));
 
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			NetTiersProvider currentProvider = null;
 			
@@ -878,11 +878,11 @@ namespace RalmeFen.Servise
 			{
 				// Must be read before ValidateOrCreateTransaction so the commit below runs only
 				// for a transaction opened here.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				currentProvider.TbipProvider.Save(transactionManager, entityCollection);
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -922,18 +922,18 @@ namespace RalmeFen.Servise
 				throw new EntityNotValidException(entity, "Delete", entity.Error);
 			
 			bool retval = false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
 				// Must be captured before ValidateOrCreateTransaction so that a transaction owned
 				// by the caller is not committed here.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				retval = currentProvider.TbipProvider.Delete(transactionManager, entity);
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 
 				#region Custom Methods
@@ -969,18 +969,18 @@ namespace RalmeFen.Servise
 			if (!entityCollection.IsValid)
 				throw new EntityNotValidException(entityCollection, "Delete", DomainUtil.GetErrorsFromList(entityCollection));
 
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// The provider's return value is ignored. Callers learn nothing about how many
 				// rows were removed.
 				currentProvider.TbipProvider.Delete(transactionManager, entityCollection);
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 
 				#region Custom Methods
@@ -1027,18 +1027,18 @@ namespace RalmeFen.Servise
 			#endregion
 		
 			bool _result = false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			
 			try
 			{
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				// Called without the noTranByDefault argument used by most other methods here.
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				// Called without the createTransactionByDefault argument used by most other methods here.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				_result = currentProvider.TbipProvider.Delete(transactionManager, _username);
 				// The commit happens only when no transaction was open before the call.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 				#region Custom Methods
 				
@@ -1083,7 +1083,6 @@ namespace RalmeFen.Servise
 			SecurityContext.IsAuthorized("DeepLoadByUsername");
 			#endregion Custom Security	
 			
-			bool isAuthorized = ConnectionScope.Current.HasTransaction;
 			// Loads through the service method, so the read has its own authorization check,
 			// transaction handling and exception policy.
 			Tbip entity = GetByUsername(_username);
@@ -1157,7 +1156,7 @@ namespace RalmeFen.Servise
 			{
 				// Nothing is committed here. Reads rely on the transaction only for the connection
 				// and for rolling back on failure.
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// The entity is filled in place and nothing is returned. After a swallowed
 				// failure, it may be only partly loaded.
@@ -1237,7 +1236,7 @@ namespace RalmeFen.Servise
 			{
 				// All items are loaded through one transaction manager, and failures are rolled
 				// back together.
-				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(createTransactionByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// Each item in the collection is filled in place. A swallowed failure can leave
 				// some items loaded and others not.
@@ -1296,7 +1295,7 @@ namespace RalmeFen.Servise
 				throw new EntityNotValidException(entity, "DeepSave");
 			
 			bool result = false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			NetTiersProvider currentProvider = null; // The current provider being used by the service.
 			
@@ -1304,15 +1303,15 @@ namespace RalmeFen.Servise
 			{
 				// Must be read before ValidateOrCreateTransaction so that parent and child writes
 				// commit here only when this method opened the transaction.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
-				// Called without the noTranByDefault argument used by most other methods here.
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
+				// Called without the createTransactionByDefault argument used by most other methods here.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				currentProvider = ConnectionScope.Current.DataProvider;
 				result = currentProvider.TbipProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
 
 				// The entity and its children are committed as one unit. A transaction owned by
 				// the caller is left for the caller to commit.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -1369,7 +1368,7 @@ namespace RalmeFen.Servise
 				throw new EntityNotValidException(entityCollection, "DeepSave");
 			
 			bool result = false;
-			bool isAuthorized = false;
+			bool scopeHadTransaction = false;
 			TransactionManager transactionManager = null;
 			NetTiersProvider currentProvider = null; // The current provider being used by the service.
 			
@@ -1377,14 +1376,14 @@ namespace RalmeFen.Servise
 			{
 				// Must be captured before ValidateOrCreateTransaction so that a transaction owned
 				// by the caller is not committed here.
-				isAuthorized = ConnectionScope.Current.HasTransaction;
+				scopeHadTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				currentProvider = ConnectionScope.Current.DataProvider;
 				result = currentProvider.TbipProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 
 				// All items and their graphs commit together, and only when this method started
 				// the transaction.
-				if (!isAuthorized && transactionManager != null && transactionManager.IsOpen) 
+				if (!scopeHadTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -1418,9 +1417,9 @@ namespace RalmeFen.Servise
 		private static readonly string layerExceptionPolicy = "ServiceLayerExceptionPolicy";
 		
 		/// <summary>
-		/// No Transaction By Default.
+		/// Create Transaction By Default.
 		/// </summary>
-		private static readonly bool noTranByDefault = false;
+		private static readonly bool createTransactionByDefault = false;
 		#endregion
 	} // end class
 	#endregion

@@ -1,7 +1,5 @@
 using System;
 
-using DAL = RalmeFen.Data;
-
 
 using RalmeFen.Data;
 using RalmeFen.Entities;
@@ -11,7 +9,7 @@ using RalmeFen.Entities;
 namespace RalmeFen.Servise
 {
     /// <summary>
-    /// Represents a service which is associated with the entity <see cref="Tbjual_paket"/>.
+    /// Represents a service which is associated with the entity <see cref="TbjualPaket"/>.
     /// </summary>
     [System.CLSCompliant(true)]
     public class TbjualPaketService : TbjualPaketServiceBase
