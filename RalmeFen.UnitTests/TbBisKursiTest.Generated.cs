@@ -34,7 +34,7 @@ public partial class TbBisKursiTest
     /// <summary>
     ///  Variable defined to handle nested entity operations for Deep Save and Deep Load.
     /// </summary>
-    private static EntityProviderBaseCore<TbBisKursi, TbBisKursiKey>.DeepLoadingEventHandler deepSave;
+    private static EntityProviderBaseCore<TbBisKursi, TbBisKursiKey>.DeepLoadingEventHandler deepLoadingHandler;
     
 
     /// <summary>

@@ -216,10 +216,10 @@ namespace RalmeFen.UnitTests
 			string Xml_File_Path = Path.Combine(Path.GetTempPath(), "temp_TbBukuPiutang.xml");
 			Assert.IsTrue( File.Exists(Xml_File_Path), "Serialized mock file not found to deserialize");
 			
-			using ( StreamReader sw = File.OpenText(Xml_File_Path) )
+			using ( StreamReader reader = File.OpenText(Xml_File_Path) )
 			{
-				object temp = EntityHelper.DeserializeEntityXml<TbBukuPiutang>( sw.ReadToEnd() );
-				sw.Close();
+				object temp = EntityHelper.DeserializeEntityXml<TbBukuPiutang>( reader.ReadToEnd() );
+				reader.Close();
 			}
 			// Deleting the file means a second run of this step alone fails its File.Exists
 			// assertion until Step_06 runs again.

@@ -296,13 +296,13 @@ namespace RalmeFen.UnitTests
 			// make sure a serialized file is there
 			Assert.IsTrue(File.Exists(tempfile), "Serialized mock file not found to deserialize");
 			
-			using (StreamReader sw = File.OpenText(tempfile))
+			using (StreamReader reader = File.OpenText(tempfile))
 			{
 				// deserialize
 				RalmeFen.Entities.TbEmail entity = 
-					(RalmeFen.Entities.TbEmail) RalmeFen.Entities.EntityHelper.DeserializeEntityXml<RalmeFen.Entities.TbEmail>(sw.ReadToEnd());
+					(RalmeFen.Entities.TbEmail) RalmeFen.Entities.EntityHelper.DeserializeEntityXml<RalmeFen.Entities.TbEmail>(reader.ReadToEnd());
 				
-				sw.Close();
+				reader.Close();
 			}
 			
 			// perform some cleanups				
@@ -424,7 +424,7 @@ namespace RalmeFen.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 				
 				// Try IX_TbEmail_00 Method
-				RalmeFen.Entities.TbEmail _TbEmail00 = DataRepository.TbEmailProvider.GetByKode(tm, entity.Kode);
+				RalmeFen.Entities.TbEmail byKode = DataRepository.TbEmailProvider.GetByKode(tm, entity.Kode);
 			}		
         }	
 
@@ -447,14 +447,14 @@ namespace RalmeFen.UnitTests
 				this.mock = CreateMockInstance(tm);
 
 				// Copy is rarely used.
-				RalmeFen.Entities.TbEmail _tb2 = (RalmeFen.Entities.TbEmail)this.mock.Copy();
+				RalmeFen.Entities.TbEmail copy = (RalmeFen.Entities.TbEmail)this.mock.Copy();
 				
 				// Clone does a deep copy
-				_tb2 = (RalmeFen.Entities.TbEmail)this.mock.Clone();
+				copy = (RalmeFen.Entities.TbEmail)this.mock.Clone();
 
 				// ValueEquals compares the two by value, so a clone missing any copied value fails
 				// here.
-				Assert.IsTrue(RalmeFen.Entities.TbEmail.ValueEquals(_tb2, this.mock), "Clone is not working");
+				Assert.IsTrue(RalmeFen.Entities.TbEmail.ValueEquals(copy, this.mock), "Clone is not working");
 			}
         }		
 		

@@ -328,7 +328,7 @@ namespace RalmeFen.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 		        // Reads the row back by the key just inserted, inside the same transaction so the
 		        // uncommitted row is visible.
-		        TbGajikaryawan client = DataRepository.TbGajikaryawanProvider.GetById(transaction, instance.Id);
+		        TbGajikaryawan fetched = DataRepository.TbGajikaryawanProvider.GetById(transaction, instance.Id);
 			}
 		}
 		

@@ -423,7 +423,7 @@ namespace RalmeFen.UnitTests
 			mock.Kodetiket = tbHargaTiketBis.Kode;
 		}
 
-		static EntityProviderBaseCore<TbJualTiketBis, TbJualTiketBisKey>.DeepLoadingEventHandler bo;
+		static EntityProviderBaseCore<TbJualTiketBis, TbJualTiketBisKey>.DeepLoadingEventHandler deepLoadingHandler;
 		public TbJualTiketBisTest()
 		{
 		}

@@ -32,7 +32,7 @@ namespace RalmeFen.UnitTests
 		/// Typed as the provider's deep-loading handler. It is not read or assigned anywhere in
 		/// this class.
 		/// </summary>
-		private static EntityProviderBaseCore<TbJualTiketTravel, TbJualTiketTravelKey>.DeepLoadingEventHandler cp = null;
+		private static EntityProviderBaseCore<TbJualTiketTravel, TbJualTiketTravelKey>.DeepLoadingEventHandler deepLoadingHandler = null;
 		
 		/// <summary>
 		/// Returns null when the provider reports no transaction support. A using block over null

@@ -351,40 +351,40 @@ namespace RalmeFen.UnitTests
 				Assert.IsTrue(Inserted, "Could Not Test FindByQuery, Insert Failed");
 				
 				// Now that we've inserted something, run a query and make sure its not empty
-				TbKomisiAgenBusQuery meta = new TbKomisiAgenBusQuery();
+				TbKomisiAgenBusQuery query = new TbKomisiAgenBusQuery();
 				// Each nullable column is added to the filter only when it has a value, because
 				// calling ToString on a null reference would throw. Iddetil is always added.
 				if(mockTmp.IdAgen != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.IdAgen, mockTmp.IdAgen.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.IdAgen, mockTmp.IdAgen.ToString());
 				// Iddetil is a random 24-character string, so together with the other columns the
 				// filter should match exactly the row inserted above.
-				meta.AppendEquals(TbKomisiAgenBusColumn.Iddetil, mockTmp.Iddetil.ToString());
+				query.AppendEquals(TbKomisiAgenBusColumn.Iddetil, mockTmp.Iddetil.ToString());
 				if(mockTmp.Nama != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Nama, mockTmp.Nama.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Nama, mockTmp.Nama.ToString());
 				if(mockTmp.Tujuan != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Tujuan, mockTmp.Tujuan.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Tujuan, mockTmp.Tujuan.ToString());
 				if(mockTmp.Tgltrans != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Tgltrans, mockTmp.Tgltrans.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Tgltrans, mockTmp.Tgltrans.ToString());
 				if(mockTmp.D != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.D, mockTmp.D.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.D, mockTmp.D.ToString());
 				if(mockTmp.A != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.A, mockTmp.A.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.A, mockTmp.A.ToString());
 				if(mockTmp.B != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.B, mockTmp.B.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.B, mockTmp.B.ToString());
 				if(mockTmp.Pesawat != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Pesawat, mockTmp.Pesawat.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Pesawat, mockTmp.Pesawat.ToString());
 				if(mockTmp.HargaAgen != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.HargaAgen, mockTmp.HargaAgen.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.HargaAgen, mockTmp.HargaAgen.ToString());
 				if(mockTmp.Nta != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Nta, mockTmp.Nta.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Nta, mockTmp.Nta.ToString());
 				if(mockTmp.FeeCabang != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.FeeCabang, mockTmp.FeeCabang.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.FeeCabang, mockTmp.FeeCabang.ToString());
 				if(mockTmp.Laba != null)
-					meta.AppendEquals(TbKomisiAgenBusColumn.Laba, mockTmp.Laba.ToString());
+					query.AppendEquals(TbKomisiAgenBusColumn.Laba, mockTmp.Laba.ToString());
 				
 				
 				// make sure our query is not against the base tbKomisiAgenBus
-				TList<TbKomisiAgenBus> results = DataRepository.TbKomisiAgenBusProvider.Find(tm, meta);
+				TList<TbKomisiAgenBus> results = DataRepository.TbKomisiAgenBusProvider.Find(tm, query);
 				
 				// Exactly one match is required. A duplicate row with identical values, or a value
 				// whose ToString text does not compare equal in the database, makes this fail.

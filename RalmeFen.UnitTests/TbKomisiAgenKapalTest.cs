@@ -352,7 +352,7 @@ namespace RalmeFen.UnitTests
 				Assert.IsTrue(DidInsert, "Could Not Test IX, Insert Failed");				
 				// This only checks that the lookup by Iddetil runs without throwing. The returned
 				// entity is not compared.
-				RalmeFen.Entities.TbKomisiAgenKapal derived = DataRepository.TbKomisiAgenKapalProvider.GetByIddetil(tx, item.Iddetil);
+				RalmeFen.Entities.TbKomisiAgenKapal fetched = DataRepository.TbKomisiAgenKapalProvider.GetByIddetil(tx, item.Iddetil);
 			}
 		}
 		#endregion
@@ -458,9 +458,9 @@ namespace RalmeFen.UnitTests
 			instance.FeeCabang = (decimal)TestUtility.Instance.RandomShort();
 			instance.Laba = (decimal)TestUtility.Instance.RandomShort();
 			// The list ends up empty again because the instance is added and then removed.
-			TList<TbKomisiAgenKapal> addToDelete = new TList<TbKomisiAgenKapal>();
-			addToDelete.Add(instance);
-			addToDelete.Remove(instance);
+			TList<TbKomisiAgenKapal> list = new TList<TbKomisiAgenKapal>();
+			list.Add(instance);
+			list.Remove(instance);
 			
 			return instance;
 		}

@@ -19,7 +19,7 @@ namespace RalmeFen.UnitTests
 		// Declare Mock 
 		protected TbKomisiAgenPesawat mock;
 		protected TList<TbKomisiAgenPesawat> mockCollection;
-		static EntityProviderBaseCore<TbKomisiAgenPesawat, TbKomisiAgenPesawatKey>.DeepLoadingEventHandler bc;
+		static EntityProviderBaseCore<TbKomisiAgenPesawat, TbKomisiAgenPesawatKey>.DeepLoadingEventHandler deepLoadingHandler;
 		
 		/// <summary>
 		/// Returns null when the provider reports no transaction support. A using block accepts
@@ -269,10 +269,10 @@ namespace RalmeFen.UnitTests
 			Assert.IsTrue(File.Exists(xmlEntityFile), "Serialized mock file not found to deserialize");
 			// The serializer type has to match TList<TbKomisiAgenPesawat> as written by
 			// EntityHelper.SerializeXml, or Deserialize throws.
-			XmlSerializer _catSerializer = new XmlSerializer(typeof(TList<TbKomisiAgenPesawat>));
+			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbKomisiAgenPesawat>));
 			using(FileStream reader = new FileStream(xmlEntityFile, System.IO.FileMode.Open))
 			{
-				TList<TbKomisiAgenPesawat> mockTestlist = (TList<TbKomisiAgenPesawat>)_catSerializer.Deserialize(reader);
+				TList<TbKomisiAgenPesawat> mockTestlist = (TList<TbKomisiAgenPesawat>)serializer.Deserialize(reader);
 				reader.Close();
 			}
 			File.Delete(xmlEntityFile);

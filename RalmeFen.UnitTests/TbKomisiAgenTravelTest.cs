@@ -146,13 +146,13 @@ namespace RalmeFen.UnitTests
 		{
 			using ( TransactionManager tm = CreateTransaction() )
 			{
-			    TbKomisiAgenTravel backupTbKomisiAgenTravel = CreateMockInstance(tm);
-			    Assert.IsTrue( DataRepository.TbKomisiAgenTravelProvider.Insert(tm, backupTbKomisiAgenTravel), "Insert failed");
+			    TbKomisiAgenTravel mock = CreateMockInstance(tm);
+			    Assert.IsTrue( DataRepository.TbKomisiAgenTravelProvider.Insert(tm, mock), "Insert failed");
 
-				UpdateMockInstance(tm, backupTbKomisiAgenTravel);
-				Assert.IsTrue( DataRepository.TbKomisiAgenTravelProvider.Update(tm, backupTbKomisiAgenTravel), "Update failed.");
+				UpdateMockInstance(tm, mock);
+				Assert.IsTrue( DataRepository.TbKomisiAgenTravelProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbKomisiAgenTravelProvider.Update(mock):");
-				Console.WriteLine(backupTbKomisiAgenTravel);
+				Console.WriteLine(mock);
 			}
         }
         
@@ -260,7 +260,7 @@ namespace RalmeFen.UnitTests
 			XmlSerializer xs = new XmlSerializer(typeof(TList<TbKomisiAgenTravel>));
 			using (FileStream fs = new FileStream(fileName, FileMode.Open))
 			{
-				TList<TbKomisiAgenTravel> entity = (TList<TbKomisiAgenTravel>)xs.Deserialize(fs);
+				TList<TbKomisiAgenTravel> collection = (TList<TbKomisiAgenTravel>)xs.Deserialize(fs);
 				fs.Close();
 			}
 

@@ -196,26 +196,26 @@ namespace RalmeFen.UnitTests
 				using (TransactionManager tm = CreateTransaction())
 				{
 					// get count
-					int start = -1;
+					int count = -1;
 					// A null filter with an empty order clause asks for the first page of ten
-					// rows; start is set to -1 beforehand so the assertion can tell whether the
+					// rows; count is set to -1 beforehand so the assertion can tell whether the
 					// call wrote a count.
-					mockCollection = DataRepository.TbKomisiPesawatProvider.Find(tm, null, "", 0, 10, out start);
-					Assert.IsTrue(start >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
+					mockCollection = DataRepository.TbKomisiPesawatProvider.Find(tm, null, "", 0, 10, out count);
+					Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 						
 					// output
 					Console.WriteLine("DataRepository.TbKomisiPesawatProvider.Find():");
 					Console.WriteLine(mockCollection);
 					
 					// get GetPaged
-					start = -1;	// reset variable
+					count = -1;	// reset variable
                     // Reset to -1 again so a count left over from Find cannot satisfy this
                     // assertion.
-                    mockCollection = DataRepository.TbKomisiPesawatProvider.GetPaged(tm, 0, 10, out start);
-					Assert.IsTrue(start >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
+                    mockCollection = DataRepository.TbKomisiPesawatProvider.GetPaged(tm, 0, 10, out count);
+					Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 						
 					// output
-					Console.WriteLine("#get paged count: " + start.ToString());
+					Console.WriteLine("#get paged count: " + count.ToString());
 				}
 			}
 

@@ -301,7 +301,7 @@ namespace RalmeFen.UnitTests
 				Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
 
 				// Looks the row up again by its key inside the same transaction that inserted it.
-				TbPengeluarancabang tbPengeluarancabangKey = DataRepository.TbPengeluarancabangProvider.GetByIdtransaksi(transaction, tbPengeluarancabang.Idtransaksi);
+				TbPengeluarancabang fetched = DataRepository.TbPengeluarancabangProvider.GetByIdtransaksi(transaction, tbPengeluarancabang.Idtransaksi);
 			}
 		}
 		

@@ -56,7 +56,7 @@ namespace RalmeFen.UnitTests
 			Step_03_DeepLoad_Generated();
 		}
 
-		static EntityProviderBaseCore<TbPulsa, TbPulsaKey>.DeepLoadingEventHandler ch;		
+		static EntityProviderBaseCore<TbPulsa, TbPulsaKey>.DeepLoadingEventHandler deepLoadingHandler;		
 		
 		[Test]
 		public void Step_04_Update()

@@ -250,7 +250,7 @@ namespace RalmeFen.UnitTests
 			return tm;
 		}
 		
-		private static EntityProviderBaseCore<TbSetor, TbSetorKey>.DeepLoadingEventHandler cl;
+		private static EntityProviderBaseCore<TbSetor, TbSetorKey>.DeepLoadingEventHandler deepLoadingHandler;
 
 		/// <summary>
 		/// Set some different data, ensuring that any foreign key relationships are intact.
@@ -478,7 +478,7 @@ namespace RalmeFen.UnitTests
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbSetor>));
 			using (FileStream fs = new FileStream(full_filename, FileMode.Open))
 			{
-				TList<TbSetor> reportCollection = (TList<TbSetor>)serializer.Deserialize(fs);
+				TList<TbSetor> deserialized = (TList<TbSetor>)serializer.Deserialize(fs);
 				fs.Close();
 			}
 			File.Delete(full_filename);

@@ -380,7 +380,7 @@ namespace RalmeFen.UnitTests
 		    XmlSerializer xs = new XmlSerializer(typeof(TList<TbTransCabang>));
 		    using (FileStream fs = new FileStream(temp_xml, FileMode.Open))
 		    {
-			    TList<TbTransCabang> StoredInfo = (TList<TbTransCabang>)xs.Deserialize(fs);
+			    TList<TbTransCabang> deserialized = (TList<TbTransCabang>)xs.Deserialize(fs);
 				fs.Close();
 		    }
 			File.Delete(temp_xml);

@@ -21,7 +21,7 @@ namespace RalmeFen.UnitTests
 		protected TbTransaksiCabangBon mock;
 		protected TList<TbTransaksiCabangBon> mockCollection;
 		
-		private static EntityProviderBaseCore<TbTransaksiCabangBon, TbTransaksiCabangBonKey>.DeepLoadingEventHandler fm;
+		private static EntityProviderBaseCore<TbTransaksiCabangBon, TbTransaksiCabangBonKey>.DeepLoadingEventHandler deepLoadingHandler;
 		#endregion
 
 		public TbTransaksiCabangBonTest()

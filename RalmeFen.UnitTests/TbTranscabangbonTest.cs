@@ -99,26 +99,26 @@ namespace RalmeFen.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				// Load the first page of records from the table
-				int start = -1;
+				int count = -1;
 				// An empty where clause with start 0 and page length 10 asks for the first page of
 				// rows without a filter. The out value must come back non-negative for the
 				// assertion to pass.
-				mockCollection = DataRepository.TbTranscabangbonProvider.Find(tm, null, "", 0, 10, out start);
+				mockCollection = DataRepository.TbTranscabangbonProvider.Find(tm, null, "", 0, 10, out count);
 			        	
-				Assert.IsTrue( start >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
+				Assert.IsTrue( count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				
 				Console.WriteLine( "DataRepository.TbTranscabangbonProvider.Find():" );
 				Console.WriteLine( mockCollection );
 				
 				// Get the records using paging
-				start = -1;
+				count = -1;
 				// The out value here is printed as the paged count, so on success it holds the
 				// total row count rather than a start index.
-				mockCollection = DataRepository.TbTranscabangbonProvider.GetPaged(tm, 0, 10, out start);
+				mockCollection = DataRepository.TbTranscabangbonProvider.GetPaged(tm, 0, 10, out count);
 				
-				Assert.IsTrue( start >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
+				Assert.IsTrue( count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 				
-                Console.WriteLine("#get paged count: " + start.ToString());
+                Console.WriteLine("#get paged count: " + count.ToString());
 			}
 		}
 
@@ -132,9 +132,9 @@ namespace RalmeFen.UnitTests
 		{
 			using (TransactionManager tm = CreateTransaction())
 			{
-				int start = -1;
+				int count = -1;
 				mock = CreateMockInstance(tm);
-				mockCollection = DataRepository.TbTranscabangbonProvider.GetPaged(tm, 0, 10, out start);
+				mockCollection = DataRepository.TbTranscabangbonProvider.GetPaged(tm, 0, 10, out count);
 				
 				// The handler cancels any deep-load session that already holds more than three
 				// entries, bounding how far related objects are followed. It is attached on every

@@ -472,9 +472,9 @@ namespace RalmeFen.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				// Create a first instance of Tbip entity
-				Tbip tmpTip = CreateMockInstance(tm);	
+				Tbip mock = CreateMockInstance(tm);	
 				
-				bool testSuccess = DataRepository.TbipProvider.Insert(tm, tmpTip);
+				bool testSuccess = DataRepository.TbipProvider.Insert(tm, mock);
 				Assert.IsTrue(testSuccess, "Could Not Test FK, Insert Failed");
 				
 			}
@@ -491,14 +491,14 @@ namespace RalmeFen.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{			
 				// Create a first instance of Tbip entity
-				Tbip tmpTip = CreateMockInstance(tm);	
+				Tbip mock = CreateMockInstance(tm);	
 				
-				bool tmpBoo = DataRepository.TbipProvider.Insert(tm, tmpTip);
-				Assert.IsTrue(tmpBoo, "Could Not Test IX, Insert Failed");
+				bool inserted = DataRepository.TbipProvider.Insert(tm, mock);
+				Assert.IsTrue(inserted, "Could Not Test IX, Insert Failed");
 				
 				// The result is neither checked nor used; the step passes as long as the lookup by
 				// user name does not throw.
-				Tbip tmpIx = DataRepository.TbipProvider.GetByUsername(tm, tmpTip.Username);
+				Tbip fetched = DataRepository.TbipProvider.GetByUsername(tm, mock.Username);
 			}
 		}
 		#endregion
@@ -537,20 +537,20 @@ namespace RalmeFen.UnitTests
 			// Create a new mock instance
 			using(TransactionManager tm = CreateTransaction())
 			{
-				Tbip tmpMockIntance = CreateMockInstance(tm);	
-				bool tmpSucceed = DataRepository.TbipProvider.Insert(tm, tmpMockIntance);
-				Assert.IsTrue(tmpSucceed, "Could Not Test FindByQuery, Insert Failed");
+				Tbip mock = CreateMockInstance(tm);	
+				bool inserted = DataRepository.TbipProvider.Insert(tm, mock);
+				Assert.IsTrue(inserted, "Could Not Test FindByQuery, Insert Failed");
 
 				// Create the filter
 				TbipQuery filter = new TbipQuery();			
 				// The user name is always part of the filter. Name and Ip are only added when they
 				// are not null, so a null column is not filtered as equal to null. With three
 				// random values the Find should return exactly the one inserted row.
-				filter.AppendEquals(TbipColumn.Username,tmpMockIntance.Username.ToString());
-				if(tmpMockIntance.Nama!=null)
-				filter.AppendEquals(TbipColumn.Nama,tmpMockIntance.Nama.ToString());
-				if(tmpMockIntance.Ip!=null)
-				filter.AppendEquals(TbipColumn.Ip,tmpMockIntance.Ip.ToString());				
+				filter.AppendEquals(TbipColumn.Username,mock.Username.ToString());
+				if(mock.Nama!=null)
+				filter.AppendEquals(TbipColumn.Nama,mock.Nama.ToString());
+				if(mock.Ip!=null)
+				filter.AppendEquals(TbipColumn.Ip,mock.Ip.ToString());				
 				TList<Tbip> tmpList = DataRepository.TbipProvider.Find(tm, filter);
 				// This relies on the random 24-character user name not matching a row already in
 				// the table.

@@ -582,9 +582,9 @@ namespace RalmeFen.UnitTests
 			
 		    // The instance is added to a list and removed again straight away, so the list is
 		    // empty afterwards and is never read.
-		    TList<Transaksiagendetil> delete = new TList<Transaksiagendetil>();
-		    delete.Add(newInstance);
-		    delete.Remove(newInstance);
+		    TList<Transaksiagendetil> list = new TList<Transaksiagendetil>();
+		    list.Add(newInstance);
+		    list.Remove(newInstance);
 
 			return newInstance;
 		}

@@ -290,17 +290,17 @@ namespace RalmeFen.UnitTests
 			{		
 				// A local mock is used so the update works on the row just inserted in this
 				// transaction, not on the shared field.
-				UserManager smock = CreateMockInstance(tm);
+				UserManager entity = CreateMockInstance(tm);
 				// The row must exist before Update, otherwise the update has nothing to change.
-				Assert.IsTrue(DataRepository.UserManagerProvider.Insert(tm, smock), "Insert failed");
+				Assert.IsTrue(DataRepository.UserManagerProvider.Insert(tm, entity), "Insert failed");
 					
 				// New random values replace only the SafeName fields. AdminType keeps its value,
 				// so the update targets the same record.
-				UpdateMockInstance(tm, smock);
+				UpdateMockInstance(tm, entity);
 			
-				Assert.IsTrue(DataRepository.UserManagerProvider.Update(tm, smock), "Update failed.");
+				Assert.IsTrue(DataRepository.UserManagerProvider.Update(tm, entity), "Update failed.");
 				Console.WriteLine("DataRepository.UserManagerProvider.Update(mock):");
-				Console.WriteLine(smock);
+				Console.WriteLine(entity);
 			}
 		 }
 		#endregion Step_04_Update
