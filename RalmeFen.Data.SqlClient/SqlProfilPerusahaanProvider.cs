@@ -21,7 +21,7 @@ namespace RalmeFen.Data.SqlClient
         /// </summary>
         /// <param name="connectionString">The connectionString to the underlying database.</param>
         /// /// <param name="useStoredProcedure">True to use stored procedures when executing commands; False to execute dynamic SQL.</param>
-        /// <param name="providerInvariantName">The <see cref="SqlClientFactory.ProviderInvariantName">provider invariant name</see> of
+        /// <param name="providerInvariantName">The provider invariant name, e.g. System.Data.SqlClient, of
         /// the underlying <see cref="DbProviderFactory">DbProviderFactory</see>.</param>
         /// <remarks>
         /// <para>
@@ -29,7 +29,7 @@ namespace RalmeFen.Data.SqlClient
         /// </para>
         /// <para>
         /// The <c>providerInvariantName</c> parameter is used to discover the appropriate <see cref="DbProviderFactory">DbProviderFactory</see>
-        /// instance.  System.Data.SqlClient.SqlClientFactory should be passed for the Microsoft SqlClient managed provider.  
+        /// instance.  System.Data.SqlClient should be passed for the Microsoft SqlClient managed provider.  
         /// </para>
         /// </remarks>
         public SqlProfilPerusahaanProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure, providerInvariantName) {}

@@ -60,7 +60,7 @@ namespace RalmeFen.Data.SqlClient
 		}
 		
 		/// <summary>
-		///  Gets or sets the UseStoredProcedures property.
+		///  Gets or sets the UseStoredProcedure property.
 		/// </summary>
 		/// <value>The useStoredProcedure.</value>
 		public bool UseStoredProcedure
@@ -350,7 +350,7 @@ namespace RalmeFen.Data.SqlClient
 		/// 	Paging parameters are included to specify the resultset to retrieve.
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="parameters">A <see cref="FilterParameterCollection"/> containing the parameters.</param>
+		/// <param name="parameters">A <see cref="IFilterParameterCollection"/> containing the parameters.</param>
 		/// <param name="orderBy">An expression (including optional ASC or DESC) indicating how the results should be ordered. Specify String.Empty to indicate no ordering.</param>
         /// <param name="start">Informs the Database of the index of the first record to retrieve.</param>
         /// <param name="pageLength">Informs the Database of the how many records to retrieve.</param>            

@@ -357,7 +357,7 @@ namespace RalmeFen.Data.SqlClient
 		/// A collection of type <see cref="TList{TbJualTiketPesawatDetil}"/>
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="parameters">A <see cref="FilterParameterCollection"/> object that represents the parameters used to find the rows.</param>
+		/// <param name="parameters">A <see cref="IFilterParameterCollection"/> object that represents the parameters used to find the rows.</param>
 		/// <param name="orderBy">An SQL ORDER BY clause used to sort the rows that are returned.</param>
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>

@@ -94,7 +94,7 @@ namespace RalmeFen.Data.SqlClient
 		/// </summary>
 		/// <remarks>
 		///	Use transaction=null to use the current transaction, if one exists.
-		///	Throws <see cref="SqlClientException"/> if _idTransaksidetil is null or DataBaseException if error occured during transaction execution
+		///	Throws <see cref="SqlException"/> if _idTransaksidetil is null or DataException if error occured during transaction execution
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTransaksidetil">Unique Key ID of the record.</param>
@@ -619,7 +619,7 @@ namespace RalmeFen.Data.SqlClient
 		/// <remarks>After inserting into the datasource, the RalmeFen.Entities.TbKomisi object will be updated
 		/// with any identity (AutoNumber) column values.
 		///	Use transaction=null to use the current transaction, if one exists.
-		///	Throws <see cref="SqlClientException"/> if entity is null or DataBaseException if error occured during transaction execution</remarks>
+		///	Throws <see cref="SqlException"/> if entity is null or DataException if error occured during transaction execution</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Entity RalmeFen.Entities.TbKomisi object.</param>
 		/// <returns>Returns true if operation successful.</returns>
@@ -669,7 +669,7 @@ namespace RalmeFen.Data.SqlClient
 		/// </summary>
 		/// <remarks>
 		///	Use transaction=null to use the current transaction, if one exists.
-		///	Throws <see cref="SqlClientException"/> if RalmeFen.Entities.TbKomisi is null or DataBaseException if error occured during transaction execution, OptimisticConcurrencyException if concurrency fails
+		///	Throws <see cref="SqlException"/> if RalmeFen.Entities.TbKomisi is null or DataException if error occured during transaction execution, OptimisticConcurrencyException if concurrency fails
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Entity RalmeFen.Entities.TbKomisi object.</param>

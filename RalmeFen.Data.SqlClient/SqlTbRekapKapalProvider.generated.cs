@@ -339,7 +339,7 @@ namespace RalmeFen.Data.SqlClient
 		/// 'Unshared'
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="parameters">An object of type ITbRekapKapal representing a collection of <see cref="SqlFilterParameter"/> objects.</param>
+		/// <param name="parameters">An object of type IFilterParameterCollection representing a collection of <see cref="SqlFilterParameter"/> objects.</param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the DataTable</param>
 		/// <param name="start">Row number, within the resultset, of the first row to retrieve (zero based).</param>
 		/// <param name="pageLength">Number of rows to return (used for paging the result).</param>

@@ -23,7 +23,7 @@ namespace RalmeFen.Data.SqlClient
 		/// </summary>
 		/// <param name="connectionString">Specifies the connection string for the SQL database.</param>
 		/// <param name="useStoredProcedure">Specifies whether to use Stored Procedures or inline SQL statements.</param>
-		/// <param name="providerInvariantName">Specifies the ADO.NET data provider invariant name. See <see cref="SqlDatabase.ProviderName"/> for more info.</param>
+		/// <param name="providerInvariantName">Specifies the ADO.NET data provider invariant name, e.g. System.Data.SqlClient.</param>
 		public SqlTransaksiagendetilProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
 			: base(connectionString, useStoredProcedure, providerInvariantName)
 		{

@@ -54,7 +54,7 @@ namespace RalmeFen.Data.Bases
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbJualTiketKapalDetilParameterBuilder : ParameterizedSqlFilterBuilder<TbJualTiketKapalDetilColumn>
@@ -78,7 +78,7 @@ namespace RalmeFen.Data
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbJualTiketKapalDetilQuery : TbJualTiketKapalDetilParameterBuilder{public TbJualTiketKapalDetilQuery() : base() {}
@@ -299,7 +299,7 @@ namespace RalmeFen.Data.Bases
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkSubKatCoaParameterBuilder : ParameterizedSqlFilterBuilder<TbAkSubKatCoaColumn>
@@ -318,7 +318,7 @@ namespace RalmeFen.Data
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkSubKatCoaQuery : TbAkSubKatCoaParameterBuilder{public TbAkSubKatCoaQuery() : base() {}
@@ -395,7 +395,7 @@ namespace RalmeFen.Data.Bases
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkSaldoNormalParameterBuilder : ParameterizedSqlFilterBuilder<TbAkSaldoNormalColumn>
@@ -414,7 +414,7 @@ namespace RalmeFen.Data
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkSaldoNormalQuery : TbAkSaldoNormalParameterBuilder{public TbAkSaldoNormalQuery() : base() {}
@@ -647,7 +647,7 @@ namespace RalmeFen.Data.Bases
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkHppParameterBuilder : ParameterizedSqlFilterBuilder<TbAkHppColumn>
@@ -666,7 +666,7 @@ namespace RalmeFen.Data
 { 
 
 	/// <summary>
-    /// This class is a Query Filters implementation based on the SqlParameterFilterBuilder.
+    /// This class is a Query Filters implementation based on the ParameterizedSqlFilterBuilder.
 	/// </summary>
 	[CLSCompliant(true)]
     public class TbAkHppQuery : TbAkHppParameterBuilder{public TbAkHppQuery() : base() {}

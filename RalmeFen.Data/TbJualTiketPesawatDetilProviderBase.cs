@@ -423,12 +423,12 @@ namespace RalmeFen.Data.Bases
 		
 		#region DeepLoad Methods
 		/// <summary>
-		/// Deep Loads the <see cref="IEntityPersistable"/> object with criteria based of the child 
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		/// property collections only N Level Deep based on <see cref="DeepLoadType"/>.<br/>
 		/// </summary>
 		/// <remarks>
 		/// Use this method. instead of the regular <see cref="Load(IDataReader, bool, DeepSession)"/> method, to load the entire object graph
-		/// into the <see cref="IEntityPersistable"/> object.
+		/// into the <see cref="IEntity"/> object.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="TbJualTiketPesawatDetil"/> object to load.</param>

@@ -17,7 +17,7 @@ namespace RalmeFen.Data.Bases
 	///It exposes common abstract methods.
 	///</summary>
 	///<remarks>
-	///Access to <b>TbJualTiketKapalDetil</b> related data is normally achieved through the <see cref="DALFactory"/>, using a configurable DAL.
+	///Access to <b>TbJualTiketKapalDetil</b> related data is normally achieved through the <see cref="DataRepository"/>, using a configurable DAL.
 	///</remarks>
 	public abstract class TbJualTiketKapalDetilProviderBaseCore : EntityProviderBase<RalmeFen.Entities.TbJualTiketKapalDetil, RalmeFen.Entities.TbJualTiketKapalDetilKey>
 	{
@@ -485,7 +485,7 @@ namespace RalmeFen.Data.Bases
 	///This class is the base class for any <see cref="TbJualTiketKapalDetilProviderBase"/> implementation. It exposes common virtual methods.
 	///</summary>
 	///<remarks>
-	///Access to <b>TbJualTiketKapalDetil</b> related data is normally achieved through the <see cref="DALFactory"/>, using a configurable DAL.
+	///Access to <b>TbJualTiketKapalDetil</b> related data is normally achieved through the <see cref="DataRepository"/>, using a configurable DAL.
 	///</remarks>
 	public abstract class TbJualTiketKapalDetilProviderBase : TbJualTiketKapalDetilProviderBaseCore
 	{

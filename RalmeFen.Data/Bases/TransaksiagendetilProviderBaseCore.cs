@@ -39,7 +39,7 @@ namespace RalmeFen.Data.Bases
 
 		/// <summary>
 		/// 	Deletes a row from the DataSource.
-		///		This method overrides <see cref="EntityProviderBaseCore.Delete(TransactionManager, IEntityKey)"/>
+		///		This method overrides <see cref="EntityProviderBaseCore.Delete(TransactionManager, TransaksiagendetilKey)"/>
 		/// </summary>
 		/// <remarks>
 		///		Deletes based on the primary key of the Transaksiagendetil object.
@@ -70,7 +70,7 @@ namespace RalmeFen.Data.Bases
 
 		/// <summary>
 		/// 	Gets a row from the DataSource based on its primary key.
-		///		This method overrides <see cref="EntityProviderBaseCore.Get(TransactionManager, IEntityKey, int, int)"/>
+		///		This method overrides <see cref="EntityProviderBaseCore.Get(TransactionManager, TransaksiagendetilKey, int, int)"/>
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">Primary Key.</param>
