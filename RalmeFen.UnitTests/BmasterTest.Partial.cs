@@ -66,7 +66,7 @@ using NUnit.Framework;
 
 				// A null filter and an empty order string ask for unfiltered rows. Start 0 with
 				// length 10 reads at most the first ten.
-				mockCollection = DataRepository.BmasterProvider.Find(tm, null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.BmasterProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 
 				Console.WriteLine( "DataRepository.BmasterProvider.Find():" );
@@ -276,7 +276,7 @@ using NUnit.Framework;
 				mock = CreateMockInstance(tm);
             
                 // Copy to a new one
-				Bmaster copy = (Bmaster)mock.Copy();
+				Bmaster copy = mock.Copy();
                 
 				// Clone to a new one
 				copy = (Bmaster)mock.Clone();

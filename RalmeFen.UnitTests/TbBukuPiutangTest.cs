@@ -348,7 +348,7 @@ namespace RalmeFen.UnitTests
 				// The query is an AND of every non-null column of the mock, and exactly one row
 				// must match; a second row with the same values inside this transaction would fail
 				// the count check.
-				TList<TbBukuPiutang> temp = DataRepository.TbBukuPiutangProvider.Find(transaction, query as IFilterParameterCollection);
+				TList<TbBukuPiutang> temp = DataRepository.TbBukuPiutangProvider.Find(transaction, query);
 				Assert.IsTrue(temp.Count == 1, "Find is not working correctly.  Failed to find the mock instance");						    
 		    }
 		}

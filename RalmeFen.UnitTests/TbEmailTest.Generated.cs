@@ -300,7 +300,7 @@ namespace RalmeFen.UnitTests
 			{
 				// deserialize
 				RalmeFen.Entities.TbEmail entity = 
-					(RalmeFen.Entities.TbEmail) RalmeFen.Entities.EntityHelper.DeserializeEntityXml<RalmeFen.Entities.TbEmail>(reader.ReadToEnd());
+					RalmeFen.Entities.EntityHelper.DeserializeEntityXml<RalmeFen.Entities.TbEmail>(reader.ReadToEnd());
 				
 				reader.Close();
 			}
@@ -447,7 +447,7 @@ namespace RalmeFen.UnitTests
 				this.mock = CreateMockInstance(tm);
 
 				// Copy is rarely used.
-				RalmeFen.Entities.TbEmail copy = (RalmeFen.Entities.TbEmail)this.mock.Copy();
+				RalmeFen.Entities.TbEmail copy = this.mock.Copy();
 				
 				// Clone does a deep copy
 				copy = (RalmeFen.Entities.TbEmail)this.mock.Clone();
@@ -487,7 +487,7 @@ namespace RalmeFen.UnitTests
 				if (entity.IsiEmal != null)
 				    query.AppendEquals(RalmeFen.Entities.TbEmailColumn.IsiEmal, entity.IsiEmal.ToString());
 				
-				RalmeFen.Entities.TList<RalmeFen.Entities.TbEmail> results = DataRepository.TbEmailProvider.Find(tm, query as RalmeFen.Data.IFilterParameterCollection);
+				RalmeFen.Entities.TList<RalmeFen.Entities.TbEmail> results = DataRepository.TbEmailProvider.Find(tm, query);
 
 				// Passes only if exactly one row matches every appended value. Kode is a random
 				// date-time, so a clash with an existing row fails it.

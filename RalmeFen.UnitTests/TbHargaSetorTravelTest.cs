@@ -576,7 +576,7 @@ namespace RalmeFen.UnitTests
 				// The value is compared as its string form, so the provider must turn the text
 				// back into the column's numeric type.
 				query.AppendEquals  (TbHargaSetorTravelColumn.HargaTravel, tmp.HargaTravel.ToString());
-				TList<TbHargaSetorTravel> retVal = DataRepository.TbHargaSetorTravelProvider.Find(tm, query as IFilterParameterCollection);
+				TList<TbHargaSetorTravel> retVal = DataRepository.TbHargaSetorTravelProvider.Find(tm, query);
 		
 				// This passes only when exactly one row holds this HargaTravel. The value is a
 				// random short, so any other row that already has the same value makes the count 2

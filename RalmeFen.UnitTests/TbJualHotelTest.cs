@@ -468,7 +468,7 @@ namespace RalmeFen.UnitTests
                 mock = CreateMockInstance(tm);
                 // The Copy result is overwritten on the next line. Only Clone is compared with
                 // ValueEquals.
-                TbJualHotel cloned = (TbJualHotel)mock.Copy();
+                TbJualHotel cloned = mock.Copy();
                 cloned = (TbJualHotel)mock.Clone();
                 Assert.IsTrue(TbJualHotel.ValueEquals(cloned, mock), "Clone is not working");
             }

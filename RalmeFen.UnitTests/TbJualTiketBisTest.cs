@@ -193,7 +193,7 @@ namespace RalmeFen.UnitTests
 			{
 				// The result is only cast and discarded. The test passes as long as the XML parses
 				// back into a TbJualTiketBis.
-				TbJualTiketBis x = (TbJualTiketBis) EntityHelper.DeserializeEntityXml<TbJualTiketBis>(reader.ReadToEnd()); 
+				TbJualTiketBis x = EntityHelper.DeserializeEntityXml<TbJualTiketBis>(reader.ReadToEnd()); 
 				reader.Close();
 			}
 			// The temp file is removed so that a later run cannot pass on a file left over from an
@@ -327,7 +327,7 @@ namespace RalmeFen.UnitTests
 				if(_mock.Peg != null) filterBy.AppendEquals(TbJualTiketBisColumn.Peg, _mock.Peg.ToString());
 				if(_mock.Tt != null) filterBy.AppendEquals(TbJualTiketBisColumn.Tt, _mock.Tt.ToString());
 				if(_mock.Seat != null) filterBy.AppendEquals(TbJualTiketBisColumn.Seat, _mock.Seat.ToString());
-				TList<TbJualTiketBis> rows = DataRepository.TbJualTiketBisProvider.Find(tm, filterBy as IFilterParameterCollection);
+				TList<TbJualTiketBis> rows = DataRepository.TbJualTiketBisProvider.Find(tm, filterBy);
 				// Exactly one row is required. A second row with identical values, or a mismatch
 				// in how any column's string form is compared, makes this fail.
 				Assert.IsTrue( rows.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

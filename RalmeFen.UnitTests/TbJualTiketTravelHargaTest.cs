@@ -593,7 +593,7 @@ namespace RalmeFen.UnitTests
 				if (entity.LbAntar != null)		filterBy.AppendEquals(TbJualTiketTravelHargaColumn.LbAntar, entity.LbAntar.ToString());
 				if (entity.Peg != null)		filterBy.AppendEquals(TbJualTiketTravelHargaColumn.Peg, entity.Peg.ToString());
 				if (entity.Tt.HasValue)		filterBy.AppendEquals(TbJualTiketTravelHargaColumn.Tt, entity.Tt.ToString());
-				TList<TbJualTiketTravelHarga> entities = DataRepository.TbJualTiketTravelHargaProvider.Find(tm, filterBy as IFilterParameterCollection);
+				TList<TbJualTiketTravelHarga> entities = DataRepository.TbJualTiketTravelHargaProvider.Find(tm, filterBy);
 				// Exactly one row must match. Random 24-character strings make another row with
 				// all the same values unlikely.
 				Assert.IsTrue(entities.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

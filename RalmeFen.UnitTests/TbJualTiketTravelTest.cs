@@ -474,7 +474,7 @@ namespace RalmeFen.UnitTests
 						query.AppendEquals(TbJualTiketTravelColumn.AlamatAntar, test.AlamatAntar.ToString());
 		        // Check to match way more properties in the entity with parameters in the database.
 				// Only add the "WhereParameter" if the property is not null.
-				TList<TbJualTiketTravel> results = DataRepository.TbJualTiketTravelProvider.Find(transaction, query as IFilterParameterCollection);
+				TList<TbJualTiketTravel> results = DataRepository.TbJualTiketTravelProvider.Find(transaction, query);
 				// Exactly one match is required. The random 24-character strings are what keep
 				// other rows from matching every one of these values.
 				Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

@@ -308,7 +308,7 @@ namespace RalmeFen.UnitTests
 			
 			using(StreamReader xmlReader = File.OpenText(mockFile))
 			{
-				TbJurnal deSerializedEntityXml = (TbJurnal)EntityHelper.DeserializeEntityXml< TbJurnal >(xmlReader.ReadToEnd());
+				TbJurnal deSerializedEntityXml = EntityHelper.DeserializeEntityXml< TbJurnal >(xmlReader.ReadToEnd());
 				xmlReader.Close();
 			}
             

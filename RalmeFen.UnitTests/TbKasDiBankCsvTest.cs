@@ -490,7 +490,7 @@ namespace RalmeFen.UnitTests
 				if (_mock.Keterangan != null)
 					q.AppendEquals(TbKasDiBankCsvColumn.Keterangan, _mock.Keterangan.ToString());
 
-				TList<TbKasDiBankCsv> results = DataRepository.TbKasDiBankCsvProvider.Find(tm, q as IFilterParameterCollection);
+				TList<TbKasDiBankCsv> results = DataRepository.TbKasDiBankCsvProvider.Find(tm, q);
 				// Exactly one match is required. A second row with the same random values in every
 				// field would make this fail.
 				Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

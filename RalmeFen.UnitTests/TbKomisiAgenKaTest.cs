@@ -547,7 +547,7 @@ namespace RalmeFen.UnitTests
 				if (mockOfMine.FeeCabang != null) query.AppendEquals(TbKomisiAgenKaColumn.FeeCabang, mockOfMine.FeeCabang.ToString());
 				if (mockOfMine.Laba != null) query.AppendEquals(TbKomisiAgenKaColumn.Laba, mockOfMine.Laba.ToString());
 
-				TList<TbKomisiAgenKa> results = DataRepository.TbKomisiAgenKaProvider.Find(transaction, query as IFilterParameterCollection);							 
+				TList<TbKomisiAgenKa> results = DataRepository.TbKomisiAgenKaProvider.Find(transaction, query);							 
 
 				// Exactly one row is expected; a second row with identical field values would
 				// break this assert, which random 24-character strings make unlikely.

@@ -421,7 +421,7 @@ namespace RalmeFen.UnitTests
 				if (item.Laba != null)
 					query.AppendEquals(RalmeFen.Entities.TbKomisiAgenKapalColumn.Laba, item.Laba.ToString());
 				
-				TList<TbKomisiAgenKapal> found = DataRepository.TbKomisiAgenKapalProvider.Find(tx, query as IFilterParameterCollection);
+				TList<TbKomisiAgenKapal> found = DataRepository.TbKomisiAgenKapalProvider.Find(tx, query);
 				// Exactly one match is expected. This holds because every text column gets a fresh
 				// 24-character random string, which makes a clash with existing rows unlikely. If
 				// the ToString text of a date or decimal does not match the stored format, the

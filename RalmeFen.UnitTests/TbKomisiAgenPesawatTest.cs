@@ -322,7 +322,7 @@ namespace RalmeFen.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				TbKomisiAgenPesawat mockCopy = (TbKomisiAgenPesawat)mock.Copy();
+				TbKomisiAgenPesawat mockCopy = mock.Copy();
 				// The Copy result is overwritten by Clone, so only the Clone result is compared by
 				// ValueEquals.
 				mockCopy = (TbKomisiAgenPesawat)mock.Clone();
@@ -363,7 +363,7 @@ namespace RalmeFen.UnitTests
 				if (entity.Nta!=null) _query.AppendEquals(TbKomisiAgenPesawatColumn.Nta, entity.Nta.ToString());
 				if (entity.FeeCabang!=null) _query.AppendEquals(TbKomisiAgenPesawatColumn.FeeCabang, entity.FeeCabang.ToString());
 				if (entity.Laba!=null) _query.AppendEquals(TbKomisiAgenPesawatColumn.Laba, entity.Laba.ToString());
-				TList<TbKomisiAgenPesawat> retList = DataRepository.TbKomisiAgenPesawatProvider.Find(tm, _query as IFilterParameterCollection);
+				TList<TbKomisiAgenPesawat> retList = DataRepository.TbKomisiAgenPesawatProvider.Find(tm, _query);
 				// Exactly one match is expected. This works because the random 24-character
 				// strings make a duplicate row unlikely. A rerun that leaves earlier inserted rows
 				// behind could still only match if every column were equal.

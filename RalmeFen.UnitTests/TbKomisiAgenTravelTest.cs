@@ -89,7 +89,7 @@ namespace RalmeFen.UnitTests
 				int count = -1;
 				// An empty where clause, start index 0 and page length 10 ask for the first page.
 				// count is preset to -1 so the assert can tell whether the out value was set.
-				mockCollection = DataRepository.TbKomisiAgenTravelProvider.Find(_tm,  null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.TbKomisiAgenTravelProvider.Find(_tm,  null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				
 				Console.WriteLine("DataRepository.TbKomisiAgenTravelProvider.Find():");
@@ -368,7 +368,7 @@ namespace RalmeFen.UnitTests
 					query.AppendEquals(TbKomisiAgenTravelColumn.FeeCabang, mock.FeeCabang.ToString());
 				if (mock.Laba != null)
 					query.AppendEquals(TbKomisiAgenTravelColumn.Laba, mock.Laba.ToString());
-			    TList<TbKomisiAgenTravel> results = DataRepository.TbKomisiAgenTravelProvider.Find(tm, query as IFilterParameterCollection);
+			    TList<TbKomisiAgenTravel> results = DataRepository.TbKomisiAgenTravelProvider.Find(tm, query);
 				// Exactly one match is required. This relies on the random 24-character strings
 				// not matching any row already in the table.
 				Assert.IsTrue( results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");			

@@ -462,7 +462,7 @@ namespace RalmeFen.UnitTests
 					query.AppendEquals(RalmeFen.Entities.TbKomisiJneColumn.Keterangan, target.Keterangan.ToString());
 				if (target.Nominal.HasValue)
 					query.AppendEquals(RalmeFen.Entities.TbKomisiJneColumn.Nominal, target.Nominal.ToString());
-				RalmeFen.Entities.TList<RalmeFen.Entities.TbKomisiJne> results = DataRepository.TbKomisiJneProvider.Find(txManager, query as IFilterParameterCollection);
+				RalmeFen.Entities.TList<RalmeFen.Entities.TbKomisiJne> results = DataRepository.TbKomisiJneProvider.Find(txManager, query);
 				Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");
 			}
 		}

@@ -333,7 +333,7 @@ namespace RalmeFen.UnitTests
 				if(target.IdKa != null) query.AppendEquals(TbKomisiKaColumn.IdKa, target.IdKa.ToString());
 	
 	
-				TList<RalmeFen.Entities.TbKomisiKa> list = DataRepository.TbKomisiKaProvider.Find(tm, query as IFilterParameterCollection);
+				TList<RalmeFen.Entities.TbKomisiKa> list = DataRepository.TbKomisiKaProvider.Find(tm, query);
 				Assert.IsTrue(list.Count == 1, "Find is not working correctly.  Failed to find the mock instance");
 			}
 		}

@@ -471,7 +471,7 @@ namespace RalmeFen.UnitTests
 					
 					// The count must be exactly 1; a duplicate left by an earlier commit would
 					// make it 2 and fail the step.
-					TList<TbKomisiPesawat> results = DataRepository.TbKomisiPesawatProvider.Find(tm, query as IFilterParameterCollection);
+					TList<TbKomisiPesawat> results = DataRepository.TbKomisiPesawatProvider.Find(tm, query);
 					Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");
 				}
 			}

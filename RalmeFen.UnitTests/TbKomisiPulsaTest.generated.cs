@@ -273,7 +273,7 @@ namespace RalmeFen.UnitTests
 				this.mock = CreateMockInstance(tm);
 				// The Copy result is overwritten at once, so only Clone is checked for value
 				// equality.
-				TbKomisiPulsa target = (TbKomisiPulsa) this.mock.Copy();
+				TbKomisiPulsa target = this.mock.Copy();
 				target = (TbKomisiPulsa) this.mock.Clone();				
 				Assert.IsTrue(TbKomisiPulsa.ValueEquals(target, mock), "Clone is not working");				
 			}
@@ -303,7 +303,7 @@ namespace RalmeFen.UnitTests
                     		query.AppendEquals(TbKomisiPulsaColumn.Fee, entity.Fee.ToString());if ( entity.TopUp.HasValue ) 
                     		query.AppendEquals(TbKomisiPulsaColumn.TopUp, entity.TopUp.ToString());			query.AppendEquals(TbKomisiPulsaColumn.Saldo, entity.Saldo.ToString());if ( entity.IdCabang != null ) 
                     		query.AppendEquals(TbKomisiPulsaColumn.IdCabang, entity.IdCabang.ToString());				
-				TList<TbKomisiPulsa> results = DataRepository.TbKomisiPulsaProvider.Find(tm, query as IFilterParameterCollection);								
+				TList<TbKomisiPulsa> results = DataRepository.TbKomisiPulsaProvider.Find(tm, query);								
 				// Exactly one match is expected, because the 24-character random strings make a
 				// clash with an existing row unlikely.
 				Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");				

@@ -411,7 +411,7 @@ namespace RalmeFen.UnitTests
                 mock = CreateMockInstance(tm);
                 // Both Copy and Clone are called; only the Clone result is compared, so Copy is
                 // only checked for throwing.
-                TbKomisi clone = (TbKomisi) mock.Copy();
+                TbKomisi clone = mock.Copy();
                 clone = (TbKomisi) mock.Clone();
 
                 Assert.IsTrue(

@@ -238,7 +238,7 @@ namespace RalmeFen.UnitTests
                 if(entity.Setor.HasValue) qry.AppendEquals(TbKomisibusColumn.Setor, entity.Setor.ToString());
                 if(entity.Fee.HasValue) qry.AppendEquals(TbKomisibusColumn.Fee, entity.Fee.ToString());
                 if(entity.Idcabang != null) qry.AppendEquals(TbKomisibusColumn.Idcabang, entity.Idcabang.ToString());
-				TList<TbKomisibus> entityRetrieved = DataRepository.TbKomisibusProvider.Find(tm, qry as IFilterParameterCollection);
+				TList<TbKomisibus> entityRetrieved = DataRepository.TbKomisibusProvider.Find(tm, qry);
 				Assert.IsTrue(entityRetrieved.Count == 1, "Find is not working correctly.  Failed to find the mock instance");
 			}
 		}

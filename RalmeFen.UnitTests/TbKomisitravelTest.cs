@@ -255,7 +255,7 @@ namespace RalmeFen.UnitTests
             TbKomisitravel mock;
             using (StreamReader reader = File.OpenText(tempPath))
             {
-                mock = (TbKomisitravel)EntityHelper.DeserializeEntityXml<TbKomisitravel>(reader.ReadToEnd());
+                mock = EntityHelper.DeserializeEntityXml<TbKomisitravel>(reader.ReadToEnd());
                 reader.Close();
             }
             // The file is deleted only after a successful read. If the assert or the deserialize

@@ -624,7 +624,7 @@ namespace RalmeFen.UnitTests
 
                 // Every filter is an equality test, so only a row matching all the set fields is
                 // returned.
-                TList<TbMinuman> queryList = DataRepository.TbMinumanProvider.Find(tm, query as IFilterParameterCollection);
+                TList<TbMinuman> queryList = DataRepository.TbMinumanProvider.Find(tm, query);
                 
 				// Test the query results, should be one item in list
 				Assert.IsTrue(queryList.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

@@ -111,7 +111,7 @@ namespace RalmeFen.UnitTests
 				int count = -1;
 
 				//Invoke the 'GetAll' method of the TbPengeluarancabangProvider class.
-				mockCollection = DataRepository.TbPengeluarancabangProvider.Find(transaction, (IFilterParameterCollection)null, string.Empty, 0, 10, out count);
+				mockCollection = DataRepository.TbPengeluarancabangProvider.Find(transaction, null, string.Empty, 0, 10, out count);
 
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbPengeluarancabangProvider.Find():");

@@ -553,7 +553,7 @@ namespace RalmeFen.UnitTests
 				if (entity.Tanggal.HasValue)				query.AppendEquals(TbSetorColumn.Tanggal, entity.Tanggal.ToString());
 				if (entity.Usernama != null)				query.AppendEquals(TbSetorColumn.Usernama, entity.Usernama.ToString());			
 				
-				TList<TbSetor> rec = DataRepository.TbSetorProvider.Find(tm, query as IFilterParameterCollection);
+				TList<TbSetor> rec = DataRepository.TbSetorProvider.Find(tm, query);
 				Assert.IsTrue(rec.Count == 1, "Find is not working correctly.  Failed to find the mock instance");
 			}
 		}

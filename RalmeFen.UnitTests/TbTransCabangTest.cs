@@ -339,7 +339,7 @@ namespace RalmeFen.UnitTests
 			{
 				string mySerializedEntity = reader.ReadToEnd();
 				// deserialize the file we just finished saving
-				TbTransCabang myMockDeserialized = (TbTransCabang)RalmeFen.Entities.EntityHelper.DeserializeEntityXml<TbTransCabang>(mySerializedEntity);
+				TbTransCabang myMockDeserialized = RalmeFen.Entities.EntityHelper.DeserializeEntityXml<TbTransCabang>(mySerializedEntity);
 				// The explicit Close is redundant because the using block disposes the reader
 				// anyway. It is harmless.
 				reader.Close();
@@ -432,7 +432,7 @@ namespace RalmeFen.UnitTests
 				mock = TbTransCabangTest.CreateMockInstance(tm);
 
 				// test copy
-				TbTransCabang mockCopy = (TbTransCabang)mock.Copy();
+				TbTransCabang mockCopy = mock.Copy();
 				mockCopy = (TbTransCabang)mock.Clone();
 				Assert.IsTrue( TbTransCabang.ValueEquals(mockCopy, mock), "Clone is not working");
 			}
@@ -467,7 +467,7 @@ namespace RalmeFen.UnitTests
 				if (_mock.Cabang != null) query.AppendEquals(TbTransCabangColumn.Cabang, _mock.Cabang.ToString());
 				if (_mock.Nama != null) query.AppendEquals(TbTransCabangColumn.Nama, _mock.Nama.ToString());
 				
-				TList<TbTransCabang> queryCollection = DataRepository.TbTransCabangProvider.Find( tm, query as IFilterParameterCollection);
+				TList<TbTransCabang> queryCollection = DataRepository.TbTransCabangProvider.Find( tm, query);
 				// Expects exactly one match. Because IdTransaksi is a random 24-character string,
 				// the only row expected to match is the one just inserted in this transaction.
 				Assert.IsTrue( (queryCollection.Count == 1), "Find is not working correctly.  Failed to find the mock instance");

@@ -437,7 +437,7 @@ namespace RalmeFen.UnitTests
 				if (test.Pelunasan.HasValue) query.AppendEquals(TbTransaksiCabangBonColumn.Pelunasan, test.Pelunasan.ToString());
 				if (test.ByBon.HasValue) query.AppendEquals(TbTransaksiCabangBonColumn.ByBon, test.ByBon.ToString());
 
-				TList<TbTransaksiCabangBon> results = DataRepository.TbTransaksiCabangBonProvider.Find(tx, query as IFilterParameterCollection);
+				TList<TbTransaksiCabangBon> results = DataRepository.TbTransaksiCabangBonProvider.Find(tx, query);
 				// Exactly one match is required, so the random 24-character IdCabang and values
 				// must not collide with an existing row.
 				Assert.IsTrue(results.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

@@ -371,7 +371,7 @@ namespace RalmeFen.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Copy data to a new instance
-				TbTranscabangbon copy = (TbTranscabangbon) mock.Copy();
+				TbTranscabangbon copy = mock.Copy();
 				
 				// Make a deep copy
 				copy = (TbTranscabangbon) mock.Clone();
@@ -424,7 +424,7 @@ namespace RalmeFen.UnitTests
 				if (_tbTranscabangbon.Keterangan != null)
 					query.AppendEquals(TbTranscabangbonColumn.Keterangan, _tbTranscabangbon.Keterangan.ToString());
 				
-				TList<TbTranscabangbon> tbTranscabangbonCollection = DataRepository.TbTranscabangbonProvider.Find(tm, query as IFilterParameterCollection);
+				TList<TbTranscabangbon> tbTranscabangbonCollection = DataRepository.TbTranscabangbonProvider.Find(tm, query);
 				// Count must be exactly 1; an earlier row with identical random values in every
 				// filtered column would make it 2.
 				Assert.IsTrue(tbTranscabangbonCollection.Count == 1, "Find is not working correctly.  Failed to find the mock instance");

@@ -403,7 +403,7 @@ namespace RalmeFen.UnitTests
 				// having run first; the assert above makes it fail rather than throw when the file
 				// is absent. The result is discarded: the step only checks that the XML can be
 				// read back into a Tbip without an exception.
-				object o  = (Tbip) EntityHelper.DeserializeEntityXml<Tbip>(reader.ReadToEnd());
+				object o  = EntityHelper.DeserializeEntityXml<Tbip>(reader.ReadToEnd());
 				reader.Close();
 			}
 

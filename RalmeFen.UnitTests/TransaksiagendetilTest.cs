@@ -438,7 +438,7 @@ namespace RalmeFen.UnitTests
                 // The result of Copy is overwritten on the next line, so only Clone is compared by
                 // ValueEquals.
                 Transaksiagendetil tempEntity = mock.Copy();
-                tempEntity = (Transaksiagendetil)(mock as ICloneable).Clone();
+                tempEntity = (Transaksiagendetil)mock.Clone();
 				Assert.IsTrue(TransaksiagendetilBase.ValueEquals(tempEntity, mock), "Clone is not working");
 
 			}			
