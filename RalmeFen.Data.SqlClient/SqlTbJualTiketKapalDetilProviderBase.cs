@@ -311,7 +311,7 @@ namespace RalmeFen.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -355,9 +355,7 @@ namespace RalmeFen.Data.SqlClient
 			
 			for (int i = 0;i < spc.Count;i++)
 			{
-				// The cast relies on SqlFilterParameterCollection being a
-				// List<SqlFilterParameter>.
-				SqlFilterParameter sp = ( ( List<SqlFilterParameter>) spc)[i];
+				SqlFilterParameter sp = spc[i];
 				database.AddInParameter(commandWrapper, sp.Name, sp.DbType, sp.GetValue());
 			}
 			
@@ -386,7 +384,7 @@ namespace RalmeFen.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -439,7 +437,7 @@ namespace RalmeFen.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -499,7 +497,7 @@ namespace RalmeFen.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -558,7 +556,7 @@ namespace RalmeFen.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				

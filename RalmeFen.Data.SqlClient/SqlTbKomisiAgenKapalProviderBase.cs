@@ -274,7 +274,7 @@ namespace RalmeFen.Data.SqlClient
 			
 			for (int i = 0; i < filter.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)((SqlFilterParameterCollection)filter)[i];
+				SqlFilterParameter param = filter[i];
 				// Parameter names and types come from the filter itself, added in the order the
 				// filter holds them.
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());

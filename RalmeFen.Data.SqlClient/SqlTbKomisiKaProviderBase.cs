@@ -115,12 +115,12 @@ namespace RalmeFen.Data.SqlClient
 			{
 				// Delete converts the affected-row count to bool, so it returns true when at least
 				// one row was removed.
-				results = Convert.ToInt32(Utility.ExecuteNonQuery(transactionManager, commandWrapper));
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
 				// Execute operation
-				results = Convert.ToInt32(Utility.ExecuteNonQuery(database, commandWrapper));
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 	
 			// Stop tracking the entity (if we're tracking this item)

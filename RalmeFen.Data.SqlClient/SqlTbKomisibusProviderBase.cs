@@ -253,7 +253,7 @@ namespace RalmeFen.Data.SqlClient
             // Set the parameters...
 			for (int i=0;i < cmdParams.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)cmdParams[i];
+				SqlFilterParameter param = cmdParams[i];
 				database.AddInParameter(cmd, param.Name, param.DbType, param.GetValue());
 			}
 

@@ -212,7 +212,7 @@ namespace RalmeFen.Data.SqlClient
 
 			try
 			{		
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",(IList)rows));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",rows));
 
 				if (transactionManager != null)
 				{
@@ -235,7 +235,7 @@ namespace RalmeFen.Data.SqlClient
 						count = reader.GetInt32(0);
 					}
 				}
-				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",(IList)rows));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",rows));
 			}
 
 			finally
@@ -284,7 +284,7 @@ namespace RalmeFen.Data.SqlClient
 			
 			try
 			{				
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",(IList)tmp));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find",tmp));
 
 				if (transactionManager != null)
 				{
@@ -307,7 +307,7 @@ namespace RalmeFen.Data.SqlClient
 						count = reader.GetInt32(0);
 					}
 				}
-				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",(IList)tmp));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "Find",tmp));
 			}
 			finally
 			{
@@ -348,7 +348,7 @@ namespace RalmeFen.Data.SqlClient
 
 			try
 			{
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll",(IList)tmp));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll",tmp));
 
 				if (transactionManager != null)
 				{
@@ -370,7 +370,7 @@ namespace RalmeFen.Data.SqlClient
 						count = reader.GetInt32(0);	
 					}
 				}
-				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll",(IList)tmp));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll",tmp));
 			}
 			finally
 			{
@@ -420,7 +420,7 @@ namespace RalmeFen.Data.SqlClient
 			
 			try
 			{
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged",(IList)rows));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetPaged",rows));
 
 				if (transactionManager != null)
 				{
@@ -442,7 +442,7 @@ namespace RalmeFen.Data.SqlClient
 					}
 				}
 				
-				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged",(IList)rows));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged",rows));
 			}
 			catch(Exception)
 			{
@@ -485,7 +485,7 @@ namespace RalmeFen.Data.SqlClient
 
 			try
 			{
-				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTransaksi",(IList)tmp));
+				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTransaksi",tmp));
 
 				if (transactionManager != null)
 				{
@@ -506,7 +506,7 @@ namespace RalmeFen.Data.SqlClient
 						count = reader.GetInt32(0);
 					}
 				}
-				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTransaksi",(IList)tmp));
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTransaksi",tmp));
 			}
 			finally
 			{

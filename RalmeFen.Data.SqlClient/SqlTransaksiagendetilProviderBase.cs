@@ -423,7 +423,7 @@ namespace RalmeFen.Data.SqlClient
 
 			for (int j = 0; j < sqlFilterParamCollection.Count; j++)
 			{
-				SqlFilterParameter sqlFilterParameter = (SqlFilterParameter)sqlFilterParamCollection[j];
+				SqlFilterParameter sqlFilterParameter = sqlFilterParamCollection[j];
 				database.AddInParameter(commandWrapper, sqlFilterParameter.Name, sqlFilterParameter.DbType, sqlFilterParameter.GetValue());
 			}
 			

@@ -202,7 +202,7 @@ namespace RalmeFen.Data.Bases
 					// The tracking key is "ProfilPerusahaan|" followed by the NamaPerusahaan
 					// value. The enum is 1-based, hence the minus 1.
 					key = new System.Text.StringBuilder("ProfilPerusahaan")
-					.Append("|").Append((System.String)reader[(int)((int)ProfilPerusahaanColumn.NamaPerusahaan - 1)]).ToString();
+					.Append("|").Append((System.String)reader[(int)ProfilPerusahaanColumn.NamaPerusahaan - 1]).ToString();
 					c = EntityManager.LocateOrCreate<RalmeFen.Entities.ProfilPerusahaan>(
 					key.ToString(), // EntityTrackingKey
 					"ProfilPerusahaan",  //Creational Type

@@ -194,7 +194,7 @@ namespace RalmeFen.Data.Bases
 					// gives "TbHargaSetorTravel|150000". Its text follows decimal formatting, so
 					// 150000 and 150000.00 give different keys.
 					key = new System.Text.StringBuilder("TbHargaSetorTravel")
-					.Append("|").Append((System.Decimal)reader[0]).ToString();
+					.Append("|").Append((System.Decimal)reader[(int)TbHargaSetorTravelColumn.HargaTravel - 1]).ToString();
 					// With tracking on, an instance already held by EntityManager can be returned,
 					// so repeated loads may share one object.
 					c = EntityManager.LocateOrCreate<RalmeFen.Entities.TbHargaSetorTravel>(

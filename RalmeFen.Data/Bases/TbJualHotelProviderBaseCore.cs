@@ -210,7 +210,7 @@ namespace RalmeFen.Data.Bases
 					// example "TbJualHotel|" followed by the IdTransaksi. The column enum is
 					// 1-based, so subtracting 1 gives the reader ordinal.
 					key = new System.Text.StringBuilder("TbJualHotel")
-					.Append("|").Append((System.String)reader[(int)((int)TbJualHotelColumn.IdTransaksi - 1)]).ToString();
+					.Append("|").Append((System.String)reader[(int)TbJualHotelColumn.IdTransaksi - 1]).ToString();
 					c = EntityManager.LocateOrCreate<RalmeFen.Entities.TbJualHotel>(
 					key.ToString(), // EntityTrackingKey
 					"TbJualHotel",  //Creational Type

@@ -270,10 +270,11 @@ namespace RalmeFen.Data.Bases
 				TbJualTiketBis c = null;
 				if (useEntityFactory)
 				{
-					// The tracking key is the type name, a bar and the booking number from column
-					// 1, so two rows with the same booking number map to the same tracked entity.
+					// The tracking key is the type name, a bar and the booking number from the
+					// Nobooking column, so two rows with the same booking number map to the same
+					// tracked entity.
 					key = new System.Text.StringBuilder("TbJualTiketBis")
-					.Append("|").Append((System.String)reader[1]).ToString();
+					.Append("|").Append((System.String)reader[(int)TbJualTiketBisColumn.Nobooking - 1]).ToString();
 					c = EntityManager.LocateOrCreate<TbJualTiketBis>(
 					key.ToString(), // EntityTrackingKey
 					"TbJualTiketBis",  //Creational Type
@@ -294,38 +295,38 @@ namespace RalmeFen.Data.Bases
 					// Entity events are suppressed while the columns are copied and turned back on
 					// after AcceptChanges, so loading raises no change notifications.
 					c.SuppressEntityEvents = true;
-					// Columns are read by position, so the query behind the reader must return
-					// them in exactly this order; any other order casts the wrong values or
-					// throws.
-					c.Tgltrans = (reader.IsDBNull(0))?null:(System.DateTime?)reader[0];
-					// Column 1 is cast with no null check, so a null booking number throws here.
-					c.Nobooking = (System.String)reader[1];
+					// Each column is read at its column enum value minus one, so the query behind
+					// the reader must return them in the enum's order; any other order casts the
+					// wrong values or throws.
+					c.Tgltrans = (reader.IsDBNull((int)TbJualTiketBisColumn.Tgltrans - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tgltrans - 1];
+					// Nobooking is cast with no null check, so a null booking number throws here.
+					c.Nobooking = (System.String)reader[(int)TbJualTiketBisColumn.Nobooking - 1];
 					// Keeping the loaded key as the original lets a later save find the row even
 					// after the booking number is edited.
 					c.OriginalNobooking = c.Nobooking;
-					c.Nama = (reader.IsDBNull(2))?null:(System.String)reader[2];
-					c.NoHp = (reader.IsDBNull(3))?null:(System.String)reader[3];
-					c.Kodeagen = (reader.IsDBNull(4))?null:(System.String)reader[4];
-					c.Kodetiket = (reader.IsDBNull(5))?null:(System.String)reader[5];
-					c.Tujuan = (reader.IsDBNull(6))?null:(System.String)reader[6];
-					c.Harga = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-					c.Jumlah = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-					c.Ket = (reader.IsDBNull(9))?null:(System.String)reader[9];
-					c.Tglberangkat = (reader.IsDBNull(10))?null:(System.DateTime?)reader[10];
-					c.Jam = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-					c.Total = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-					c.Diskon = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-					c.Bayar = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-					c.Sisa = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-					c.Status = (reader.IsDBNull(16))?null:(System.String)reader[16];
-					c.KeteranganLanjut = (reader.IsDBNull(17))?null:(System.String)reader[17];
-					c.Notiket = (reader.IsDBNull(18))?null:(System.String)reader[18];
-					c.Cash = (reader.IsDBNull(19))?null:(System.Decimal?)reader[19];
-					c.UpdateLast = (reader.IsDBNull(20))?null:(System.DateTime?)reader[20];
-					c.UserUpdate = (reader.IsDBNull(21))?null:(System.String)reader[21];
-					c.Peg = (reader.IsDBNull(22))?null:(System.String)reader[22];
-					c.Tt = (reader.IsDBNull(23))?null:(System.DateTime?)reader[23];
-					c.Seat = (reader.IsDBNull(24))?null:(System.String)reader[24];
+					c.Nama = (reader.IsDBNull((int)TbJualTiketBisColumn.Nama - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Nama - 1];
+					c.NoHp = (reader.IsDBNull((int)TbJualTiketBisColumn.NoHp - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.NoHp - 1];
+					c.Kodeagen = (reader.IsDBNull((int)TbJualTiketBisColumn.Kodeagen - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Kodeagen - 1];
+					c.Kodetiket = (reader.IsDBNull((int)TbJualTiketBisColumn.Kodetiket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Kodetiket - 1];
+					c.Tujuan = (reader.IsDBNull((int)TbJualTiketBisColumn.Tujuan - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Tujuan - 1];
+					c.Harga = (reader.IsDBNull((int)TbJualTiketBisColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Harga - 1];
+					c.Jumlah = (reader.IsDBNull((int)TbJualTiketBisColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Jumlah - 1];
+					c.Ket = (reader.IsDBNull((int)TbJualTiketBisColumn.Ket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Ket - 1];
+					c.Tglberangkat = (reader.IsDBNull((int)TbJualTiketBisColumn.Tglberangkat - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tglberangkat - 1];
+					c.Jam = (reader.IsDBNull((int)TbJualTiketBisColumn.Jam - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Jam - 1];
+					c.Total = (reader.IsDBNull((int)TbJualTiketBisColumn.Total - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Total - 1];
+					c.Diskon = (reader.IsDBNull((int)TbJualTiketBisColumn.Diskon - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Diskon - 1];
+					c.Bayar = (reader.IsDBNull((int)TbJualTiketBisColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Bayar - 1];
+					c.Sisa = (reader.IsDBNull((int)TbJualTiketBisColumn.Sisa - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Sisa - 1];
+					c.Status = (reader.IsDBNull((int)TbJualTiketBisColumn.Status - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Status - 1];
+					c.KeteranganLanjut = (reader.IsDBNull((int)TbJualTiketBisColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.KeteranganLanjut - 1];
+					c.Notiket = (reader.IsDBNull((int)TbJualTiketBisColumn.Notiket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Notiket - 1];
+					c.Cash = (reader.IsDBNull((int)TbJualTiketBisColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Cash - 1];
+					c.UpdateLast = (reader.IsDBNull((int)TbJualTiketBisColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.UpdateLast - 1];
+					c.UserUpdate = (reader.IsDBNull((int)TbJualTiketBisColumn.UserUpdate - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.UserUpdate - 1];
+					c.Peg = (reader.IsDBNull((int)TbJualTiketBisColumn.Peg - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Peg - 1];
+					c.Tt = (reader.IsDBNull((int)TbJualTiketBisColumn.Tt - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tt - 1];
+					c.Seat = (reader.IsDBNull((int)TbJualTiketBisColumn.Seat - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Seat - 1];
 					// Stays null when the entity factory is off, since key is only built in that
 					// branch.
 					c.EntityTrackingKey = key;
@@ -356,34 +357,34 @@ namespace RalmeFen.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.Tgltrans = (reader.IsDBNull(0))?null:(System.DateTime?)reader[0];
-			entity.Nobooking = (System.String)reader[1];
+			entity.Tgltrans = (reader.IsDBNull((int)TbJualTiketBisColumn.Tgltrans - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tgltrans - 1];
+			entity.Nobooking = (System.String)reader[(int)TbJualTiketBisColumn.Nobooking - 1];
 			// Reads the key by column name while the rest of this method reads by position, so the
 			// reader must expose a column called nobooking as well as the positional layout.
 			entity.OriginalNobooking = (System.String)reader["nobooking"];
-			entity.Nama = (reader.IsDBNull(2))?null:(System.String)reader[2];
-			entity.NoHp = (reader.IsDBNull(3))?null:(System.String)reader[3];
-			entity.Kodeagen = (reader.IsDBNull(4))?null:(System.String)reader[4];
-			entity.Kodetiket = (reader.IsDBNull(5))?null:(System.String)reader[5];
-			entity.Tujuan = (reader.IsDBNull(6))?null:(System.String)reader[6];
-			entity.Harga = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-			entity.Jumlah = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-			entity.Ket = (reader.IsDBNull(9))?null:(System.String)reader[9];
-			entity.Tglberangkat = (reader.IsDBNull(10))?null:(System.DateTime?)reader[10];
-			entity.Jam = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-			entity.Total = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-			entity.Diskon = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-			entity.Bayar = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-			entity.Sisa = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-			entity.Status = (reader.IsDBNull(16))?null:(System.String)reader[16];
-			entity.KeteranganLanjut = (reader.IsDBNull(17))?null:(System.String)reader[17];
-			entity.Notiket = (reader.IsDBNull(18))?null:(System.String)reader[18];
-			entity.Cash = (reader.IsDBNull(19))?null:(System.Decimal?)reader[19];
-			entity.UpdateLast = (reader.IsDBNull(20))?null:(System.DateTime?)reader[20];
-			entity.UserUpdate = (reader.IsDBNull(21))?null:(System.String)reader[21];
-			entity.Peg = (reader.IsDBNull(22))?null:(System.String)reader[22];
-			entity.Tt = (reader.IsDBNull(23))?null:(System.DateTime?)reader[23];
-			entity.Seat = (reader.IsDBNull(24))?null:(System.String)reader[24];
+			entity.Nama = (reader.IsDBNull((int)TbJualTiketBisColumn.Nama - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Nama - 1];
+			entity.NoHp = (reader.IsDBNull((int)TbJualTiketBisColumn.NoHp - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.NoHp - 1];
+			entity.Kodeagen = (reader.IsDBNull((int)TbJualTiketBisColumn.Kodeagen - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Kodeagen - 1];
+			entity.Kodetiket = (reader.IsDBNull((int)TbJualTiketBisColumn.Kodetiket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Kodetiket - 1];
+			entity.Tujuan = (reader.IsDBNull((int)TbJualTiketBisColumn.Tujuan - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Tujuan - 1];
+			entity.Harga = (reader.IsDBNull((int)TbJualTiketBisColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Harga - 1];
+			entity.Jumlah = (reader.IsDBNull((int)TbJualTiketBisColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Jumlah - 1];
+			entity.Ket = (reader.IsDBNull((int)TbJualTiketBisColumn.Ket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Ket - 1];
+			entity.Tglberangkat = (reader.IsDBNull((int)TbJualTiketBisColumn.Tglberangkat - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tglberangkat - 1];
+			entity.Jam = (reader.IsDBNull((int)TbJualTiketBisColumn.Jam - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Jam - 1];
+			entity.Total = (reader.IsDBNull((int)TbJualTiketBisColumn.Total - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Total - 1];
+			entity.Diskon = (reader.IsDBNull((int)TbJualTiketBisColumn.Diskon - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Diskon - 1];
+			entity.Bayar = (reader.IsDBNull((int)TbJualTiketBisColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Bayar - 1];
+			entity.Sisa = (reader.IsDBNull((int)TbJualTiketBisColumn.Sisa - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Sisa - 1];
+			entity.Status = (reader.IsDBNull((int)TbJualTiketBisColumn.Status - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Status - 1];
+			entity.KeteranganLanjut = (reader.IsDBNull((int)TbJualTiketBisColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.KeteranganLanjut - 1];
+			entity.Notiket = (reader.IsDBNull((int)TbJualTiketBisColumn.Notiket - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Notiket - 1];
+			entity.Cash = (reader.IsDBNull((int)TbJualTiketBisColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TbJualTiketBisColumn.Cash - 1];
+			entity.UpdateLast = (reader.IsDBNull((int)TbJualTiketBisColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.UpdateLast - 1];
+			entity.UserUpdate = (reader.IsDBNull((int)TbJualTiketBisColumn.UserUpdate - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.UserUpdate - 1];
+			entity.Peg = (reader.IsDBNull((int)TbJualTiketBisColumn.Peg - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Peg - 1];
+			entity.Tt = (reader.IsDBNull((int)TbJualTiketBisColumn.Tt - 1))?null:(System.DateTime?)reader[(int)TbJualTiketBisColumn.Tt - 1];
+			entity.Seat = (reader.IsDBNull((int)TbJualTiketBisColumn.Seat - 1))?null:(System.String)reader[(int)TbJualTiketBisColumn.Seat - 1];
 			entity.AcceptChanges();
 		}
 		

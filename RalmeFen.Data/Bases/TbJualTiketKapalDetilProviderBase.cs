@@ -47,7 +47,7 @@ namespace RalmeFen.Data.Bases
 		public bool Delete(System.String _idDetil)
 		{
 			// A null transaction manager leaves the choice of transaction to the implementation.
-			return Delete((TransactionManager)null, _idDetil);
+			return Delete(null, _idDetil);
 		}
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace RalmeFen.Data.Bases
 			// The total count is not needed by this overload and is discarded. int.MaxValue reads
 			// the whole result.
 			int count = -1;
-			return GetByIdDetil((TransactionManager)null, _idDetil, 0, int.MaxValue, out count);
+			return GetByIdDetil(null, _idDetil, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -117,7 +117,7 @@ namespace RalmeFen.Data.Bases
 		{
 			// Same as above but with caller paging; the count is still discarded.
 			int count = -1;
-			return GetByIdDetil((TransactionManager)null, _idDetil, start, pageLength, out count);
+			return GetByIdDetil(null, _idDetil, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -174,7 +174,7 @@ namespace RalmeFen.Data.Bases
 		{			
 			// Forwards with a null transaction manager, so the caller still receives the total
 			// count.
-			return GetByIdDetil((TransactionManager)null, _idDetil, start, pageLength, out count);
+			return GetByIdDetil(null, _idDetil, start, pageLength, out count);
 		}
 		
 		

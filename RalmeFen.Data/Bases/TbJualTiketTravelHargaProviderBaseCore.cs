@@ -255,7 +255,7 @@ namespace RalmeFen.Data.Bases
 					// "TbJualTiketTravelHarga|B001". Two reads of the same booking resolve to the
 					// same tracked instance.
 					key = new System.Text.StringBuilder("TbJualTiketTravelHarga")
-					.Append("|").Append((System.String)reader[1])
+					.Append("|").Append((System.String)reader[(int)TbJualTiketTravelHargaColumn.Nobooking - 1])
 					.ToString();
 					c = EntityManager.LocateOrCreate<TbJualTiketTravelHarga>(
 					key.ToString(), // EntityTrackingKey
@@ -282,43 +282,43 @@ namespace RalmeFen.Data.Bases
 					// raise a change notification per property; they are turned back on after
 					// AcceptChanges.
 					c.SuppressEntityEvents = true;
-					// Columns are read by position, so the query must return them in this exact
-					// order, 0 through 28.
-					c.Tgltrans = (reader.IsDBNull(0))?null:(System.DateTime?)reader[0];
+					// Each column is read at its column enum value minus one, so the query must
+					// return them in the enum's order, positions 0 through 28.
+					c.Tgltrans = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tgltrans - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tgltrans - 1];
 					// The booking number column is cast without a DBNull check, so a null in
-					// column 1 throws InvalidCastException. The same holds for the key built above
+					// Nobooking throws InvalidCastException. The same holds for the key built above
 					// when the entity factory is used.
-					c.Nobooking = (System.String)reader[1];
+					c.Nobooking = (System.String)reader[(int)TbJualTiketTravelHargaColumn.Nobooking - 1];
 					// OriginalNobooking records the key as loaded so a later change to Nobooking
 					// can still find the stored row.
 					c.OriginalNobooking = c.Nobooking;
-					c.Nama = (reader.IsDBNull(2))?null:(System.String)reader[2];
-					c.NoHp = (reader.IsDBNull(3))?null:(System.String)reader[3];
-					c.Kodeagen = (reader.IsDBNull(4))?null:(System.String)reader[4];
-					c.Kodetravel = (reader.IsDBNull(5))?null:(System.String)reader[5];
-					c.Tujuan = (reader.IsDBNull(6))?null:(System.String)reader[6];
-					c.Harga = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-					c.Jumlah = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-					c.Ket = (reader.IsDBNull(9))?null:(System.String)reader[9];
-					c.Tglberangkat = (reader.IsDBNull(10))?null:(System.DateTime?)reader[10];
-					c.Jam = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-					c.Total = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-					c.Diskon = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-					c.Bayar = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-					c.Sisa = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-					c.Komisi = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
-					c.Status = (reader.IsDBNull(17))?null:(System.String)reader[17];
-					c.KeteranganLanjut = (reader.IsDBNull(18))?null:(System.String)reader[18];
-					c.NoTiket = (reader.IsDBNull(19))?null:(System.String)reader[19];
-					c.Cash = (reader.IsDBNull(20))?null:(System.Decimal?)reader[20];
-					c.UpdateLast = (reader.IsDBNull(21))?null:(System.DateTime?)reader[21];
-					c.UserUpdate = (reader.IsDBNull(22))?null:(System.String)reader[22];
-					c.PnAwal = (reader.IsDBNull(23))?null:(System.Decimal?)reader[23];
-					c.LbNominal = (reader.IsDBNull(24))?null:(System.Decimal?)reader[24];
-					c.LbJemput = (reader.IsDBNull(25))?null:(System.String)reader[25];
-					c.LbAntar = (reader.IsDBNull(26))?null:(System.String)reader[26];
-					c.Peg = (reader.IsDBNull(27))?null:(System.String)reader[27];
-					c.Tt = (reader.IsDBNull(28))?null:(System.DateTime?)reader[28];
+					c.Nama = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Nama - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Nama - 1];
+					c.NoHp = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.NoHp - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.NoHp - 1];
+					c.Kodeagen = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Kodeagen - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Kodeagen - 1];
+					c.Kodetravel = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Kodetravel - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Kodetravel - 1];
+					c.Tujuan = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tujuan - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Tujuan - 1];
+					c.Harga = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Harga - 1];
+					c.Jumlah = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Jumlah - 1];
+					c.Ket = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Ket - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Ket - 1];
+					c.Tglberangkat = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tglberangkat - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tglberangkat - 1];
+					c.Jam = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Jam - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Jam - 1];
+					c.Total = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Total - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Total - 1];
+					c.Diskon = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Diskon - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Diskon - 1];
+					c.Bayar = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Bayar - 1];
+					c.Sisa = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Sisa - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Sisa - 1];
+					c.Komisi = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Komisi - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Komisi - 1];
+					c.Status = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Status - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Status - 1];
+					c.KeteranganLanjut = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.KeteranganLanjut - 1];
+					c.NoTiket = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.NoTiket - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.NoTiket - 1];
+					c.Cash = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Cash - 1];
+					c.UpdateLast = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.UpdateLast - 1];
+					c.UserUpdate = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.UserUpdate - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.UserUpdate - 1];
+					c.PnAwal = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.PnAwal - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.PnAwal - 1];
+					c.LbNominal = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbNominal - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.LbNominal - 1];
+					c.LbJemput = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbJemput - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.LbJemput - 1];
+					c.LbAntar = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbAntar - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.LbAntar - 1];
+					c.Peg = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Peg - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Peg - 1];
+					c.Tt = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tt - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tt - 1];
 					// When the entity factory is off, key is null here and the entity carries no
 					// tracking key.
 					c.EntityTrackingKey = key;
@@ -343,38 +343,38 @@ namespace RalmeFen.Data.Bases
 			if ( !reader.Read() )
 				return;
 
-			entity.Tgltrans = (reader.IsDBNull(0))?null:(System.DateTime?)reader[0];
-			entity.Nobooking = (System.String)reader[1];
-			// The original key is read by column name "nobooking", while Nobooking is read by
-			// position 1. Both must refer to the same column.
+			entity.Tgltrans = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tgltrans - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tgltrans - 1];
+			entity.Nobooking = (System.String)reader[(int)TbJualTiketTravelHargaColumn.Nobooking - 1];
+			// The original key is read by column name "nobooking", while Nobooking is read at
+			// the position its column enum gives. Both must refer to the same column.
 			entity.OriginalNobooking = (System.String)reader["nobooking"];
-			entity.Nama = (reader.IsDBNull(2))?null:(System.String)reader[2];
-			entity.NoHp = (reader.IsDBNull(3))?null:(System.String)reader[3];
-			entity.Kodeagen = (reader.IsDBNull(4))?null:(System.String)reader[4];
-			entity.Kodetravel = (reader.IsDBNull(5))?null:(System.String)reader[5];
-			entity.Tujuan = (reader.IsDBNull(6))?null:(System.String)reader[6];
-			entity.Harga = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-			entity.Jumlah = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-			entity.Ket = (reader.IsDBNull(9))?null:(System.String)reader[9];
-			entity.Tglberangkat = (reader.IsDBNull(10))?null:(System.DateTime?)reader[10];
-			entity.Jam = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-			entity.Total = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-			entity.Diskon = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-			entity.Bayar = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-			entity.Sisa = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-			entity.Komisi = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
-			entity.Status = (reader.IsDBNull(17))?null:(System.String)reader[17];
-			entity.KeteranganLanjut = (reader.IsDBNull(18))?null:(System.String)reader[18];
-			entity.NoTiket = (reader.IsDBNull(19))?null:(System.String)reader[19];
-			entity.Cash = (reader.IsDBNull(20))?null:(System.Decimal?)reader[20];
-			entity.UpdateLast = (reader.IsDBNull(21))?null:(System.DateTime?)reader[21];
-			entity.UserUpdate = (reader.IsDBNull(22))?null:(System.String)reader[22];
-			entity.PnAwal = (reader.IsDBNull(23))?null:(System.Decimal?)reader[23];
-			entity.LbNominal = (reader.IsDBNull(24))?null:(System.Decimal?)reader[24];
-			entity.LbJemput = (reader.IsDBNull(25))?null:(System.String)reader[25];
-			entity.LbAntar = (reader.IsDBNull(26))?null:(System.String)reader[26];
-			entity.Peg = (reader.IsDBNull(27))?null:(System.String)reader[27];
-			entity.Tt = (reader.IsDBNull(28))?null:(System.DateTime?)reader[28];
+			entity.Nama = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Nama - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Nama - 1];
+			entity.NoHp = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.NoHp - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.NoHp - 1];
+			entity.Kodeagen = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Kodeagen - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Kodeagen - 1];
+			entity.Kodetravel = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Kodetravel - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Kodetravel - 1];
+			entity.Tujuan = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tujuan - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Tujuan - 1];
+			entity.Harga = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Harga - 1];
+			entity.Jumlah = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Jumlah - 1];
+			entity.Ket = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Ket - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Ket - 1];
+			entity.Tglberangkat = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tglberangkat - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tglberangkat - 1];
+			entity.Jam = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Jam - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Jam - 1];
+			entity.Total = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Total - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Total - 1];
+			entity.Diskon = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Diskon - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Diskon - 1];
+			entity.Bayar = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Bayar - 1];
+			entity.Sisa = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Sisa - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Sisa - 1];
+			entity.Komisi = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Komisi - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Komisi - 1];
+			entity.Status = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Status - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Status - 1];
+			entity.KeteranganLanjut = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.KeteranganLanjut - 1];
+			entity.NoTiket = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.NoTiket - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.NoTiket - 1];
+			entity.Cash = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.Cash - 1];
+			entity.UpdateLast = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.UpdateLast - 1];
+			entity.UserUpdate = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.UserUpdate - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.UserUpdate - 1];
+			entity.PnAwal = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.PnAwal - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.PnAwal - 1];
+			entity.LbNominal = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbNominal - 1))?null:(System.Decimal?)reader[(int)TbJualTiketTravelHargaColumn.LbNominal - 1];
+			entity.LbJemput = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbJemput - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.LbJemput - 1];
+			entity.LbAntar = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.LbAntar - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.LbAntar - 1];
+			entity.Peg = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Peg - 1))?null:(System.String)reader[(int)TbJualTiketTravelHargaColumn.Peg - 1];
+			entity.Tt = (reader.IsDBNull((int)TbJualTiketTravelHargaColumn.Tt - 1))?null:(System.DateTime?)reader[(int)TbJualTiketTravelHargaColumn.Tt - 1];
 			// The refreshed values are accepted as the stored state, so the entity is no longer
 			// marked as modified afterwards.
 			entity.AcceptChanges();

@@ -189,11 +189,11 @@ namespace RalmeFen.Data.Bases
 				TbKasDitangan c = null;
 				if (useEntityFactory)
 				{
-					// The tracking key is the type name, a bar and the first column, e.g.
-					// "TbKasDitangan|K001"; the cast requires column 0 to be a non-null string
+					// The tracking key is the type name, a bar and the Idtransaksi column, e.g.
+					// "TbKasDitangan|K001"; the cast requires Idtransaksi to be a non-null string
 					// key.
 					key = new System.Text.StringBuilder("TbKasDitangan")
-					.Append("|").Append((string)reader[0]).ToString();
+					.Append("|").Append((string)reader[(int)TbKasDitanganColumn.Idtransaksi - 1]).ToString();
 					// With tracking on, a row already loaded under the same key yields the same
 					// instance, so repeated reads of one id share one object.
 					c = EntityManager.LocateOrCreate<TbKasDitangan>(

@@ -183,10 +183,10 @@ namespace RalmeFen.Data.Bases
 				TbKomisiPesawat c = null;
 				if (useEntityFactory)
 				{
-					// Tracking key is the type name, a bar and column 0, e.g.
-					// "TbKomisiPesawat|D001"; column 0 must be a non-null string.
+					// Tracking key is the type name, a bar and the IdDetil column, e.g.
+					// "TbKomisiPesawat|D001"; IdDetil must be a non-null string.
 					key = new System.Text.StringBuilder("TbKomisiPesawat")
-					.Append("|").Append((string)reader[0]).ToString();
+					.Append("|").Append((string)reader[(int)TbKomisiPesawatColumn.IdDetil - 1]).ToString();
 					// With tracking on, reading the same IdDetil again returns the instance
 					// already tracked under that key.
 					c = EntityManager.LocateOrCreate<TbKomisiPesawat>(

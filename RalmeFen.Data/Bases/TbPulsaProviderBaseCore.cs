@@ -193,10 +193,11 @@ namespace RalmeFen.Data.Bases
 				RalmeFen.Entities.TbPulsa c = null;
 				if (useEntityFactory)
 				{
-					// The tracking key is the entity name, a bar, then column 0 read as a string,
-					// for example "TbPulsa|T001"; a DBNull in column 0 would fail this cast.
+					// The tracking key is the entity name, a bar, then the Idtransaksi column read
+					// as a string, for example "TbPulsa|T001"; a DBNull in Idtransaksi would fail
+					// this cast.
 					key = new System.Text.StringBuilder("TbPulsa")
-					.Append("|").Append((System.String)reader[0]).ToString();
+					.Append("|").Append((System.String)reader[(int)TbPulsaColumn.Idtransaksi - 1]).ToString();
 					// With tracking on, this can return an instance already held by EntityManager,
 					// so two loads of one id can share one object.
 					c = EntityManager.LocateOrCreate<RalmeFen.Entities.TbPulsa>(

@@ -198,7 +198,7 @@ namespace RalmeFen.Data.Bases
 					// IDDetil "K001" gives "TbRekapKapal|K001". Rows with the same IDDetil resolve
 					// to the same tracked instance.
 					key = new System.Text.StringBuilder("TbRekapKapal")
-					.Append("|").Append((System.String)reader[1]).ToString();
+					.Append("|").Append((System.String)reader[(int)TbRekapKapalColumn.IdDetil - 1]).ToString();
 					c = EntityManager.LocateOrCreate<TbRekapKapal>(
 					key.ToString(),
 					"TbRekapKapal",
@@ -227,28 +227,28 @@ namespace RalmeFen.Data.Bases
 					// Entity events are suppressed while the fields are set, so loading does not
 					// raise change notifications. They are turned back on after AcceptChanges.
 					c.SuppressEntityEvents = true;
-					c.NoBooking = (reader.IsDBNull(0))?null:(System.String)reader[0];
+					c.NoBooking = (reader.IsDBNull((int)TbRekapKapalColumn.NoBooking - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.NoBooking - 1];
 					// IDDetil and D are cast without a DBNull check. A null in either column
 					// throws InvalidCastException.
-					c.IdDetil = (System.String)reader[1];
+					c.IdDetil = (System.String)reader[(int)TbRekapKapalColumn.IdDetil - 1];
 					// OriginalIdDetil records the key as loaded. It stays equal to IdDetil until
 					// the caller changes the key.
 					c.OriginalIdDetil = c.IdDetil;
-					c.Tanggal = (reader.IsDBNull(2))?null:(System.DateTime?)reader[2];
-					c.Idcabang = (reader.IsDBNull(3))?null:(System.String)reader[3];
-					c.Nama = (reader.IsDBNull(4))?null:(System.String)reader[4];
-					c.D = (System.Decimal)reader[5];
-					c.A = (reader.IsDBNull(6))?null:(System.Decimal?)reader[6];
-					c.B = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-					c.Tujuan = (reader.IsDBNull(8))?null:(System.String)reader[8];
-					c.Harga = (reader.IsDBNull(9))?null:(System.Decimal?)reader[9];
-					c.FeeUp = (reader.IsDBNull(10))?null:(System.Decimal?)reader[10];
-					c.Pas = (reader.IsDBNull(11))?null:(System.Decimal?)reader[11];
-					c.Asuransi = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-					c.HargaDasar = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-					c.Pph15 = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-					c.Netto = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-					c.Komisi = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
+					c.Tanggal = (reader.IsDBNull((int)TbRekapKapalColumn.Tanggal - 1))?null:(System.DateTime?)reader[(int)TbRekapKapalColumn.Tanggal - 1];
+					c.Idcabang = (reader.IsDBNull((int)TbRekapKapalColumn.Idcabang - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Idcabang - 1];
+					c.Nama = (reader.IsDBNull((int)TbRekapKapalColumn.Nama - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Nama - 1];
+					c.D = (System.Decimal)reader[(int)TbRekapKapalColumn.D - 1];
+					c.A = (reader.IsDBNull((int)TbRekapKapalColumn.A - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.A - 1];
+					c.B = (reader.IsDBNull((int)TbRekapKapalColumn.B - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.B - 1];
+					c.Tujuan = (reader.IsDBNull((int)TbRekapKapalColumn.Tujuan - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Tujuan - 1];
+					c.Harga = (reader.IsDBNull((int)TbRekapKapalColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Harga - 1];
+					c.FeeUp = (reader.IsDBNull((int)TbRekapKapalColumn.FeeUp - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.FeeUp - 1];
+					c.Pas = (reader.IsDBNull((int)TbRekapKapalColumn.Pas - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Pas - 1];
+					c.Asuransi = (reader.IsDBNull((int)TbRekapKapalColumn.Asuransi - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Asuransi - 1];
+					c.HargaDasar = (reader.IsDBNull((int)TbRekapKapalColumn.HargaDasar - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.HargaDasar - 1];
+					c.Pph15 = (reader.IsDBNull((int)TbRekapKapalColumn.Pph15 - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Pph15 - 1];
+					c.Netto = (reader.IsDBNull((int)TbRekapKapalColumn.Netto - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Netto - 1];
+					c.Komisi = (reader.IsDBNull((int)TbRekapKapalColumn.Komisi - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Komisi - 1];
 					c.EntityTrackingKey = key;
 					// AcceptChanges marks the freshly loaded values as the unchanged baseline, so
 					// they do not count as pending edits.
@@ -274,27 +274,27 @@ namespace RalmeFen.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.NoBooking = (reader.IsDBNull(0))?null:(System.String)reader[0];
+			entity.NoBooking = (reader.IsDBNull((int)TbRekapKapalColumn.NoBooking - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.NoBooking - 1];
 			// As in Fill, IDDetil and D must not be DBNull, or the cast throws.
-			entity.IdDetil = (System.String)reader[1];
-			// This reads the key by the column name "IDDetil" while the other fields use
-			// positions. Both must point at the same column.
+			entity.IdDetil = (System.String)reader[(int)TbRekapKapalColumn.IdDetil - 1];
+			// This reads the key by the column name "IDDetil" while the other fields use the
+			// positions their column enum gives. Both must point at the same column.
 			entity.OriginalIdDetil = (System.String)reader["IDDetil"];
-			entity.Tanggal = (reader.IsDBNull(2))?null:(System.DateTime?)reader[2];
-			entity.Idcabang = (reader.IsDBNull(3))?null:(System.String)reader[3];
-			entity.Nama = (reader.IsDBNull(4))?null:(System.String)reader[4];
-			entity.D = (System.Decimal)reader[5];
-			entity.A = (reader.IsDBNull(6))?null:(System.Decimal?)reader[6];
-			entity.B = (reader.IsDBNull(7))?null:(System.Decimal?)reader[7];
-			entity.Tujuan = (reader.IsDBNull(8))?null:(System.String)reader[8];
-			entity.Harga = (reader.IsDBNull(9))?null:(System.Decimal?)reader[9];
-			entity.FeeUp = (reader.IsDBNull(10))?null:(System.Decimal?)reader[10];
-			entity.Pas = (reader.IsDBNull(11))?null:(System.Decimal?)reader[11];
-			entity.Asuransi = (reader.IsDBNull(12))?null:(System.Decimal?)reader[12];
-			entity.HargaDasar = (reader.IsDBNull(13))?null:(System.Decimal?)reader[13];
-			entity.Pph15 = (reader.IsDBNull(14))?null:(System.Decimal?)reader[14];
-			entity.Netto = (reader.IsDBNull(15))?null:(System.Decimal?)reader[15];
-			entity.Komisi = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
+			entity.Tanggal = (reader.IsDBNull((int)TbRekapKapalColumn.Tanggal - 1))?null:(System.DateTime?)reader[(int)TbRekapKapalColumn.Tanggal - 1];
+			entity.Idcabang = (reader.IsDBNull((int)TbRekapKapalColumn.Idcabang - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Idcabang - 1];
+			entity.Nama = (reader.IsDBNull((int)TbRekapKapalColumn.Nama - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Nama - 1];
+			entity.D = (System.Decimal)reader[(int)TbRekapKapalColumn.D - 1];
+			entity.A = (reader.IsDBNull((int)TbRekapKapalColumn.A - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.A - 1];
+			entity.B = (reader.IsDBNull((int)TbRekapKapalColumn.B - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.B - 1];
+			entity.Tujuan = (reader.IsDBNull((int)TbRekapKapalColumn.Tujuan - 1))?null:(System.String)reader[(int)TbRekapKapalColumn.Tujuan - 1];
+			entity.Harga = (reader.IsDBNull((int)TbRekapKapalColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Harga - 1];
+			entity.FeeUp = (reader.IsDBNull((int)TbRekapKapalColumn.FeeUp - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.FeeUp - 1];
+			entity.Pas = (reader.IsDBNull((int)TbRekapKapalColumn.Pas - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Pas - 1];
+			entity.Asuransi = (reader.IsDBNull((int)TbRekapKapalColumn.Asuransi - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Asuransi - 1];
+			entity.HargaDasar = (reader.IsDBNull((int)TbRekapKapalColumn.HargaDasar - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.HargaDasar - 1];
+			entity.Pph15 = (reader.IsDBNull((int)TbRekapKapalColumn.Pph15 - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Pph15 - 1];
+			entity.Netto = (reader.IsDBNull((int)TbRekapKapalColumn.Netto - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Netto - 1];
+			entity.Komisi = (reader.IsDBNull((int)TbRekapKapalColumn.Komisi - 1))?null:(System.Decimal?)reader[(int)TbRekapKapalColumn.Komisi - 1];
 			// All fields are overwritten without checking EntityState or the load policy. Any
 			// pending edits on the entity are lost.
 			entity.AcceptChanges();

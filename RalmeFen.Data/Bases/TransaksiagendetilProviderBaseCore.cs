@@ -245,8 +245,8 @@ namespace RalmeFen.Data.Bases
 				{
 					// The tracking key is the type name, a pipe and the Iddetil column, so rows
 					// with the same detail id resolve to the same tracked instance. Iddetil is
-					// cast without a null check, so a null in column 1 throws here.
-					trackingKey = new StringBuilder("Transaksiagendetil").Append("|").Append((System.String)reader[1]).ToString();
+					// cast without a null check, so a null in the Iddetil column throws here.
+					trackingKey = new StringBuilder("Transaksiagendetil").Append("|").Append((System.String)reader[(int)TransaksiagendetilColumn.Iddetil - 1]).ToString();
 					// LocateOrCreate may return an already tracked entity that holds unsaved
 					// changes; the load-policy test below decides whether this row overwrites it.
 					entity = EntityManager.LocateOrCreate<Transaksiagendetil>(trackingKey.ToString(), "Transaksiagendetil", creationalFactoryType, enableEntityTracking);
@@ -269,44 +269,44 @@ namespace RalmeFen.Data.Bases
 					// Events are suppressed while columns are copied so that loading does not
 					// raise change notifications for each property.
 					entity.SuppressEntityEvents = true;
-					// Columns are read by ordinal, so the query's select list must keep this exact
-					// column order; a reordered or added column would land in the wrong property
-					// or fail the cast.
-					entity.Notrans = (reader.IsDBNull(0))?null:(System.String)reader[0];
-					entity.Iddetil = (System.String)reader[1];
+					// Columns are read at their column enum value minus one, so the query's select
+					// list must keep the enum's column order; a reordered or added column would land
+					// in the wrong property or fail the cast.
+					entity.Notrans = (reader.IsDBNull((int)TransaksiagendetilColumn.Notrans - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Notrans - 1];
+					entity.Iddetil = (System.String)reader[(int)TransaksiagendetilColumn.Iddetil - 1];
 					// OriginalIddetil keeps the key as loaded, so a later change to Iddetil can
 					// still locate the stored row.
 					entity.OriginalIddetil = entity.Iddetil;
-					entity.Kapal = (reader.IsDBNull(2))?null:(System.String)reader[2];
-					entity.Tujuan = (reader.IsDBNull(3))?null:(System.String)reader[3];
-					entity.Nama = (reader.IsDBNull(4))?null:(System.String)reader[4];
-					entity.Umur = (reader.IsDBNull(5))?null:(System.String)reader[5];
-					entity.Jk = (reader.IsDBNull(6))?null:(System.String)reader[6];
-					entity.Nobooking = (reader.IsDBNull(7))?null:(System.String)reader[7];
-					entity.Harga = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-					entity.Status = (reader.IsDBNull(9))?null:(System.String)reader[9];
-					entity.Bayar = (reader.IsDBNull(10))?null:(System.Decimal?)reader[10];
-					entity.Tglbayar = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-					entity.Ka = (reader.IsDBNull(12))?null:(System.Int32?)reader[12];
-					entity.Bis = (reader.IsDBNull(13))?null:(System.Int32?)reader[13];
-					entity.Paket = (reader.IsDBNull(14))?null:(System.Int32?)reader[14];
-					entity.Travel = (reader.IsDBNull(15))?null:(System.Int32?)reader[15];
-					entity.Lain = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
-					entity.PD = (reader.IsDBNull(17))?null:(System.Decimal?)reader[17];
-					entity.PA = (reader.IsDBNull(18))?null:(System.Decimal?)reader[18];
-					entity.PB = (reader.IsDBNull(19))?null:(System.Decimal?)reader[19];
-					entity.KpD = (reader.IsDBNull(20))?null:(System.Decimal?)reader[20];
-					entity.KpA = (reader.IsDBNull(21))?null:(System.Decimal?)reader[21];
-					entity.KpB = (reader.IsDBNull(22))?null:(System.Decimal?)reader[22];
-					entity.Keterangan = (reader.IsDBNull(23))?null:(System.String)reader[23];
-					entity.Jumlah = (reader.IsDBNull(24))?null:(System.Decimal?)reader[24];
-					entity.Status1 = (reader.IsDBNull(25))?null:(System.String)reader[25];
-					entity.KeteranganLanjut = (reader.IsDBNull(26))?null:(System.String)reader[26];
-					entity.NoTiket = (reader.IsDBNull(27))?null:(System.String)reader[27];
-					entity.Cash = (reader.IsDBNull(28))?null:(System.Decimal?)reader[28];
-					entity.UpdateLast = (reader.IsDBNull(29))?null:(System.DateTime?)reader[29];
-					entity.UserUpdate = (reader.IsDBNull(30))?null:(System.String)reader[30];
-					entity.Posting = (reader.IsDBNull(31))?null:(System.String)reader[31];
+					entity.Kapal = (reader.IsDBNull((int)TransaksiagendetilColumn.Kapal - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Kapal - 1];
+					entity.Tujuan = (reader.IsDBNull((int)TransaksiagendetilColumn.Tujuan - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Tujuan - 1];
+					entity.Nama = (reader.IsDBNull((int)TransaksiagendetilColumn.Nama - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Nama - 1];
+					entity.Umur = (reader.IsDBNull((int)TransaksiagendetilColumn.Umur - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Umur - 1];
+					entity.Jk = (reader.IsDBNull((int)TransaksiagendetilColumn.Jk - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Jk - 1];
+					entity.Nobooking = (reader.IsDBNull((int)TransaksiagendetilColumn.Nobooking - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Nobooking - 1];
+					entity.Harga = (reader.IsDBNull((int)TransaksiagendetilColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Harga - 1];
+					entity.Status = (reader.IsDBNull((int)TransaksiagendetilColumn.Status - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Status - 1];
+					entity.Bayar = (reader.IsDBNull((int)TransaksiagendetilColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Bayar - 1];
+					entity.Tglbayar = (reader.IsDBNull((int)TransaksiagendetilColumn.Tglbayar - 1))?null:(System.DateTime?)reader[(int)TransaksiagendetilColumn.Tglbayar - 1];
+					entity.Ka = (reader.IsDBNull((int)TransaksiagendetilColumn.Ka - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Ka - 1];
+					entity.Bis = (reader.IsDBNull((int)TransaksiagendetilColumn.Bis - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Bis - 1];
+					entity.Paket = (reader.IsDBNull((int)TransaksiagendetilColumn.Paket - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Paket - 1];
+					entity.Travel = (reader.IsDBNull((int)TransaksiagendetilColumn.Travel - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Travel - 1];
+					entity.Lain = (reader.IsDBNull((int)TransaksiagendetilColumn.Lain - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Lain - 1];
+					entity.PD = (reader.IsDBNull((int)TransaksiagendetilColumn.PD - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PD - 1];
+					entity.PA = (reader.IsDBNull((int)TransaksiagendetilColumn.PA - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PA - 1];
+					entity.PB = (reader.IsDBNull((int)TransaksiagendetilColumn.PB - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PB - 1];
+					entity.KpD = (reader.IsDBNull((int)TransaksiagendetilColumn.KpD - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpD - 1];
+					entity.KpA = (reader.IsDBNull((int)TransaksiagendetilColumn.KpA - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpA - 1];
+					entity.KpB = (reader.IsDBNull((int)TransaksiagendetilColumn.KpB - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpB - 1];
+					entity.Keterangan = (reader.IsDBNull((int)TransaksiagendetilColumn.Keterangan - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Keterangan - 1];
+					entity.Jumlah = (reader.IsDBNull((int)TransaksiagendetilColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Jumlah - 1];
+					entity.Status1 = (reader.IsDBNull((int)TransaksiagendetilColumn.Status1 - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Status1 - 1];
+					entity.KeteranganLanjut = (reader.IsDBNull((int)TransaksiagendetilColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.KeteranganLanjut - 1];
+					entity.NoTiket = (reader.IsDBNull((int)TransaksiagendetilColumn.NoTiket - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.NoTiket - 1];
+					entity.Cash = (reader.IsDBNull((int)TransaksiagendetilColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Cash - 1];
+					entity.UpdateLast = (reader.IsDBNull((int)TransaksiagendetilColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TransaksiagendetilColumn.UpdateLast - 1];
+					entity.UserUpdate = (reader.IsDBNull((int)TransaksiagendetilColumn.UserUpdate - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.UserUpdate - 1];
+					entity.Posting = (reader.IsDBNull((int)TransaksiagendetilColumn.Posting - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Posting - 1];
 					entity.EntityTrackingKey = trackingKey;
 					// AcceptChanges marks the freshly loaded values as the unchanged baseline, so
 					// the entity is not treated as modified merely because it was filled.
@@ -332,41 +332,41 @@ namespace RalmeFen.Data.Bases
 			// found.
 			if (!reader.Read()) return;
 			
-			entity.Notrans = (reader.IsDBNull(0))?null:(System.String)reader[0];
-			entity.Iddetil = (System.String)reader[1];
+			entity.Notrans = (reader.IsDBNull((int)TransaksiagendetilColumn.Notrans - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Notrans - 1];
+			entity.Iddetil = (System.String)reader[(int)TransaksiagendetilColumn.Iddetil - 1];
 			// The original key is read by column name while the other columns use ordinals, so the
 			// result must expose a column named Iddetil as well as keep the ordinal order.
 			entity.OriginalIddetil = (System.String)reader["Iddetil"];
-			entity.Kapal = (reader.IsDBNull(2))?null:(System.String)reader[2];
-			entity.Tujuan = (reader.IsDBNull(3))?null:(System.String)reader[3];
-			entity.Nama = (reader.IsDBNull(4))?null:(System.String)reader[4];
-			entity.Umur = (reader.IsDBNull(5))?null:(System.String)reader[5];
-			entity.Jk = (reader.IsDBNull(6))?null:(System.String)reader[6];
-			entity.Nobooking = (reader.IsDBNull(7))?null:(System.String)reader[7];
-			entity.Harga = (reader.IsDBNull(8))?null:(System.Decimal?)reader[8];
-			entity.Status = (reader.IsDBNull(9))?null:(System.String)reader[9];
-			entity.Bayar = (reader.IsDBNull(10))?null:(System.Decimal?)reader[10];
-			entity.Tglbayar = (reader.IsDBNull(11))?null:(System.DateTime?)reader[11];
-			entity.Ka = (reader.IsDBNull(12))?null:(System.Int32?)reader[12];
-			entity.Bis = (reader.IsDBNull(13))?null:(System.Int32?)reader[13];
-			entity.Paket = (reader.IsDBNull(14))?null:(System.Int32?)reader[14];
-			entity.Travel = (reader.IsDBNull(15))?null:(System.Int32?)reader[15];
-			entity.Lain = (reader.IsDBNull(16))?null:(System.Decimal?)reader[16];
-			entity.PD = (reader.IsDBNull(17))?null:(System.Decimal?)reader[17];
-			entity.PA = (reader.IsDBNull(18))?null:(System.Decimal?)reader[18];
-			entity.PB = (reader.IsDBNull(19))?null:(System.Decimal?)reader[19];
-			entity.KpD = (reader.IsDBNull(20))?null:(System.Decimal?)reader[20];
-			entity.KpA = (reader.IsDBNull(21))?null:(System.Decimal?)reader[21];
-			entity.KpB = (reader.IsDBNull(22))?null:(System.Decimal?)reader[22];
-			entity.Keterangan = (reader.IsDBNull(23))?null:(System.String)reader[23];
-			entity.Jumlah = (reader.IsDBNull(24))?null:(System.Decimal?)reader[24];
-			entity.Status1 = (reader.IsDBNull(25))?null:(System.String)reader[25];
-			entity.KeteranganLanjut = (reader.IsDBNull(26))?null:(System.String)reader[26];
-			entity.NoTiket = (reader.IsDBNull(27))?null:(System.String)reader[27];
-			entity.Cash = (reader.IsDBNull(28))?null:(System.Decimal?)reader[28];
-			entity.UpdateLast = (reader.IsDBNull(29))?null:(System.DateTime?)reader[29];
-			entity.UserUpdate = (reader.IsDBNull(30))?null:(System.String)reader[30];
-			entity.Posting = (reader.IsDBNull(31))?null:(System.String)reader[31];
+			entity.Kapal = (reader.IsDBNull((int)TransaksiagendetilColumn.Kapal - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Kapal - 1];
+			entity.Tujuan = (reader.IsDBNull((int)TransaksiagendetilColumn.Tujuan - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Tujuan - 1];
+			entity.Nama = (reader.IsDBNull((int)TransaksiagendetilColumn.Nama - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Nama - 1];
+			entity.Umur = (reader.IsDBNull((int)TransaksiagendetilColumn.Umur - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Umur - 1];
+			entity.Jk = (reader.IsDBNull((int)TransaksiagendetilColumn.Jk - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Jk - 1];
+			entity.Nobooking = (reader.IsDBNull((int)TransaksiagendetilColumn.Nobooking - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Nobooking - 1];
+			entity.Harga = (reader.IsDBNull((int)TransaksiagendetilColumn.Harga - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Harga - 1];
+			entity.Status = (reader.IsDBNull((int)TransaksiagendetilColumn.Status - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Status - 1];
+			entity.Bayar = (reader.IsDBNull((int)TransaksiagendetilColumn.Bayar - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Bayar - 1];
+			entity.Tglbayar = (reader.IsDBNull((int)TransaksiagendetilColumn.Tglbayar - 1))?null:(System.DateTime?)reader[(int)TransaksiagendetilColumn.Tglbayar - 1];
+			entity.Ka = (reader.IsDBNull((int)TransaksiagendetilColumn.Ka - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Ka - 1];
+			entity.Bis = (reader.IsDBNull((int)TransaksiagendetilColumn.Bis - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Bis - 1];
+			entity.Paket = (reader.IsDBNull((int)TransaksiagendetilColumn.Paket - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Paket - 1];
+			entity.Travel = (reader.IsDBNull((int)TransaksiagendetilColumn.Travel - 1))?null:(System.Int32?)reader[(int)TransaksiagendetilColumn.Travel - 1];
+			entity.Lain = (reader.IsDBNull((int)TransaksiagendetilColumn.Lain - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Lain - 1];
+			entity.PD = (reader.IsDBNull((int)TransaksiagendetilColumn.PD - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PD - 1];
+			entity.PA = (reader.IsDBNull((int)TransaksiagendetilColumn.PA - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PA - 1];
+			entity.PB = (reader.IsDBNull((int)TransaksiagendetilColumn.PB - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.PB - 1];
+			entity.KpD = (reader.IsDBNull((int)TransaksiagendetilColumn.KpD - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpD - 1];
+			entity.KpA = (reader.IsDBNull((int)TransaksiagendetilColumn.KpA - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpA - 1];
+			entity.KpB = (reader.IsDBNull((int)TransaksiagendetilColumn.KpB - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.KpB - 1];
+			entity.Keterangan = (reader.IsDBNull((int)TransaksiagendetilColumn.Keterangan - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Keterangan - 1];
+			entity.Jumlah = (reader.IsDBNull((int)TransaksiagendetilColumn.Jumlah - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Jumlah - 1];
+			entity.Status1 = (reader.IsDBNull((int)TransaksiagendetilColumn.Status1 - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Status1 - 1];
+			entity.KeteranganLanjut = (reader.IsDBNull((int)TransaksiagendetilColumn.KeteranganLanjut - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.KeteranganLanjut - 1];
+			entity.NoTiket = (reader.IsDBNull((int)TransaksiagendetilColumn.NoTiket - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.NoTiket - 1];
+			entity.Cash = (reader.IsDBNull((int)TransaksiagendetilColumn.Cash - 1))?null:(System.Decimal?)reader[(int)TransaksiagendetilColumn.Cash - 1];
+			entity.UpdateLast = (reader.IsDBNull((int)TransaksiagendetilColumn.UpdateLast - 1))?null:(System.DateTime?)reader[(int)TransaksiagendetilColumn.UpdateLast - 1];
+			entity.UserUpdate = (reader.IsDBNull((int)TransaksiagendetilColumn.UserUpdate - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.UserUpdate - 1];
+			entity.Posting = (reader.IsDBNull((int)TransaksiagendetilColumn.Posting - 1))?null:(System.String)reader[(int)TransaksiagendetilColumn.Posting - 1];
 			// Resets the change state so the refreshed values count as saved.
 			entity.AcceptChanges();
 		}

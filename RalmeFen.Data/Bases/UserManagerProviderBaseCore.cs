@@ -540,11 +540,9 @@ namespace RalmeFen.Data.Bases
 
 			// The property delegate map is created empty and nothing is added to it, so this loop
 			// runs no delegates for this entity type.
-			var uniqueRecords = deepHandles.Values;
-
 
 			// Call Bind Methods of each associated delegate
-			foreach (var kvp in uniqueRecords)
+			foreach (var kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);	
 			}
@@ -579,10 +577,8 @@ namespace RalmeFen.Data.Bases
 		   	// Get an instance of the property delegate manager   
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
-			var uniqueRecords = deepHandles.Values;
-			
 			// Call Bind Methods of each associated delegate
-			foreach (var kvp in uniqueRecords)
+			foreach (var kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);	
 			}
