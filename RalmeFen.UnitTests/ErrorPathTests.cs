@@ -6,7 +6,7 @@ using RalmeFen.Entities;
 namespace RalmeFen.UnitTests
 {
 	/// <summary>
-	/// The error paths the jobs rest on.
+	/// Error paths of the providers and transactions.
 	/// </summary>
 	[TestFixture]
 	public class ErrorPathTests
@@ -17,7 +17,7 @@ namespace RalmeFen.UnitTests
 		[Test]
 		public void Find_WhereClauseWithSemicolon_IsRefused()
 		{
-			using (TransactionManager tm = JobTests.CreateTransaction())
+			using (TransactionManager tm = ScenarioTests.CreateTransaction())
 			{
 				int count;
 				TList<TbJualTiketBis> rows = DataRepository.TbJualTiketBisProvider.Find(tm, "nobooking = 'x'; DELETE FROM TBJualTiketBis", 0, 10, out count);
@@ -33,7 +33,7 @@ namespace RalmeFen.UnitTests
 		public void UncommittedTransaction_LeavesNoRow_KeyGivesNull()
 		{
 			TbHargaTiketBis price = TbHargaTiketBisTest.CreateMockInstance(null);
-			using (TransactionManager tm = JobTests.CreateTransaction())
+			using (TransactionManager tm = ScenarioTests.CreateTransaction())
 			{
 				Assert.IsTrue(DataRepository.TbHargaTiketBisProvider.Insert(tm, price));
 				Assert.IsNotNull(DataRepository.TbHargaTiketBisProvider.Get(tm, new TbHargaTiketBisKey(price.Kode)));

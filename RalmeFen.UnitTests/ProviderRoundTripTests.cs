@@ -113,7 +113,7 @@ namespace RalmeFen.UnitTests
 						if (keyField == null && ((ColumnEnumAttribute)Attribute.GetCustomAttribute(field, typeof(ColumnEnumAttribute))).IsPrimaryKey)
 							keyField = field.GetValue(null);
 					providers++;
-					using (TransactionManager tm = JobTests.CreateTransaction())
+					using (TransactionManager tm = ScenarioTests.CreateTransaction())
 					{
 						step = "insert";
 						Assert.IsTrue((bool)Call(provider, "Insert", tm, first));

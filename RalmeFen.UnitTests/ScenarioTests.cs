@@ -9,10 +9,10 @@ using RalmeFen.Servise;
 namespace RalmeFen.UnitTests
 {
 	/// <summary>
-	/// One test for each job of DESIGN.md that no entity test covers; all start from App.config.
+	/// Scenario tests, each through the program's own start from App.config, for what no entity test covers.
 	/// </summary>
 	[TestFixture]
-	public class JobTests
+	public class ScenarioTests
 	{
 		/// <summary>
 		/// A begun transaction on the configured provider; disposing it uncommitted rolls it back.
@@ -30,7 +30,7 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
-		/// Job 1: the provider comes from the configuration, and a committed row outlives its transaction.
+		/// The provider comes from the configuration, and a committed row outlives its transaction.
 		/// </summary>
 		[Test]
 		public void Start_ProviderFromConfiguration_CommitKeepsRow()
@@ -50,7 +50,7 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
-		/// Jobs 3 and 20: a train passenger through its service, inside a ConnectionScope transaction.
+		/// A train passenger through its service, inside a ConnectionScope transaction.
 		/// </summary>
 		[Test]
 		public void TrainSale_ServiceCallsInConnectionScope()
@@ -79,7 +79,7 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
-		/// Jobs 5 and 18: a plane passenger deep saved with its booking, then deep loaded back.
+		/// A plane passenger deep saved with its booking, then deep loaded back.
 		/// </summary>
 		[Test]
 		public void PlaneSale_DeepSaveThenDeepLoad()
@@ -102,7 +102,7 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
-		/// Job 16: XFilters into GetPaged and Find by where clause, XQuery into a sorted, paged Find.
+		/// XFilters into GetPaged and Find by where clause, XQuery into a sorted, paged Find.
 		/// </summary>
 		[Test]
 		public void ShipSeats_FiltersAndQueryFeedFindAndGetPaged()
@@ -129,7 +129,7 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
-		/// Job 19: many bus sales in one bulk copy, inside a transaction.
+		/// Many bus sales in one bulk copy, inside a transaction.
 		/// </summary>
 		[Test]
 		public void BusSales_BulkInsert()
