@@ -144,6 +144,14 @@ namespace RalmeFen.UnitTests
 		{
 			Step_20_TestEntityHelper_Generated();
 		}
+
+		[Test]
+		public void Step_21_CopyOfNewEntity()
+		{
+			TbRekapKapal entity = new TbRekapKapal();
+			entity.Nama = "Budi";
+			Assert.AreEqual("Budi", entity.Copy().Nama);
+		}
 		
 		[Test]
 		public void Step_30_TestFindByQuery()
