@@ -1408,12 +1408,11 @@ namespace RalmeFen.Entities
 
 		public override int GetHashCode()
 		{
-			// Nobooking is used directly and throws NullReferenceException when it is null. Other
-			// columns map null to an empty string, so null and "" hash the same. The hash depends
+			// Every column maps null to an empty string, so null and "" hash the same. The hash depends
 			// on mutable fields, so it changes when the entity is edited while it sits in a hashed
 			// collection.
 			return (((this.Tgltrans == null) ? string.Empty : this.Tgltrans.ToString()).GetHashCode() ^
-				this.Nobooking.GetHashCode() ^
+				(this.Nobooking == null ? string.Empty : this.Nobooking).GetHashCode() ^
 				((this.Nama == null) ? string.Empty : this.Nama.ToString()).GetHashCode() ^
 				((this.NoHp == null) ? string.Empty : this.NoHp.ToString()).GetHashCode() ^
 				((this.Kodeagen == null) ? string.Empty : this.Kodeagen.ToString()).GetHashCode() ^

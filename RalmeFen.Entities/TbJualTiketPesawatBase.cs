@@ -1589,7 +1589,7 @@ namespace RalmeFen.Entities
 			// the same as an empty string. DateTime and decimal values hash through ToString,
 			// which depends on the current culture.
 			return 
-				this.NoBooking.GetHashCode() ^ 
+				(this.NoBooking == null ? string.Empty : this.NoBooking).GetHashCode() ^ 
 				(this.Rt == null ? string.Empty : this.Rt.ToString()).GetHashCode() ^ 
 				(this.Rw == null ? string.Empty : this.Rw.ToString()).GetHashCode() ^ 
 				(this.Dusun == null ? string.Empty : this.Dusun.ToString()).GetHashCode() ^ 

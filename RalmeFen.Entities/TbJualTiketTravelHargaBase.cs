@@ -1826,11 +1826,11 @@ namespace RalmeFen.Entities
         public override int GetHashCode()
         { 
             // The hash mixes every field, so it changes whenever any property changes. An instance
-            // stored as a hashtable key and then edited can no longer be found. A null Nobooking
-            // throws here.
+            // stored as a hashtable key and then edited can no longer be found. A null field
+            // hashes as an empty string.
             return
                 (this.Tgltrans== null ? string.Empty : this.Tgltrans.ToString()).GetHashCode() ^ 
-                this.Nobooking.GetHashCode() ^ 
+                (this.Nobooking== null ? string.Empty : this.Nobooking).GetHashCode() ^ 
                 (this.Nama== null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ 
                 (this.NoHp== null ? string.Empty : this.NoHp.ToString()).GetHashCode() ^ 
                 (this.Kodeagen== null ? string.Empty : this.Kodeagen.ToString()).GetHashCode() ^ 

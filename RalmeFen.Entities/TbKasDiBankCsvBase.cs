@@ -760,7 +760,7 @@ namespace RalmeFen.Entities
 			// entity changes its hash when edited. XOR lets equal values cancel: Bank "X" with
 			// Keterangan "X" adds nothing.
 			return
-								 this.Idtransaksi.GetHashCode() ^ 
+								 (this.Idtransaksi == null ? string.Empty : this.Idtransaksi).GetHashCode() ^ 
 								 (this.Tanggal == null ? string.Empty : this.Tanggal.ToString()).GetHashCode() ^ 
 								 (this.Jenis == null ? string.Empty : this.Jenis.ToString()).GetHashCode() ^ 
 								 (this.Debet == null ? string.Empty : this.Debet.ToString()).GetHashCode() ^ 

@@ -102,6 +102,17 @@ namespace RalmeFen.UnitTests
 		}
 
 		/// <summary>
+		/// A plane booking whose key is not yet set copies.
+		/// </summary>
+		[Test]
+		public void PlaneSale_CopyOfNewBooking()
+		{
+			TbJualTiketPesawat booking = new TbJualTiketPesawat();
+			booking.Perusahaan = "Garuda";
+			Assert.AreEqual("Garuda", booking.Copy().Perusahaan);
+		}
+
+		/// <summary>
 		/// XFilters into GetPaged and Find by where clause, XQuery into a sorted, paged Find.
 		/// </summary>
 		[Test]

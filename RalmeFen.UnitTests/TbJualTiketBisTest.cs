@@ -552,6 +552,14 @@ namespace RalmeFen.UnitTests
 		{
 			Step_20_TestEntityHelper_Generated();
 		}
+
+		[Test]
+		public void Step_21_CopyOfNewEntity()
+		{
+			TbJualTiketBis entity = new TbJualTiketBis();
+			entity.Nama = "Budi";
+			Assert.AreEqual("Budi", entity.Copy().Nama);
+		}
 		
 		/// <summary>
 		/// Tests the FindByQuery method.

@@ -162,6 +162,14 @@ namespace RalmeFen.UnitTests
 		{
 			Step_20_TestEntityHelper_Generated();
         }
+
+		[Test]
+		public void Step_21_CopyOfNewEntity()
+		{
+			TbJualTiketTravelHarga entity = new TbJualTiketTravelHarga();
+			entity.Nama = "Budi";
+			Assert.AreEqual("Budi", entity.Copy().Nama);
+		}
 		#endregion Step # Test Entity Helper Methods
 		#endregion
 		

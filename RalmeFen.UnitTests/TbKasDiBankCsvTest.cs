@@ -118,6 +118,14 @@ namespace RalmeFen.UnitTests
 		}
 
 		[Test]
+		public void Step_21_CopyOfNewEntity()
+		{
+			TbKasDiBankCsv entity = new TbKasDiBankCsv();
+			entity.Bank = "BCA";
+			Assert.AreEqual("BCA", entity.Copy().Bank);
+		}
+
+		[Test]
 		public void Step_30_TestFindByQuery()
 		{
 			Step_30_TestFindByQuery_Generated();
